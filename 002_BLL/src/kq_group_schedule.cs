@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Collections;
+using System.Collections.Generic;
+using Common;
+using Model;
+namespace BLL
+{
+	/// <summary>
+	/// kq_group_schedule
+	/// </summary>
+	public partial class kq_group_schedule
+	{
+		/// <summary>
+		/// The data-layer object is fixed per instance by DALFactory.
+		/// </summary>
+		private readonly IDAL.Ikq_group_schedule dal=DALFactory.DataAccess.Createkq_group_schedule();
+		public kq_group_schedule()
+		{}
+		#region  BasicMethod
+		/// <summary>
+		/// 得到最大ID
+		/// </summary>
+		public int GetMaxId()
+		{
+		return dal.GetMaxId();
+		}
+
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		public bool Exists(int id)
+		{
+			return dal.Exists(id);
+		}
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public bool Add(Model.kq_group_schedule model)
+		{
+			return dal.Add(model);
+		}
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public bool Update(Model.kq_group_schedule model)
+		{
+			return dal.Update(model);
+		}
+
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public bool Delete(int id)
+		{
+			
+			return dal.Delete(id);
+		}
+		/// <summary>
+		/// 批量删除数据
+		/// </summary>
+		public bool DeleteList(string idlist )
+		{
+			return dal.DeleteList(idlist );
+		}
+
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		public Model.kq_group_schedule GetModel(int id)
+		{
+			
+			return dal.GetModel(id);
+		}
+
+		/// <summary>
+		/// 得到一个对象实体，从缓存中
+		/// </summary>
+		public Model.kq_group_schedule GetModelByCache(int id)
+		{
+			
+			// The key is the type name plus the id. Null results are not cached, and errors give
+			// null through the empty catch.
+			string CacheKey = "kq_group_scheduleModel-" + id;
+			object objModel = Common.DataCache.GetCache(CacheKey);
+			if (objModel == null)
+			{
+				try
+				{
+					objModel = dal.GetModel(id);
+					if (objModel != null)
+					{
+						// The entry expires an absolute "ModelCache" minutes after it is stored.
+						int ModelCache = Common.ConfigHelper.GetConfigInt("ModelCache");
+						Common.DataCache.SetCache(CacheKey, objModel, DateTime.Now.AddMinutes(ModelCache), TimeSpan.Zero);
+					}
+				}
+				catch{}
+			}
+			return (Model.kq_group_schedule)objModel;
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataTable GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public List<Model.kq_group_schedule> GetModelList(string strWhere)
+		{
+			DataTable dt = dal.GetList(strWhere);
+			return DataTableToList(dt);
+		}
+		/// <summary>
+		/// 将DataTable转换成List<Model>
+		/// </summary>
+		public List<Model.kq_group_schedule> DataTableToList(DataTable dt)
+		{
+			List<Model.kq_group_schedule> modelList = new List<Model.kq_group_schedule>();
+			int rowsCount = dt.Rows.Count; 
+			if (rowsCount > 0)
+			{
+				Model.kq_group_schedule model;
+				for (int n = 0; n < rowsCount; n++)
+				{
+                    // Row mapping is handed to the data layer. Rows it maps to null are dropped,
+                    // so the list can be shorter than the table.
+                    model = dal.DataRowToModel(dt.Rows[n]);
+					if (model != null)
+					{
+						modelList.Add(model);
+					}
+				}
+			}
+			return modelList;
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataTable GetAllList()
+		{
+			return GetList("");
+		}
+
+		#endregion
+
+        /// <summary>
+        /// The group list and the date range are passed to the data layer unchanged as strings, and
+        /// no format is checked here.
+        /// </summary>
+        public IList<string> RepeatList(string groupList, string startdate, string enddate)
+        {
+            return dal.RepeatList(groupList, startdate, enddate);
+        }
+	}
+}

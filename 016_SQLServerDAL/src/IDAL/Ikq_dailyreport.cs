@@ -1,0 +1,44 @@
+using System.Data;
+using Maticsoft.Common;
+using Model;
+namespace IDAL
+{
+	/// <summary>
+	/// 接口层kq_dailyreport
+	/// </summary>
+	public interface Ikq_dailyreport
+	{
+		#region  成员方法
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		bool Exists(int sysid);
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		int  Add(Model.kq_dailyreport model);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		bool Update(Model.kq_dailyreport model);
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		bool Delete(int sysid);
+		bool DeleteList(string sysidlist);
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		Model.kq_dailyreport GetModel(int sysid);
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		DataTable GetList(string strWhere);
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		DataTable GetList(int Top,string strWhere,string filedOrder);
+		#endregion
+	}
+}
