@@ -1,0 +1,2 @@
+// Stand-in for DevExpress (namespace root only), written from the callers.
+namespace DevExpress.Data { }
