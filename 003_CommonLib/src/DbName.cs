@@ -1,6 +1,6 @@
 using System.Data.Common;
 using System.Data.Entity;
-using System.Data.EntityClient;
+
 
 namespace CommonLib
 {
