@@ -161,6 +161,7 @@ namespace DoorKq.Common
         {
             bool ret = false;
             string ErrorCode = string.Empty;
+            Utils.GetOpResult(jsonStr, ref ret, ref ErrorCode);
             if (!ret)
             {
                 UIHelper.MsgOk(ErrorCode);

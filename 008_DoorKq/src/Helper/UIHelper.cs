@@ -46,7 +46,9 @@ namespace DoorKq.Helper {
 
         public static bool ParseResult(string jsonStr) {
             bool bOk = false;
-           
+            string msg = string.Empty;
+            CommonLib.Utils.GetOpResult(jsonStr, ref bOk, ref msg);
+            if (!bOk) MessageBox.Show(msg);
 
             return bOk;
         }
