@@ -1,2 +1,0 @@
-// Stand-in for DevExpress (namespace root only), written from the callers.
-namespace DevExpress.Data { }
