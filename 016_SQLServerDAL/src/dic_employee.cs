@@ -542,7 +542,7 @@ namespace SQLServerDAL
                 sql += string.Format(" where dept_sn = '{0}'",dept_sn.Replace("'", "''"));
             }
 
-            DataTable dt2 =DbHelperOleDb.GetDataTable(sql);
+            DataTable dt2 =DbHelperSQL.GetDataTable(sql);
 
             foreach (DataRow dr in dt2.Rows)
             {
@@ -574,7 +574,7 @@ namespace SQLServerDAL
             {
                 sql += string.Format(" where dept_sn in ( {0})", QuoteList(deptIds));
             }
-            DataTable dt2 = DbHelperOleDb.GetDataTable(sql);
+            DataTable dt2 = DbHelperSQL.GetDataTable(sql);
 
             foreach (DataRow dr in dt2.Rows)
             {

@@ -1,5 +1,4 @@
 using System.Data;
-using Maticsoft.Common;
 using Model;
 namespace IDAL
 {
@@ -39,6 +38,10 @@ namespace IDAL
 		/// 获得前几行数据
 		/// </summary>
 		DataTable GetList(int Top,string strWhere,string filedOrder);
+		/// <summary>
+		/// 获得月报数据列表
+		/// </summary>
+		DataTable GetMonthList(string strWhere);
 		#endregion
 	}
 }

@@ -1,0 +1,50 @@
+using System.Data;
+using System.Collections.Generic;
+using Model;
+namespace IDAL
+{
+	/// <summary>
+	/// 接口层kq_rule
+	/// </summary>
+	public interface Ikq_rule
+	{
+		#region  成员方法
+		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		bool Exists(int ruleid);
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		int Add(Model.kq_rule model);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		bool Update(Model.kq_rule model);
+		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		bool Delete(int ruleid);
+		/// <summary>
+		/// 得到一个对象实体
+		/// </summary>
+		Model.kq_rule GetModel(int ruleid);
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		DataTable GetList(string strWhere);
+		/// <summary>
+		/// 获得前几行数据
+		/// </summary>
+		DataTable GetList(int Top,string strWhere,string filedOrder);
+		/// <summary>
+		/// 获取最大id
+		/// </summary>
+		int GetMaxID();
+		/// <summary>
+		/// 批量删除数据
+		/// </summary>
+		bool DeleteList(string ruleidlist);
+		#endregion
+	}
+}

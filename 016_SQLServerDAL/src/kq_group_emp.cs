@@ -1,0 +1,84 @@
+using System;
+using System.Data;
+using System.Text;
+using System.Data.SqlClient;
+using IDAL;
+using DbHelper;
+using Model;
+namespace SQLServerDAL
+{
+    /// <summary>
+    /// 数据访问类:kq_group_emp
+    /// </summary>
+    public class kq_group_emp : Ikq_group_emp
+    {
+        /// <summary>
+        /// 按emp_no批量删除数据
+        /// </summary>
+        public bool DeleteListByEmpNo(string emp_nolist)
+        {
+            return DeleteIn("emp_no", emp_nolist);
+        }
+        /// <summary>
+        /// 按pid批量删除数据
+        /// </summary>
+        public bool DeleteListByPid(string pidlist)
+        {
+            return DeleteIn("pid", pidlist);
+        }
+        /// <summary>
+        /// 删除某列的值在列表(逗号分隔的数字)中的记录
+        /// </summary>
+        private bool DeleteIn(string column, string idlist)
+        {
+            if (string.IsNullOrEmpty(idlist))
+            {
+                return false;
+            }
+            string[] ids = idlist.Split(',');
+            StringBuilder names = new StringBuilder();
+            SqlParameter[] parameters = new SqlParameter[ids.Length];
+            for (int i = 0; i < ids.Length; i++)
+            {
+                int value;
+                if (!int.TryParse(ids[i].Trim(), out value))
+                {
+                    return false;
+                }
+                if (i > 0)
+                {
+                    names.Append(",");
+                }
+                names.Append("@id" + i);
+                parameters[i] = new SqlParameter("@id" + i, SqlDbType.Int, 4);
+                parameters[i].Value = value;
+            }
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("delete from kq_group_emp ");
+            strSql.Append(" where " + column + " in ("+names.ToString() + ")  ");
+            int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
+            if (rows > 0)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        /// <summary>
+        /// 获得数据列表
+        /// </summary>
+        public DataTable GetList(string strWhere)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("select a.*,b.emp_name as empname,c.name as deptname ");
+            strSql.Append(" FROM kq_group_emp a left join dic_employee b on a.emp_no=b.emp_no left join dic_dept c on b.dept_sn=c.dept_sn ");
+            if(strWhere.Trim()!="")
+            {
+                strSql.Append(" where "+strWhere);
+            }
+            return DbHelperSQL.GetDataTable(strSql.ToString());
+        }
+    }
+}
