@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Collections.Generic;
+using Model;
+namespace BLL
+{
+	/// <summary>
+	/// kq_shift_cycle_month
+	/// </summary>
+	public class kq_shift_cycle_month
+	{
+		private readonly IDAL.Ikq_shift_cycle_month dal=DALFactory.DataAccess.Createkq_shift_cycle_month();
+		public kq_shift_cycle_month()
+		{}
+		#region  BasicMethod
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public bool Add(Model.kq_shift_cycle_month model)
+		{
+			return dal.Add(model);
+		}
+
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public bool Update(Model.kq_shift_cycle_month model)
+		{
+			return dal.Update(model);
+		}
+
+		/// <summary>
+		/// 按周期删除明细
+		/// </summary>
+		public bool DeleteByPid(int pid)
+		{
+			return dal.DeleteByPid(pid);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataTable GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public List<Model.kq_shift_cycle_month> DataTableToList(DataTable dt)
+		{
+			List<Model.kq_shift_cycle_month> modelList = new List<Model.kq_shift_cycle_month>();
+			int rowsCount = dt.Rows.Count;
+			if (rowsCount > 0)
+			{
+				Model.kq_shift_cycle_month model;
+				for (int n = 0; n < rowsCount; n++)
+				{
+					model = dal.DataRowToModel(dt.Rows[n]);
+					if (model != null)
+					{
+						modelList.Add(model);
+					}
+				}
+			}
+			return modelList;
+		}
+
+		#endregion  BasicMethod
+	}
+}
