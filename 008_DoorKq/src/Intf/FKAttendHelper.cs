@@ -37,6 +37,8 @@ namespace DoorKq.Intf
         /// Methods branch on curMac.mac_type, so Connect must have run before them.
         /// </summary>
         public static Model.dic_machine curMac = new Model.dic_machine();
+
+        public enum RUNNERR { RUN_SUCCESS = R_S.RUN_SUCCESS }
         #endregion
 
         #region 导入SDK函数
@@ -102,7 +104,7 @@ namespace DoorKq.Intf
         public static extern int FK_USBLoadGeneralLogDataFromFile(int nHandleIndex, string astrFilePath);
 
         [DllImport("FKAttend.dll")]
-        public static extern int FK_GetGeneralLogData(int nHandleIndex, ref int pnEnrollNumber, ref int pnVerifyMode, ref int pnInOutMode, ref DateTime pnDateTime);
+        public static extern int FK_GetGeneralLogData(int nHandleIndex, ref int pnEnrollNumber, ref int pnVerifyMode, ref int pnInOutMode, out DateTime pnDateTime);
 
         [DllImport("FKAttend.dll")]
         public static extern int FK_EmptyGeneralLogData(int nHandleIndex);
@@ -477,7 +479,7 @@ namespace DoorKq.Intf
         {            
             if (curMac.mac_type.Equals("TH"))
             {
-                return DoorKq.THLib.fpClock.EnableDevice(curMac.mac_no, enableFlag);
+                return DoorKq.Intf.THLib.fpClock.EnableDevice(curMac.mac_no, enableFlag);
             }
             else
             {
@@ -491,7 +493,12 @@ namespace DoorKq.Intf
         /// </summary>
         /// <param name="mMac">单位设备IP信息</param>
         /// <returns></returns>
-        public static bool Connect(DoorKq.Model.dic_machine mMac)
+        public static bool Connect(DoorEF.dic_machine mMac)
+        {
+            return Connect(new Model.dic_machine { mac_no = CommonLib.Encode.ConvertInt(mMac.mac_no), mac_type = mMac.mactype, com_type = mMac.com_type, port = mMac.port, ipaddr = mMac.ipaddr });
+        }
+
+        public static bool Connect(Model.dic_machine mMac)
         {
             bool vResult = false;
             if (mMac.mac_type.Equals("TH"))
@@ -532,7 +539,7 @@ namespace DoorKq.Intf
                     mTw = curMac.ipaddr;                    
                     // The address goes by reference because SetIPAddress takes it that way. A
                     // false result returns before the port is opened at the end.
-                    vResult = DoorKq.THLib.fpClock.SetIPAddress(ref mTw, CommonLib.Encode.ConvertInt(curMac.port), CommonLib.Encode.ConvertInt(curMac.pwd));
+                    vResult = DoorKq.Intf.THLib.fpClock.SetIPAddress(ref mTw, CommonLib.Encode.ConvertInt(curMac.port), CommonLib.Encode.ConvertInt(curMac.pwd));
                     if (!vResult) { return vResult; }
                 }
                 else
@@ -559,8 +566,8 @@ namespace DoorKq.Intf
                 }
                 if (curMac.mac_type.Equals("TH"))
                 {
-                    DoorKq.THLib.fpClock.CommPort = CommonLib.Encode.ConvertInt(tmpConn);
-                    DoorKq.THLib.fpClock.Baudrate = 38400;
+                    DoorKq.Intf.THLib.fpClock.CommPort = CommonLib.Encode.ConvertInt(tmpConn);
+                    DoorKq.Intf.THLib.fpClock.Baudrate = 38400;
                 }
                 else
                 {
@@ -579,7 +586,7 @@ namespace DoorKq.Intf
             {
                 if (curMac.mac_type.Equals("TH"))
                 {
-                    DoorKq.THLib.fpClock.IsUSB = true;
+                    DoorKq.Intf.THLib.fpClock.IsUSB = true;
                 }
                 else
                 {
@@ -595,7 +602,7 @@ namespace DoorKq.Intf
             // DisconnectMacEx rely on. For the other family an unknown com_type leaves vResult
             // false and CurHandleIndex unchanged.
             if(curMac.mac_type.Equals("TH")){
-                vResult = DoorKq.THLib.fpClock.OpenCommPort(curMac.mac_no);
+                vResult = DoorKq.Intf.THLib.fpClock.OpenCommPort(curMac.mac_no);
                 if (vResult) {
                     CurHandleIndex = -1;
                 }
@@ -650,7 +657,7 @@ namespace DoorKq.Intf
                 {
                     try
                     {
-                        DoorKq.THLib.fpClock.CloseCommPort();
+                        DoorKq.Intf.THLib.fpClock.CloseCommPort();
                     }
                     catch
                     {
@@ -667,7 +674,7 @@ namespace DoorKq.Intf
         {
             bool IValue = false;
             if(curMac.mac_type.Equals("TH")){
-                IValue = DoorKq.THLib.fpClock.SetDeviceTime(curMac.mac_no);
+                IValue = DoorKq.Intf.THLib.fpClock.SetDeviceTime(curMac.mac_no);
             }else{
                  // The device is set to this computer's local clock at the moment of the call.
                  IValue = FK_SetDeviceTime(CurHandleIndex, System.DateTime.Now) > 0;
@@ -786,7 +793,7 @@ namespace DoorKq.Intf
         {
             if (curMac.mac_type.Equals("TH"))
             {
-                return DoorKq.THLib.fpClock.ClearKeeperData(curMac.mac_no);
+                return DoorKq.Intf.THLib.fpClock.ClearKeeperData(curMac.mac_no);
             }
             else
             {
@@ -855,7 +862,7 @@ namespace DoorKq.Intf
                 // The TH result is folded to 1 or 0 and its password output is discarded. The FK
                 // path returns the library code unchanged, so only FK devices can report other
                 // status codes.
-                return DoorKq.THLib.fpClock.GetAllUserID(curMac.mac_no, ref emp_no, ref iPwd, ref fpindex, ref power, ref enableFlag) ? 1 : 0;
+                return DoorKq.Intf.THLib.fpClock.GetAllUserID(curMac.mac_no, ref emp_no, ref iPwd, ref fpindex, ref power, ref enableFlag) ? 1 : 0;
             }
             return FK_GetAllUserID(CurHandleIndex, ref emp_no, ref fpindex, ref power, ref enableFlag);
         }   
@@ -1057,7 +1064,7 @@ namespace DoorKq.Intf
                 System.Buffer.BlockCopy(apnEnrollData, 0, tempBuffer1, 0, apnEnrollData.Length);
                 object FpData = (object)(new VariantWrapper(tempBuffer1));
 
-                return DoorKq.THLib.fpClock.SetEnrollData(curMac.mac_no, anEnrollNumber, curMac.mac_no, anBackupNumber, anMachinePrivilege, ref FpData, anPassword) ? 1 : 0;
+                return DoorKq.Intf.THLib.fpClock.SetEnrollData(curMac.mac_no, anEnrollNumber, curMac.mac_no, anBackupNumber, anMachinePrivilege, ref FpData, anPassword) ? 1 : 0;
             }
             else
             {
@@ -1075,7 +1082,7 @@ namespace DoorKq.Intf
         {
             if (curMac.mac_type.Equals("TH"))
             {
-                return DoorKq.THLib.fpClock.DeleteEnrollData(curMac.mac_no, nEnrollNumber, curMac.mac_no, nBackupNumber);
+                return DoorKq.Intf.THLib.fpClock.DeleteEnrollData(curMac.mac_no, nEnrollNumber, curMac.mac_no, nBackupNumber);
             }
             else
             {
@@ -1098,7 +1105,7 @@ namespace DoorKq.Intf
             if (curMac.mac_type.Equals("TH"))
             {
                 object Buffer = (object)(new VariantWrapper(emp_name));//emp_name 为指标的字符串
-                return DoorKq.THLib.fpClock.SetUserName(0, curMac.mac_no, emp_no, curMac.mac_no, ref Buffer);
+                return DoorKq.Intf.THLib.fpClock.SetUserName(0, curMac.mac_no, emp_no, curMac.mac_no, ref Buffer);
             }
             return FK_SetUserName(CurHandleIndex, emp_no, emp_name) > 0;
         }
@@ -1112,7 +1119,7 @@ namespace DoorKq.Intf
                 // is requested as TH index 7.
                 if (vnStatusIndex == 8) { vnValue = 0; return true; }
                 if (vnStatusIndex == 9) { vnStatusIndex = 7; }
-                return DoorKq.THLib.fpClock.GetDeviceStatus(curMac.mac_no, vnStatusIndex, ref vnValue);
+                return DoorKq.Intf.THLib.fpClock.GetDeviceStatus(curMac.mac_no, vnStatusIndex, ref vnValue);
             }
             else
             {
@@ -1196,7 +1203,7 @@ namespace DoorKq.Intf
             }
             else
             {
-                return FK_GetGeneralLogData(CurHandleIndex, ref emp_no, ref pnVerifyMode, ref pnInOutMode, ref dtSwipeTime) > 0;
+                return FK_GetGeneralLogData(CurHandleIndex, ref emp_no, ref pnVerifyMode, ref pnInOutMode, out dtSwipeTime) > 0;
             }
         }
 
