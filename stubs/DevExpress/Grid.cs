@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
             Columns.Clear();
             if (v == null) return;
             if (CheckMode)
-                Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = true, SortMode = DataGridViewColumnSortMode.NotSortable });
+                Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = true, ValueType = typeof(bool), SortMode = DataGridViewColumnSortMode.NotSortable });
             List<GridColumn> cols = v.Columns.Where(c => c.Visible).ToList();
             cols.Sort((a, b) => (a.VisibleIndex < 0 ? int.MaxValue : a.VisibleIndex).CompareTo(b.VisibleIndex < 0 ? int.MaxValue : b.VisibleIndex));
             if (v.Columns.Count == 0 && dataSource != null)
@@ -112,9 +112,7 @@ namespace DevExpress.XtraGrid
                 base.DataSource = dv;
             }
             else base.DataSource = dataSource;
-            ClearSelection();
             focusedRow = -1;
-            if (Rows.Count > 0 && !CheckMode && v.OptionsSelection.MultiSelectMode != GridMultiSelectMode.CellSelect) Rows[0].Selected = true;
         }
 
         internal void ApplyOptions()
@@ -153,29 +151,30 @@ namespace DevExpress.XtraGrid
             return DevExpress.XtraTreeList.TreeList.FieldValue(Rows[rowHandle].DataBoundItem, field);
         }
 
+        /// <summary>In check-box mode the check column holds which rows are selected.</summary>
+        internal bool IsChecked(int row)
+        {
+            return CheckMode && Equals(Rows[row].Cells[CheckColumnName].Value, true);
+        }
+
+        internal void SetChecked(int row, bool value) { Rows[row].Cells[CheckColumnName].Value = value; }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (CheckMode && hit.ColumnIndex >= 0 && Columns[hit.ColumnIndex].Name == CheckColumnName)
             {
-                if (hit.RowIndex >= 0) Rows[hit.RowIndex].Selected = !Rows[hit.RowIndex].Selected;
+                if (hit.RowIndex >= 0) SetChecked(hit.RowIndex, !IsChecked(hit.RowIndex));
                 else if (hit.Type == DataGridViewHitTestType.ColumnHeader)
                 {
-                    bool all = SelectedRows.Count < Rows.Count;
-                    foreach (DataGridViewRow r in Rows) r.Selected = all;
+                    bool all = Rows.Cast<DataGridViewRow>().Any(r => !IsChecked(r.Index));
+                    foreach (DataGridViewRow r in Rows) SetChecked(r.Index, all);
                 }
-                InvalidateColumn(hit.ColumnIndex);
                 mainView?.RaiseMouse(e, true);
                 return;
             }
             base.OnMouseDown(e);
             mainView?.RaiseMouse(e, true);
-        }
-
-        protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
-        {
-            base.OnDataBindingComplete(e);
-            if (CheckMode && e.ListChangedType == ListChangedType.Reset) ClearSelection();
         }
 
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); mainView?.RaiseMouse(e, false); }
@@ -186,12 +185,6 @@ namespace DevExpress.XtraGrid
         {
             base.OnCellMouseClick(e);
             if (e.RowIndex >= 0) mainView?.RaiseRowClick();
-        }
-
-        protected override void OnSelectionChanged(EventArgs e)
-        {
-            base.OnSelectionChanged(e);
-            if (CheckMode) InvalidateColumn(Columns[CheckColumnName].Index);
         }
 
         protected override void OnCurrentCellChanged(EventArgs e)
@@ -206,7 +199,6 @@ namespace DevExpress.XtraGrid
             base.OnCellFormatting(e);
             if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridViewColumn col = Columns[e.ColumnIndex];
-            if (col.Name == CheckColumnName) { e.Value = Rows[e.RowIndex].Selected; e.FormattingApplied = true; return; }
             GridColumn gc = col.Tag as GridColumn;
             if (gc == null || mainView == null) return;
             string text = mainView.DisplayText(gc, DataSourceIndex(e.RowIndex), e.Value);
@@ -481,6 +473,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int[] GetSelectedRows()
         {
             if (grid == null) return new int[0];
+            if (grid.CheckMode) return grid.Rows.Cast<DataGridViewRow>().Where(r => grid.IsChecked(r.Index)).Select(r => r.Index).ToArray();
             IEnumerable<int> rows = grid.SelectionMode == DataGridViewSelectionMode.CellSelect
                 ? grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)
                 : grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index);
@@ -498,7 +491,12 @@ namespace DevExpress.XtraGrid.Views.Grid
                 .Select(c => new GridCell(c.RowIndex, (GridColumn)grid.Columns[c.ColumnIndex].Tag)).ToArray();
         }
 
-        public void ClearSelection() { grid?.ClearSelection(); }
+        public void ClearSelection()
+        {
+            if (grid == null) return;
+            grid.ClearSelection();
+            if (grid.CheckMode) foreach (DataGridViewRow r in grid.Rows) grid.SetChecked(r.Index, false);
+        }
 
         public void ClearSorting()
         {
