@@ -21,7 +21,6 @@ namespace AxFP_CLOCKLib
         public bool SetIPAddress(ref string ipAddr, int port, int password)
         {
             ipAddress = ipAddr;
-            IsUSB = false;
             return true;
         }
 

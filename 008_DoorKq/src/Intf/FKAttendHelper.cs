@@ -104,6 +104,7 @@ namespace DoorKq.Intf
         public static extern int FK_USBLoadGeneralLogDataFromFile(int nHandleIndex, string astrFilePath);
 
         [DllImport("FKAttend.dll")]
+        // out, not ref: Mono cannot marshal a ref DateTime (it throws before the call).
         public static extern int FK_GetGeneralLogData(int nHandleIndex, ref int pnEnrollNumber, ref int pnVerifyMode, ref int pnInOutMode, out DateTime pnDateTime);
 
         [DllImport("FKAttend.dll")]
