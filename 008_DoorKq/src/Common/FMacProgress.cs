@@ -1,0 +1,208 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.InteropServices;
+using CommonLib;
+using DoorKq.Intf;
+using DoorKq.Lang;
+
+namespace DoorKq.Common
+{
+    /// <summary>
+    /// 对所选的每台设备依次执行 MacOperType（上传时区、时区组、开门组合），
+    /// 在后台线程中运行，显示进度和每台设备的结果；连不上的设备报告后继续下一台
+    /// </summary>
+    public partial class FMacProgress : FBaseDialog
+    {
+        private BackgroundWorkerEx BWorker = new BackgroundWorkerEx();
+        private IList<Model.dic_machine> macList = new List<Model.dic_machine>();
+
+        public TMacOperType MacOperType = TMacOperType.otUploadMacTime;
+
+        public IList<Model.dic_employee> empList = null;
+
+        public FMacProgress()
+        {
+            InitializeComponent();
+            BWorker.WorkerReportsProgress = true;
+            BWorker.DoWork += new DoWorkEventHandler(DoWork);
+            BWorker.ProgressChanged += new ProgressChangedEventHandler(DoProgressChanged);
+            BWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(DoWorkerCompleted);
+        }
+
+        public void SetMacList(IList<Model.dic_machine> list)
+        {
+            macList = list;
+        }
+
+        protected override void FormOnLoad()
+        {
+            btnCancel.Enabled = false;
+            lbResult.Items.Clear();
+            BWorker.RunWorkerAsync();
+        }
+
+        #region 后台执行
+        private void DoWork(object sender, DoWorkEventArgs e)
+        {
+            int total = macList.Count;
+            for (int i = 0; i < total; i++)
+            {
+                Model.dic_machine mac = macList[i];
+                BWorker.CurMacIndex = i;
+                BWorker.ReportProgress(i * 100 / total, new MacProgressState(mac.mac_no, total, false, MacOperType, TMacOperResult.mrConnect));
+                if (!FKAttendHelper.Connect(mac))
+                {
+                    BWorker.ReportProgress(i * 100 / total, new MacProgressState(mac.mac_no, total, false, MacOperType, TMacOperResult.mrOffline));
+                    continue;
+                }
+                // 写入期间设备处于禁用状态，写完再启用
+                FKAttendHelper.EnableDevice(0);
+                int count = DoMacOper(mac.mac_no);
+                FKAttendHelper.EnableDevice(1);
+                FKAttendHelper.Disconnect();
+                BWorker.ReportProgress((i + 1) * 100 / total, new MacProgressState(mac.mac_no, count, false, MacOperType, TMacOperResult.mrFinish));
+            }
+            BWorker.ReportProgress(100, new MacProgressState(0, total, true, MacOperType, TMacOperResult.mrFinish));
+        }
+
+        /// <summary>
+        /// 把本地数据库中该设备的设置写入已连接的设备，返回写入的条数
+        /// </summary>
+        private int DoMacOper(int mac_no)
+        {
+            int count = 0;
+            string where = string.Format(" mac_no={0}", mac_no);
+            if (MacOperType == TMacOperType.otUploadMacTime)
+            {
+                PASSCTRLTIME info = new PASSCTRLTIME();
+                info.mPassCtrlTime = new PASSTIME[7];
+                foreach (Model.mj_mactime m in new BLL.mj_mactime().GetModelList(where))
+                {
+                    // 第0项为星期日(第7天)，第1-6项为星期一至六；使用全局时间时七天相同
+                    string[] starts = { m.starttime7, m.starttime1, m.starttime2, m.starttime3, m.starttime4, m.starttime5, m.starttime6 };
+                    string[] ends = { m.endtime7, m.endtime1, m.endtime2, m.endtime3, m.endtime4, m.endtime5, m.endtime6 };
+                    for (int i = 0; i < 7; i++)
+                    {
+                        SetPassTime(ref info.mPassCtrlTime[i], m.isuseglobal ? m.gstarttime : starts[i], m.isuseglobal ? m.gendtime : ends[i]);
+                    }
+                    byte[] arr = StructToBytes(info);
+                    if (FKAttendHelper.SetPassTime(FKAttendHelper.CurHandleIndex, m.mactime_sn, arr, arr.Length) == 1)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otUploadMacTimeGroup)
+            {
+                GROUPPASSINFO info = new GROUPPASSINFO();
+                foreach (Model.mj_mactimegroup m in new BLL.mj_mactimegroup().GetModelList(where))
+                {
+                    info.GroupPassID = new byte[] { (byte)m.mactime_sn1, (byte)m.mactime_sn2, (byte)m.mactime_sn3 };
+                    byte[] arr = StructToBytes(info);
+                    if (FKAttendHelper.FK_SetGroupPassTime(FKAttendHelper.CurHandleIndex, m.group_sn, arr, arr.Length) == 1)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otUploadUnlockMatch)
+            {
+                // 设备上只有一张10项的组合表：第 match_sn 项为所含时区组号依次连成的数，如组1、组2为12
+                GROUPMATCHINFO info = new GROUPMATCHINFO();
+                info.GroupMatch = new short[10];
+                IList<Model.mj_unlockmatch> list = new BLL.mj_unlockmatch().GetModelList(where);
+                foreach (Model.mj_unlockmatch m in list)
+                {
+                    string match = string.Empty;
+                    foreach (int g in new int[] { m.group_sn1, m.group_sn2, m.group_sn3, m.group_sn4, m.group_sn5 })
+                    {
+                        if (g > 0)
+                        {
+                            match += g.ToString();
+                        }
+                    }
+                    info.GroupMatch[m.match_sn - 1] = Convert.ToInt16(match);
+                }
+                byte[] arr = StructToBytes(info);
+                if (FKAttendHelper.FK_SetGroupMatch(FKAttendHelper.CurHandleIndex, arr, arr.Length) == 1)
+                {
+                    count = list.Count;
+                }
+            }
+            return count;
+        }
+
+        /// <summary>
+        /// "HH:mm" 转为时段的时、分；空串为0
+        /// </summary>
+        private static void SetPassTime(ref PASSTIME t, string start, string end)
+        {
+            DateTime dt;
+            t.StartHour = t.StartMinute = t.EndHour = t.EndMinute = 0;
+            if (DateTime.TryParse(start, out dt))
+            {
+                t.StartHour = (byte)dt.Hour;
+                t.StartMinute = (byte)dt.Minute;
+            }
+            if (DateTime.TryParse(end, out dt))
+            {
+                t.EndHour = (byte)dt.Hour;
+                t.EndMinute = (byte)dt.Minute;
+            }
+        }
+
+        private static byte[] StructToBytes(object obj)
+        {
+            int size = Marshal.SizeOf(obj);
+            byte[] arr = new byte[size];
+            IntPtr ptr = Marshal.AllocHGlobal(size);
+            Marshal.StructureToPtr(obj, ptr, false);
+            Marshal.Copy(ptr, arr, 0, size);
+            Marshal.FreeHGlobal(ptr);
+            return arr;
+        }
+
+        private void DoProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            pBar.Position = e.ProgressPercentage;
+            MacProgressState state = e.UserState as MacProgressState;
+            string msg = string.Empty;
+            if (state.istotalprogress)
+            {
+                msg = LangConsts.Total + state.totalcount;
+            }
+            else if (state.opresult == TMacOperResult.mrConnect)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.ConnectingMac);
+            }
+            else if (state.opresult == TMacOperResult.mrOffline)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.ConnectMacFail);
+            }
+            else if (state.macopertype == TMacOperType.otUploadMacTime)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadMacTimeOk + "," + LangConsts.MacTimeCount + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadMacTimeGroup)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadMacTimeGroupOk + "," + LangConsts.MacTimeGroupCount + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadUnlockMatch)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadUnlockMatchOk + "," + LangConsts.Total + state.totalcount);
+            }
+            lbResult.Items.Add(msg);
+        }
+
+        private void DoWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                lbResult.Items.Add(e.Error.Message);
+            }
+            btnCancel.Enabled = true;
+        }
+        #endregion
+    }
+}
