@@ -136,6 +136,9 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             properties.Changed += (s, e) => ApplyProperties();
+            properties.Items.Inserted = (i, item) => { Items.Insert(i, item); if (SelectedIndex < 0) SelectEditValue(); };
+            properties.Items.Removed = i => Items.RemoveAt(i);
+            properties.Items.Cleared = () => Items.Clear();
         }
 
         public RepositoryItemComboBox Properties { get { return properties; } }
@@ -148,18 +151,9 @@ namespace DevExpress.XtraEditors
 
         void ApplyProperties()
         {
-            syncing = true;
-            try
-            {
-                DropDownStyle = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
-                if (properties.Appearance.Font != null) Font = properties.Appearance.Font;
-                BeginUpdate();
-                Items.Clear();
-                foreach (object o in properties.Items) Items.Add(o);
-                EndUpdate();
-            }
-            finally { syncing = false; }
-            SelectEditValue();
+            ComboBoxStyle style = properties.TextEditStyle == TextEditStyles.Standard ? ComboBoxStyle.DropDown : ComboBoxStyle.DropDownList;
+            if (DropDownStyle != style) DropDownStyle = style;
+            if (properties.Appearance.Font != null && Font != properties.Appearance.Font) Font = properties.Appearance.Font;
         }
 
         void SelectEditValue()
@@ -170,7 +164,7 @@ namespace DevExpress.XtraEditors
             syncing = true;
             try
             {
-                SelectedIndex = idx;
+                if (SelectedIndex != idx) SelectedIndex = idx;
                 if (idx < 0 && DropDownStyle != ComboBoxStyle.DropDownList) Text = Convert.ToString(editValue);
             }
             finally { syncing = false; }
@@ -396,6 +390,7 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label
     {
         readonly AppearanceObject appearance = new AppearanceObject();
+        public LabelControl() { AutoSize = true; }
         public AppearanceObject Appearance { get { return appearance; } }
 
         protected override void OnPaint(PaintEventArgs e)

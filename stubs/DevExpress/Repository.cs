@@ -44,16 +44,20 @@ namespace DevExpress.XtraEditors.Controls
         internal string Description;
     }
 
-    /// <summary>A list that tells its editor when it changes.</summary>
+    /// <summary>A list that tells its editor when it changes (Inserted/Removed/Cleared for each
+    /// step, Changed after every change).</summary>
     public class NotifyList<T> : Collection<T>
     {
         internal event EventHandler Changed;
+        internal Action<int, T> Inserted;
+        internal Action<int> Removed;
+        internal Action Cleared;
         void Raise() { Changed?.Invoke(this, EventArgs.Empty); }
-        public void AddRange(T[] items) { foreach (T i in items) base.InsertItem(Count, i); Raise(); }
-        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Raise(); }
-        protected override void SetItem(int index, T item) { base.SetItem(index, item); Raise(); }
-        protected override void RemoveItem(int index) { base.RemoveItem(index); Raise(); }
-        protected override void ClearItems() { base.ClearItems(); Raise(); }
+        public void AddRange(T[] items) { foreach (T i in items) { base.InsertItem(Count, i); Inserted?.Invoke(Count - 1, i); } Raise(); }
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); Inserted?.Invoke(index, item); Raise(); }
+        protected override void SetItem(int index, T item) { RemoveItem(index); InsertItem(index, item); }
+        protected override void RemoveItem(int index) { base.RemoveItem(index); Removed?.Invoke(index); Raise(); }
+        protected override void ClearItems() { base.ClearItems(); Cleared?.Invoke(); Raise(); }
     }
 
     public class RadioGroupItemCollection : NotifyList<RadioGroupItem> { }
@@ -138,7 +142,6 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemComboBox : RepositoryItemButtonEdit
     {
         readonly ComboBoxItemCollection items = new ComboBoxItemCollection();
-        public RepositoryItemComboBox() { items.Changed += (s, e) => OnChanged(); }
         public ComboBoxItemCollection Items { get { return items; } }
     }
 

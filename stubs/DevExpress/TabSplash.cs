@@ -35,7 +35,7 @@ namespace DevExpress.XtraTab
 
 namespace DevExpress.XtraWaitForm
 {
-    /// <summary>Plain wait form: a caption and a running progress bar.</summary>
+    /// <summary>Wait form; a plain one shows a caption and a running progress bar.</summary>
     public class WaitForm : XtraForm
     {
         public WaitForm()
@@ -46,6 +46,7 @@ namespace DevExpress.XtraWaitForm
             StartPosition = FormStartPosition.CenterScreen;
             TopMost = true;
             ClientSize = new Size(260, 70);
+            if (GetType() != typeof(WaitForm)) return;
             Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Dock = DockStyle.Bottom, Height = 18 });
             Controls.Add(new Label { Text = "Please wait...", Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter });
         }

@@ -94,8 +94,15 @@ namespace DevExpress.XtraTreeList
         BorderStyles borderStyle;
         ImageCollection stateImageList;
         int initCount;
-        /// <summary>Field whose value a node shows when a lookup editor sets it.</summary>
-        internal string DisplayField;
+        bool autoColumns;
+        string displayField;
+
+        /// <summary>Field whose value a node shows, set by a lookup editor.</summary>
+        internal string DisplayField
+        {
+            get { return displayField; }
+            set { if (displayField != value) { displayField = value; Rebuild(); } }
+        }
 
         public TreeList()
         {
@@ -112,7 +119,7 @@ namespace DevExpress.XtraTreeList
             Controls.Add(filter);
             base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             optionsView.Changed = () => filter.Visible = optionsView.ShowAutoFilterRow;
-            columns.Changed = Rebuild;
+            columns.Changed = () => { autoColumns = false; Rebuild(); };
             NodesIterator = new TreeListNodesIterator(this);
         }
 
@@ -205,8 +212,10 @@ namespace DevExpress.XtraTreeList
             if (initCount > 0) return;
             nodes.Clear();
             if (dataSource == null) { RefreshView(); return; }
-            if (columns.Count == 0)
+            if (columns.Count == 0 || autoColumns)
             {
+                columns.Clear();
+                autoColumns = true;
                 IEnumerable<string> names = DisplayField != null ? new[] { DisplayField } : FieldNames(dataSource);
                 foreach (string f in names) columns.Add(new TreeListColumn { FieldName = f, Name = f, Caption = f });
             }
