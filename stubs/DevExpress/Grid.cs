@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
             Columns.Clear();
             if (v == null) return;
             if (CheckMode)
-                Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = true, ValueType = typeof(bool), SortMode = DataGridViewColumnSortMode.NotSortable });
+                Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = true, ValueType = typeof(bool), SortMode = DataGridViewColumnSortMode.NotSortable, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
             List<GridColumn> cols = v.Columns.Where(c => c.Visible).ToList();
             cols.Sort((a, b) => (a.VisibleIndex < 0 ? int.MaxValue : a.VisibleIndex).CompareTo(b.VisibleIndex < 0 ? int.MaxValue : b.VisibleIndex));
             if (v.Columns.Count == 0 && dataSource != null)
@@ -287,7 +287,6 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         public GridColumn Column { get; internal set; }
         public int ListSourceRowIndex { get; internal set; }
-        public object Value { get; internal set; }
         public string DisplayText { get; set; }
     }
 
@@ -448,7 +447,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (CustomColumnDisplayText == null) return null;
             string text = Convert.ToString(value);
-            CustomColumnDisplayTextEventArgs a = new CustomColumnDisplayTextEventArgs { Column = column, ListSourceRowIndex = listIndex, Value = value, DisplayText = text };
+            CustomColumnDisplayTextEventArgs a = new CustomColumnDisplayTextEventArgs { Column = column, ListSourceRowIndex = listIndex, DisplayText = text };
             CustomColumnDisplayText(this, a);
             return a.DisplayText == text ? null : a.DisplayText;
         }

@@ -264,6 +264,7 @@ namespace DevExpress.XtraTreeList
         internal void RefreshView()
         {
             TreeListNode focused = FocusedNode;
+            SaveExpanded(nodes);
             view.BeginUpdate();
             view.Nodes.Clear();
             view.ImageList = null;
@@ -278,6 +279,15 @@ namespace DevExpress.XtraTreeList
             if (focused != null && focused.viewNode != null && focused.viewNode.TreeView == view) view.SelectedNode = focused.viewNode;
         }
 
+        static void SaveExpanded(TreeListNodes list)
+        {
+            foreach (TreeListNode n in list)
+            {
+                if (n.viewNode != null) n.expanded = n.viewNode.IsExpanded;
+                SaveExpanded(n.Nodes);
+            }
+        }
+
         void AddViewNodes(TreeNodeCollection target, TreeListNodes list)
         {
             foreach (TreeListNode n in list)
@@ -289,6 +299,7 @@ namespace DevExpress.XtraTreeList
                 n.ApplyImage();
                 target.Add(tn);
                 AddViewNodes(tn.Nodes, n.Nodes);
+                if (n.expanded) tn.Expand();
             }
         }
     }
@@ -317,6 +328,7 @@ namespace DevExpress.XtraTreeList.Nodes
     {
         internal readonly object Row;
         internal TreeNode viewNode;
+        internal bool expanded;
         int imageIndex = -1, stateImageIndex = -1;
 
         internal TreeListNode(DevExpress.XtraTreeList.TreeList tl, object row) { TreeList = tl; Row = row; Nodes = new TreeListNodes(); Visible = true; }

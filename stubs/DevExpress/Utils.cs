@@ -103,8 +103,8 @@ namespace DevExpress.Utils.Drawing
     public class ObjectInfoArgs
     {
         readonly List<object> innerElements = new List<object>();
-        public Rectangle Bounds { get; set; }
-        public Graphics Graphics { get; set; }
+        internal Rectangle Bounds;
+        internal Graphics Graphics;
         public List<object> InnerElements { get { return innerElements; } }
     }
 
