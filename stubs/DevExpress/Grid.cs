@@ -125,7 +125,11 @@ namespace DevExpress.XtraGrid
             ReadOnly = !v.OptionsBehavior.Editable || v.OptionsBehavior.ReadOnly;
             RowHeadersVisible = v.OptionsView.ShowIndicator;
             if (v.IndicatorWidth > 0) RowHeadersWidth = Math.Max(4, v.IndicatorWidth);
-            if (v.RowHeight > 0) RowTemplate.Height = v.RowHeight;
+            if (v.RowHeight > 0)
+            {
+                RowTemplate.Height = v.RowHeight;
+                foreach (DataGridViewRow r in Rows) r.Height = v.RowHeight;
+            }
             AutoSizeColumnsMode = v.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (DataGridViewColumn c in Columns)
             {
@@ -159,8 +163,11 @@ namespace DevExpress.XtraGrid
 
         internal void SetChecked(int row, bool value) { Rows[row].Cells[CheckColumnName].Value = value; }
 
+        /// <summary>The view's MouseDown comes first, as in the library, so a handler that clears
+        /// the selection does not undo the click that follows.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
+            mainView?.RaiseMouse(e, true);
             HitTestInfo hit = HitTest(e.X, e.Y);
             if (CheckMode && hit.ColumnIndex >= 0 && Columns[hit.ColumnIndex].Name == CheckColumnName)
             {
@@ -170,11 +177,9 @@ namespace DevExpress.XtraGrid
                     bool all = Rows.Cast<DataGridViewRow>().Any(r => !IsChecked(r.Index));
                     foreach (DataGridViewRow r in Rows) SetChecked(r.Index, all);
                 }
-                mainView?.RaiseMouse(e, true);
                 return;
             }
             base.OnMouseDown(e);
-            mainView?.RaiseMouse(e, true);
         }
 
         protected override void OnMouseUp(MouseEventArgs e) { base.OnMouseUp(e); mainView?.RaiseMouse(e, false); }
@@ -215,7 +220,6 @@ namespace DevExpress.XtraGrid
             TextFormatFlags align = a.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right
                 : a.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
             TextRenderer.DrawText(e.Graphics, a.Info.DisplayText, Font, r, ForeColor, align | TextFormatFlags.VerticalCenter);
-            if (mainView.IndicatorWidth > 0 && RowHeadersWidth != mainView.IndicatorWidth) RowHeadersWidth = mainView.IndicatorWidth;
         }
     }
 }
@@ -415,12 +419,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public BorderStyles BorderStyle { get; set; }
         public DrawFocusRectStyle FocusRectStyle { get; set; }
-        public int RowHeight { get; set; } = -1;
+        int rowHeight = -1;
+
+        public int RowHeight
+        {
+            get { return rowHeight; }
+            set { rowHeight = value; grid?.ApplyOptions(); }
+        }
 
         public int IndicatorWidth
         {
             get { return indicatorWidth; }
-            set { indicatorWidth = value; }
+            set { indicatorWidth = value; if (grid != null && value > 0 && grid.RowHeadersWidth != value) grid.RowHeadersWidth = Math.Max(4, value); }
         }
 
         public GridControl GridControl
