@@ -35,7 +35,7 @@ namespace DoorKq.SYS
                 string sqlConn = ConfigurationManager.AppSettings["ConnectionString"];
                 // Only the server and user are restored from the stored string. The password is
                 // never loaded back, so it must be typed again before saving. Example: "User
-                // Id=sa;Password=x;Database=LanvetiaKqData;Server=db01" fills in server db01 and
+                // Id=sa;Password=x;Database=WfsKqData;Server=db01" fills in server db01 and
                 // user sa.
                 string[] pars = sqlConn.Split(';');
                 string loginType = "sql";
@@ -132,9 +132,9 @@ namespace DoorKq.SYS
                  {
                      connectText = "Integrated Security=SSPI;Data Source={0};Initial Catalog={1}";
                      // The install step and the new-database test connect to master. The stored
-                     // string always names LanvetiaKqData.
+                     // string always names WfsKqData.
                      installText = string.Format(connectText, txtServerIp.Text.Trim(), "master");
-                     connectText = string.Format(connectText, txtServerIp.Text.Trim(),"LanvetiaKqData");
+                     connectText = string.Format(connectText, txtServerIp.Text.Trim(),"WfsKqData");
                  }
                  else
                  {
@@ -154,7 +154,7 @@ namespace DoorKq.SYS
 
                      connectText = "User Id={0};Password={1};Database={2};Server={3}";
                      installText = string.Format(connectText, txtUserID.Text.Trim(), txtPwd.Text.Trim(), "master", txtServerIp.Text.Trim());
-                     connectText = string.Format(connectText, txtUserID.Text.Trim(), txtPwd.Text.Trim(), "LanvetiaKqData", txtServerIp.Text.Trim());
+                     connectText = string.Format(connectText, txtUserID.Text.Trim(), txtPwd.Text.Trim(), "WfsKqData", txtServerIp.Text.Trim());
                  }
 
                  // A new install is tested and installed through master only. An existing database
