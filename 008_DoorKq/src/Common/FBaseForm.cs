@@ -122,6 +122,23 @@ namespace DoorKq.Common
         {
             UIHelper.InitGrid(grid, true);
         }
+
+        protected virtual void SetGridReadOnly(DevComponents.DotNetBar.SuperGrid.SuperGridControl grid)
+        {
+            foreach (DevComponents.DotNetBar.SuperGrid.GridColumn gc in grid.PrimaryGrid.Columns)
+            {
+                if (!string.IsNullOrEmpty(gc.DataPropertyName)) gc.ReadOnly = true;
+            }
+        }
+
+        protected virtual void InitGrid(DevComponents.DotNetBar.SuperGrid.SuperGridControl grid)
+        {
+            grid.PrimaryGrid.AutoGenerateColumns = false;
+            grid.PrimaryGrid.ShowRowGridIndex = true;
+            grid.PrimaryGrid.ColumnHeader.RowHeight = 30;
+            grid.PrimaryGrid.DefaultVisualStyles.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleCenter;
+            SetGridReadOnly(grid);
+        }
         #endregion
 
         #region 页面处理

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 
-using KqModel;
-using DoorKq.Message;
 using DoorKq.Lang;
-using DoorKq.XtraUserControl;
 
 namespace DoorKq.Common {
     public partial class FDateCondition : FBaseDialog {

@@ -5,6 +5,23 @@ namespace DoorKq.Common
 {
     public class Log
     {
+        /// <summary>
+        /// 写一行运行日志（log\日期\Log.txt）
+        /// </summary>
+        public static void Save(string txt)
+        {
+            try
+            {
+                string mapPath = Directory.GetCurrentDirectory() + "\\log\\" + Encode.GetCurDate();
+                if (!Directory.Exists(mapPath))
+                {
+                    Directory.CreateDirectory(mapPath);
+                }
+                File.AppendAllText(mapPath + "\\Log.txt", System.DateTime.Now.ToString("HH:mm:ss ") + txt + System.Environment.NewLine);
+            }
+            catch { }
+        }
+
         public static void DataLog(string txt)
         {
             // Any failure is swallowed, so logging never throws to the caller.

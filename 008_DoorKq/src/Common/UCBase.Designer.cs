@@ -5,7 +5,7 @@ using DevComponents.DotNetBar.SuperGrid;
 
 namespace DoorKq.Common
 {
-    public class UCBase : UserControl
+    public class UCBase : UserControlBase
     {
         private System.ComponentModel.IContainer components = null;
         public UCBase()

@@ -46,6 +46,14 @@ namespace DoorKq.Common
         /// </summary>
         public static IList<string> CurLoginUserDeptPowerList = null;
 
+        /// <summary>
+        /// 当前登录的用户对象
+        /// </summary>
+        public static Model.sys_users CurLoginUser
+        {
+            get { return curLoginUser; }
+        }
+
         public static bool CheckLogin(string userid, string pwd)
         {
             User entity = new User(userid, pwd);
@@ -133,6 +141,53 @@ namespace DoorKq.Common
                 }
             }
             return curFuncPowerList;
+        }
+
+        /// <summary>
+        /// 用户的功能权限，保存为 FuncID=FuncPowerEnum 位值,...
+        /// </summary>
+        public IList<FuncPowerItem> GetCurUserFuncPowerList(HREF.sys_users user)
+        {
+            IList<FuncPowerItem> list = new List<FuncPowerItem>();
+            if (user == null || string.IsNullOrEmpty(user.funcpower))
+                return list;
+            foreach (string item in user.funcpower.Split(','))
+            {
+                string[] kv = item.Split('=');
+                if (kv.Length != 2) continue;
+                FuncPowerEnum fp = (FuncPowerEnum)Encode.ConvertInt(kv[1]);
+                FuncPowerItem entity = new FuncPowerItem();
+                entity.FuncID = kv[0];
+                entity.isBrowse = (fp & FuncPowerEnum.isBrowse) != 0;
+                entity.isAdd = (fp & FuncPowerEnum.isAdd) != 0;
+                entity.isEdit = (fp & FuncPowerEnum.isEdit) != 0;
+                entity.isDel = (fp & FuncPowerEnum.isDel) != 0;
+                entity.isPrint = (fp & FuncPowerEnum.isPrint) != 0;
+                entity.isExport = (fp & FuncPowerEnum.isExport) != 0;
+                list.Add(entity);
+            }
+            return list;
+        }
+
+        /// <summary>
+        /// 用户的部门权限（部门编码列表）
+        /// </summary>
+        public IList<string> GetCurUserDeptPowerList(HREF.sys_users user)
+        {
+            return SplitPower(user == null ? null : user.deptpower);
+        }
+
+        /// <summary>
+        /// 用户的门权限（门编码列表）
+        /// </summary>
+        public IList<string> GetCurUserDoorPowerList(HREF.sys_users user)
+        {
+            return SplitPower(user == null ? null : user.doorpower);
+        }
+
+        private static IList<string> SplitPower(string power)
+        {
+            return string.IsNullOrEmpty(power) ? new List<string>() : new List<string>(power.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
         }
 
         public static FuncPowerItem GetCurFuncPower(string funcID)

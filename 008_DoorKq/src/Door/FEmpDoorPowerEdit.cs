@@ -8,12 +8,10 @@ using DevComponents.DotNetBar;
 using DoorKq.Common;
 using DoorKq.Helper;
 using CommonLib;
-using KqSystem.Common;
 
 using DoorEF;
 using DoorKq.Intf;
 
-using DoorUtil;
 using DoorBLL;
 
 namespace DoorKq.Door

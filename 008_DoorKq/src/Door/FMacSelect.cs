@@ -13,11 +13,8 @@ using DoorKq.Lang;
 using DevExpress.XtraTreeList.Nodes;
 using DoorKq.Common;
 using DevExpress.XtraTreeList;
-using DoorKq.Code;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
-using ManagementFactory.AdminUI;
-using AdminUI;
 
 namespace DoorKq.Door
 {

@@ -9,6 +9,7 @@ using Model;
 using DoorKq.Common;
 using DoorKq.Lang;
 using BLL;
+using CommonLib;
 namespace DoorKq.Door
 {
     public partial class UCMacEmp : UCBaseEdit

@@ -8,6 +8,7 @@ using DoorEF;
 using DoorBLL;
 using DoorKq.Common;
 using DoorKq.Helper;
+using UIHelper = DoorKq.Helper.UIHelper;
 
 
 namespace DoorKq.Door

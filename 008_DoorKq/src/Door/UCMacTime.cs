@@ -5,6 +5,7 @@ using DoorKq.Common;
 using DoorKq.Lang;
 using BLL;
 using Model;
+using dic_machine = Model.dic_machine;
 
 namespace DoorKq.Door
 {

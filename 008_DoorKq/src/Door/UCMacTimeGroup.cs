@@ -13,6 +13,7 @@ namespace DoorKq.Door {
     using DoorKq.Common;
     using DoorKq.Lang;
     using Model;
+    using TMacOperType = DoorKq.Common.TMacOperType;
 
     public class UCMacTimeGroup : UCBaseEdit {
         private DevExpress.XtraEditors.ComboBoxEdit cbMac;

@@ -10,6 +10,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using DoorKq.Common;
 using DoorKq.Lang;
+using TMacOperType = DoorKq.Common.TMacOperType;
 
 namespace DoorKq.Door
 {

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using CommonLib;
 using DoorKq.Common;
 using DoorKq.Helper;
+using UIHelper = DoorKq.Helper.UIHelper;
 using HRBLL;
 using HREF;
 

@@ -16,9 +16,7 @@ using DoorKq.Helper;
 using DoorKq.Intf;
 using CommonLib;
 using HRBLL;
-using DoorKq.Model;
 
-using DoorKq.Emum;
 using HREF;
 
 

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using System.Collections;
 using DoorKq.Helper;
+using UIHelper = DoorKq.Helper.UIHelper;
 using DoorKq.Common;
 using HREF;
 using HRBLL;

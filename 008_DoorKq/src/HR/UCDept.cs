@@ -13,6 +13,7 @@ using BLL;
 using Model;
 using DoorKq.Common;
 using DoorKq.Lang;
+using CommonLib;
 
 namespace DoorKq.HR
 {

@@ -6,7 +6,7 @@ using DevComponents.AdvTree;
 using DevComponents.DotNetBar;
 using DoorKq.Common;
 using DoorKq.Helper;
-using HREF.DAL;
+using UIHelper = DoorKq.Helper.UIHelper;
 using HRBLL;
 using HREF;
 using HRBLL;

@@ -5,7 +5,6 @@ using CommonLib;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.SuperGrid;
 using DoorKq.Common;
-using HREF.DAL;
 using HRBLL;
 using HRBLL;
 using HREF;

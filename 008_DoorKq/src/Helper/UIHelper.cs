@@ -6,7 +6,6 @@ using DevExpress.XtraEditors.DXErrorProvider;
 using Model;
 
 using Newtonsoft.Json;
-using DoorKq.XtraUserControl;
 using DevExpress.XtraEditors.Mask;
 using DoorKq.Common;
 using DevExpress.XtraEditors.Controls;
@@ -37,6 +36,18 @@ namespace DoorKq.Helper {
             // CanFocus is false for hidden or disabled controls, and then focus is left unchanged.
             if ( ctrl.CanFocus ) {
                 ctrl.Focus();
+            }
+        }
+
+        /// <summary>
+        /// 清空容器内输入控件的值（文本、勾选、下拉选择）
+        /// </summary>
+        public static void ClearCtrlValue( Control pnlOwner ) {
+            foreach ( Control ctrl in pnlOwner.Controls ) {
+                if ( ctrl is TextBoxBase ) ctrl.Text = string.Empty;
+                else if ( ctrl is CheckBox ) ( (CheckBox)ctrl ).Checked = false;
+                else if ( ctrl is ComboBox ) ( (ComboBox)ctrl ).SelectedIndex = -1;
+                else if ( ctrl.HasChildren ) ClearCtrlValue( ctrl );
             }
         }
 

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 
@@ -120,6 +121,13 @@ namespace DoorKq.Intf
             get { return _TaskRemark; }
             set { _TaskRemark = value; }
         }
+
+        /// <summary>
+        /// 当前任务的设备、人员、门禁权限列表
+        /// </summary>
+        public IList<DoorEF.dic_machine> CurMacList = new List<DoorEF.dic_machine>();
+        public IList<HREF.dic_employee_treelistview> CurEmpTreeList = new List<HREF.dic_employee_treelistview>();
+        public IList<DoorEF.mj_empdoorpower> CurEmpDoorPowerList = new List<DoorEF.mj_empdoorpower>();
 
         //重写isBusy 在忙的时候进行提示
         public bool isBusyEx()

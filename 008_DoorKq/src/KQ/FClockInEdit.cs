@@ -9,7 +9,6 @@ using DevComponents.DotNetBar.SuperGrid.Style;
 using DevComponents.Editors.DateTimeAdv;
 using HREF;
 using HRBLL;
-using HREF.Entity;
 using KqEF;
 using KqBLL;
 using DoorKq.Helper;

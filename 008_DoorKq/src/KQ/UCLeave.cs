@@ -7,13 +7,10 @@ using DoorKq.Common;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
 using DevComponents.DotNetBar.SuperGrid;
-using DoorKq.Resource;
-using DoorBLL.Common;
 using System.Reflection;
 using KqBLL;
 using KqEF;
 using DoorKq.Helper;
-using Kq_Common.TreeHelper;
 
 namespace DoorKq.KQ
 {

@@ -6,10 +6,10 @@ using BLL;
 using CommonLib;
 using DevExpress.XtraEditors.Controls;
 
-using DoorKq.CLS;
 using DoorKq.Common;
 using DoorKq.Config;
 using DoorKq.Lang;
+using DbOper = BLL.DbOper;
 
 
 namespace DoorKq.SYS

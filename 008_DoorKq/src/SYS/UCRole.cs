@@ -13,7 +13,7 @@ using System.Data;
 
 namespace DoorKq.SYS {
     public partial class UCRole : UCBaseEdit {
-		private sys_role role = null;
+		private BLL.sys_role role = null;
         private DataTable dt = null;
 
 		public UCRole() {
@@ -33,7 +33,7 @@ namespace DoorKq.SYS {
 		protected override void ReloadData(){
             base.ReloadData();
 
-			role = new sys_role();
+			role = new BLL.sys_role();
 			dt = role.GetAllList();
 
             foreach (DataRow row in dt.Rows)

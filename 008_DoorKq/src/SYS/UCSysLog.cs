@@ -1,4 +1,5 @@
 using BLL;
+using CommonLib;
 using DevExpress.Utils;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;

@@ -16,11 +16,11 @@ namespace DoorKq.KQ.Schedule
     public partial class UCDeptSchedule : UCBaseEdit
     {
         private DataTable dtDetail=null;
-        kq_shift_cycle_week bllWeek = new kq_shift_cycle_week();
-        kq_shift_cycle_day bllDay = new kq_shift_cycle_day();
-        kq_shift_cycle_month bllMonth = new kq_shift_cycle_month();
-        kq_dept_schedule bllSchedule = new kq_dept_schedule();
-        IList<kq_dept_schedule> list = null;
+        BLL.kq_shift_cycle_week bllWeek = new BLL.kq_shift_cycle_week();
+        BLL.kq_shift_cycle_day bllDay = new BLL.kq_shift_cycle_day();
+        BLL.kq_shift_cycle_month bllMonth = new BLL.kq_shift_cycle_month();
+        BLL.kq_dept_schedule bllSchedule = new BLL.kq_dept_schedule();
+        IList<Model.kq_dept_schedule> list = null;
 
         /// <summary>
         /// 构造
@@ -152,7 +152,7 @@ namespace DoorKq.KQ.Schedule
             {
                 if (curRow>=0 && curRow < list.Count)
                 {
-                    kq_dept_schedule item = list[curRow];
+                    Model.kq_dept_schedule item = list[curRow];
                     if (item!=null)
                     { 
                         labelCycleName.Text = item.cyclename;
@@ -173,7 +173,7 @@ namespace DoorKq.KQ.Schedule
                 }
             }
         }
-        private void setWeekDetail(kq_dept_schedule m)
+        private void setWeekDetail(Model.kq_dept_schedule m)
         {
             // Dates must be stored as yyyy-MM-dd; any other text throws FormatException.
             DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -215,7 +215,7 @@ namespace DoorKq.KQ.Schedule
                 dtDetail.Rows.Add(row);
             }
         }
-        private void setDayDetail(kq_dept_schedule m)
+        private void setDayDetail(Model.kq_dept_schedule m)
         {
             DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             DateTime edate = DateTime.ParseExact(m.end_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -240,7 +240,7 @@ namespace DoorKq.KQ.Schedule
                 dtDetail.Rows.Add(row);
             }
         }
-        private void setMonthDetail(kq_dept_schedule m)
+        private void setMonthDetail(Model.kq_dept_schedule m)
         {
             DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
             DateTime edate = DateTime.ParseExact(m.end_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
@@ -280,7 +280,7 @@ namespace DoorKq.KQ.Schedule
             {
                 // ListSourceRowIndex indexes the same list bound to grdHead. Cycle types other
                 // than week, day and month show their raw text.
-                kq_dept_schedule m = (kq_dept_schedule)list[e.ListSourceRowIndex];
+                Model.kq_dept_schedule m = list[e.ListSourceRowIndex];
                 string index = m.cycletype;
                 if (index.Equals("week"))
                 {

@@ -23,6 +23,8 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using CommonLib;
 using DoorKq.DTO.BriroVel;
+using dic_dept = BLL.dic_dept;
+using dic_employee = BLL.dic_employee;
 
 namespace DoorKq.Sync.BriroVel
 {
