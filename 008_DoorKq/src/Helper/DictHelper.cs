@@ -81,7 +81,7 @@ namespace DoorKq.Helper
             return list;
         }
 
-            /// <summary>
+        /// <summary>
         /// 数据库中已定义的门禁时间段编号
         /// </summary>
         public static IList<string> GetDbMacTimeList()
