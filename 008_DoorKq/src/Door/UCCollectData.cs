@@ -153,7 +153,7 @@ namespace DoorKq.Door
                     log = new DoorEF.sys_log();
                     log.OperUser = User.CurLoginUser.userid;
                     log.CreateTime = Utils.GetCurDateTime();
-                    while (Intf.FKAttendHelper.GetGeneralLogData(ref dwEnrollNumber, ref verifyMode, ref inOutMode, ref dt))
+                    while (Intf.FKAttendHelper.GetGeneralLogData(BWorker.isNewData ? 1 : 0, ref dwEnrollNumber, ref verifyMode, ref inOutMode, ref dt))
                     {
                         // Only dates are compared, as "yyyy-MM-dd" strings, so the string order
                         // matches the date order and both ends are inclusive. For example, with
@@ -238,7 +238,7 @@ namespace DoorKq.Door
                     }
                     else
                     {
-                        while (Intf.FKAttendHelper.GetGeneralLogData(ref dwEnrollNumber, ref verifyMode, ref inOutMode, ref dt))
+                        while (Intf.FKAttendHelper.GetGeneralLogData(BWorker.isNewData ? 1 : 0, ref dwEnrollNumber, ref verifyMode, ref inOutMode, ref dt))
                         {
                             if (BWorker.isNewData ||
                             (!BWorker.isNewData &&

@@ -136,7 +136,7 @@ namespace DoorKq.KQ.helper
                     if (DateUtil.IsCellDateFormatted(cell))
                     {
                         // Only the time of day is kept; the date part of the value is ignored.
-                        return cell.DateCellValue.ToString("HH:mm");
+                        return cell.DateCellValue.Value.ToString("HH:mm");
                     }
                     // Plain numbers such as 8.5 become "8.5" and never match either time rule.
                     return cell.NumericCellValue.ToString();
