@@ -219,6 +219,7 @@ namespace DevExpress.XtraGrid
             Rectangle r = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, RowHeadersWidth, e.RowBounds.Height);
             TextFormatFlags align = a.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? TextFormatFlags.Right
                 : a.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? TextFormatFlags.HorizontalCenter : TextFormatFlags.Left;
+            using (SolidBrush b = new SolidBrush(RowHeadersDefaultCellStyle.BackColor)) e.Graphics.FillRectangle(b, r.X + 1, r.Y + 1, r.Width - 2, r.Height - 2);
             TextRenderer.DrawText(e.Graphics, a.Info.DisplayText, Font, r, ForeColor, align | TextFormatFlags.VerticalCenter);
         }
     }
