@@ -18,6 +18,14 @@ namespace DoorKq
         }
 
         /// <summary>
+        /// 转为布尔值，只有 "true"（不分大小写）为 true
+        /// </summary>
+        public static bool ConvertBoolean(this object z)
+        {
+            return Encode.ConvertBoolean(z);
+        }
+
+        /// <summary>
         /// 第一个满足条件的元素的下标，没有时为 -1
         /// </summary>
         public static int FindIndex<T>(this IList<T> list, Predicate<T> match)
