@@ -80,11 +80,18 @@ namespace DevExpress.XtraEditors
     public class ButtonEdit : TextEdit
     {
         internal readonly Button button = new Button();
+        /// <summary>The button shows a drop-down arrow instead of an ellipsis.</summary>
+        internal bool arrow;
 
         public ButtonEdit()
         {
-            button.Text = "...";
-            button.Width = 22;
+            button.Width = 20;
+            button.Paint += (s, e) =>
+            {
+                int cx = button.Width / 2, cy = button.Height / 2;
+                if (arrow) e.Graphics.FillPolygon(SystemBrushes.ControlText, new[] { new Point(cx - 4, cy - 2), new Point(cx + 4, cy - 2), new Point(cx, cy + 2) });
+                else for (int i = -1; i <= 1; i++) e.Graphics.FillRectangle(SystemBrushes.ControlText, cx + i * 4 - 1, cy, 2, 2);
+            };
             button.Dock = DockStyle.Right;
             button.Cursor = Cursors.Default;
             button.Click += (s, e) => OnButtonPressed();

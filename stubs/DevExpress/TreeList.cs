@@ -381,7 +381,7 @@ namespace DevExpress.XtraEditors
         public TreeListLookUpEdit()
         {
             ReadOnly = true;
-            button.Text = "▼";
+            arrow = true;
         }
 
         internal override RepositoryItemTextEdit CreateProperties() { return new RepositoryItemTreeListLookUpEdit(); }
@@ -452,6 +452,7 @@ namespace DevExpress.XtraEditors
                 };
             }
             popup.Show(this, new Point(0, Height));
+            if (tl.ActiveEditor != null) tl.ActiveEditor.Focus();
         }
     }
 }
