@@ -36,6 +36,8 @@ namespace DoorKq.Helper
                 tree.Nodes.Add(root);
             }
 
+            // Nodes are kept in list order; the first node with an ID is the one children find.
+            IList<Node> nodes = new List<Node>();
             IDictionary<string, Node> dict = new Dictionary<string, Node>();
             foreach (TreeNodeObj obj in list)
             {
@@ -44,18 +46,20 @@ namespace DoorKq.Helper
                 n.Tag = obj.ID;
                 n.DataKey = obj.Tag;
                 n.Checked = checkedIDs != null && checkedIDs.Contains(obj.ID);
-                dict[obj.ID ?? string.Empty] = n;
+                nodes.Add(n);
+                if (obj.ID != null && !dict.ContainsKey(obj.ID))
+                    dict.Add(obj.ID, n);
             }
             // A node whose parent is not in the list goes to the top level.
-            foreach (TreeNodeObj obj in list)
+            for (int i = 0; i < list.Count; i++)
             {
                 Node parent = null;
-                if (obj.PID != null && obj.PID != obj.ID && dict.TryGetValue(obj.PID, out parent))
-                    parent.Nodes.Add(dict[obj.ID ?? string.Empty]);
+                if (list[i].PID != null && list[i].PID != list[i].ID && dict.TryGetValue(list[i].PID, out parent))
+                    parent.Nodes.Add(nodes[i]);
                 else if (root != null)
-                    root.Nodes.Add(dict[obj.ID ?? string.Empty]);
+                    root.Nodes.Add(nodes[i]);
                 else
-                    tree.Nodes.Add(dict[obj.ID ?? string.Empty]);
+                    tree.Nodes.Add(nodes[i]);
             }
 
             if (isExpandAll)
