@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
@@ -25,6 +26,13 @@ namespace DoorKq.Tests
         {
             // 测试进程的入口程序集不是 DoorKq.exe，全局字符串表改从 DoorKq 读取
             LangConsts.rmGlobalVar = new ResourceManager("DoorKq.Common.UCBaseEdit", typeof(FMain).Assembly);
+            // 登录后 UIHelper.UpdateConfig 写回上次登录的用户，测试进程的配置要有 DoorKq.exe.config 中的这两个键
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            foreach (string key in new[] { "CurLoginUserName", "CurLoginUserPwd" })
+            {
+                if (config.AppSettings.Settings[key] == null) config.AppSettings.Settings.Add(key, "");
+            }
+            config.Save();
         }
 
         private static T Field<T>(object o, string name)
