@@ -15,6 +15,14 @@ namespace BLL
 		#region  BasicMethod
 
 		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public bool Add(Model.kq_group_emp model)
+		{
+			return dal.Add(model);
+		}
+
+		/// <summary>
 		/// 获得数据列表
 		/// </summary>
 		public DataTable GetList(string strWhere)

@@ -15,6 +15,30 @@ namespace BLL
 		#region  BasicMethod
 
 		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		public bool Exists(string roleid)
+		{
+			return dal.Exists(roleid);
+		}
+
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		public void Add(Model.sys_role model)
+		{
+			dal.Add(model);
+		}
+
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		public bool Update(Model.sys_role model)
+		{
+			return dal.Update(model);
+		}
+
+		/// <summary>
 		/// 获得数据列表
 		/// </summary>
 		public DataTable GetList(string strWhere)

@@ -13,6 +13,33 @@ namespace SQLServerDAL
     public class kq_group_emp : Ikq_group_emp
     {
         /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public bool Add(Model.kq_group_emp model)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("insert into kq_group_emp(");
+            strSql.Append("emp_no,pid");
+            strSql.Append(") values (");
+            strSql.Append("@emp_no,@pid");
+            strSql.Append(") ");
+            strSql.Append(";select @@IDENTITY");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@emp_no", SqlDbType.Int,4),
+                    new SqlParameter("@pid", SqlDbType.Int,4)};
+            parameters[0].Value = model.emp_no;
+            parameters[1].Value = model.pid;
+            object obj = DbHelperSQL.GetSingle(strSql.ToString(),parameters);
+            if (obj == null)
+            {
+                return false;
+            }
+            else
+            {
+                return true;
+            }
+        }
+        /// <summary>
         /// 按emp_no批量删除数据
         /// </summary>
         public bool DeleteListByEmpNo(string emp_nolist)

@@ -13,6 +13,71 @@ namespace SQLServerDAL
     public class sys_role : Isys_role
     {
         /// <summary>
+        /// 是否存在该记录
+        /// </summary>
+        public bool Exists(string roleid)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("select count(1) from sys_role");
+            strSql.Append(" where roleid=@roleid ");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@roleid", SqlDbType.VarChar,32)};
+            parameters[0].Value = roleid;
+            return DbHelperSQL.Exists(strSql.ToString(),parameters);
+        }
+        /// <summary>
+        /// 增加一条数据
+        /// </summary>
+        public void Add(Model.sys_role model)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("insert into sys_role(");
+            strSql.Append("roleid,rolename,powerlist,remark");
+            strSql.Append(") values (");
+            strSql.Append("@roleid,@rolename,@powerlist,@remark");
+            strSql.Append(") ");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@roleid", SqlDbType.VarChar,32),
+                    new SqlParameter("@rolename", SqlDbType.VarChar,64),
+                    new SqlParameter("@powerlist", SqlDbType.VarChar,4000),
+                    new SqlParameter("@remark", SqlDbType.VarChar,255)};
+            parameters[0].Value = model.roleid;
+            parameters[1].Value = model.rolename;
+            parameters[2].Value = model.powerlist;
+            parameters[3].Value = model.remark;
+            DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
+        }
+        /// <summary>
+        /// 更新一条数据
+        /// </summary>
+        public bool Update(Model.sys_role model)
+        {
+            StringBuilder strSql=new StringBuilder();
+            strSql.Append("update sys_role set ");
+            strSql.Append(" rolename = @rolename , ");
+            strSql.Append(" powerlist = @powerlist , ");
+            strSql.Append(" remark = @remark  ");
+            strSql.Append(" where roleid=@roleid ");
+            SqlParameter[] parameters = {
+                    new SqlParameter("@rolename", SqlDbType.VarChar,64),
+                    new SqlParameter("@powerlist", SqlDbType.VarChar,4000),
+                    new SqlParameter("@remark", SqlDbType.VarChar,255),
+                    new SqlParameter("@roleid", SqlDbType.VarChar,32)};
+            parameters[0].Value = model.rolename;
+            parameters[1].Value = model.powerlist;
+            parameters[2].Value = model.remark;
+            parameters[3].Value = model.roleid;
+            int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
+            if (rows > 0)
+            {
+                return true;
+            }
+            else
+            {
+                return false;
+            }
+        }
+        /// <summary>
         /// 删除一条数据
         /// </summary>
         public bool Delete(string roleid)

@@ -10,6 +10,10 @@ namespace IDAL
 	{
 		#region  成员方法
 		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		bool Add(Model.kq_group_emp model);
+		/// <summary>
 		/// 按emp_no批量删除数据
 		/// </summary>
 		bool DeleteListByEmpNo(string emp_nolist);

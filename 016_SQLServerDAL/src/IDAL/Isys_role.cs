@@ -10,6 +10,18 @@ namespace IDAL
 	{
 		#region  成员方法
 		/// <summary>
+		/// 是否存在该记录
+		/// </summary>
+		bool Exists(string roleid);
+		/// <summary>
+		/// 增加一条数据
+		/// </summary>
+		void Add(Model.sys_role model);
+		/// <summary>
+		/// 更新一条数据
+		/// </summary>
+		bool Update(Model.sys_role model);
+		/// <summary>
 		/// 删除一条数据
 		/// </summary>
 		bool Delete(string roleid);
