@@ -150,6 +150,13 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItemComboBox Properties { get { return properties; } }
 
+        // 与原控件一致：列表为空时设 SelectedIndex 不抛异常
+        public new int SelectedIndex
+        {
+            get { return base.SelectedIndex; }
+            set { if (value < Items.Count) base.SelectedIndex = value; }
+        }
+
         public object EditValue
         {
             get { return editValue; }
