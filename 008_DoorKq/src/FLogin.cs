@@ -24,7 +24,7 @@ namespace DoorKq
             string imgFile = UIHelper.DefaultImagePath() + LangConsts.CurrentLanguage() + "\\login.jpg";
             if (File.Exists(imgFile))
             {
-                picLogin.Image = Image.FromFile(imgFile);
+                picLogin.Image = Image.FromStream(new MemoryStream(File.ReadAllBytes(imgFile)));
             }
         }
 
