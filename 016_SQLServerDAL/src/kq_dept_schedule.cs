@@ -144,8 +144,8 @@ namespace SQLServerDAL
         public DataTable GetList(string strWhere)
         {
             StringBuilder strSql=new StringBuilder();
-            strSql.Append("select a.*,b.name as deptname,c.cyclename,c.cycletype,c.cyclenum ");
-            strSql.Append(" FROM kq_dept_schedule a left join dic_dept b on a.dept_sn=b.dept_sn left join kq_shift_cycle_head c on a.cycleid=c.id ");
+            strSql.Append("select * FROM (select a.*,b.name as deptname,c.cyclename,c.cycletype,c.cyclenum ");
+            strSql.Append(" FROM kq_dept_schedule a left join dic_dept b on a.dept_sn=b.dept_sn left join kq_shift_cycle_head c on a.cycleid=c.id) a ");
             if(strWhere.Trim()!="")
             {
                 strSql.Append(" where "+strWhere);

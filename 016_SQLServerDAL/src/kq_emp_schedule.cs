@@ -252,8 +252,8 @@ namespace SQLServerDAL
         public DataTable GetList(string strWhere)
         {
             StringBuilder strSql=new StringBuilder();
-            strSql.Append("select a.*,b.emp_name as empname,d.name as deptname,c.cyclename,c.cycletype,c.cyclenum ");
-            strSql.Append(" FROM kq_emp_schedule a left join dic_employee b on a.emp_no=b.emp_no left join dic_dept d on b.dept_sn=d.dept_sn left join kq_shift_cycle_head c on a.cycleid=c.id ");
+            strSql.Append("select * FROM (select a.*,b.emp_name as empname,d.name as deptname,c.cyclename,c.cycletype,c.cyclenum ");
+            strSql.Append(" FROM kq_emp_schedule a left join dic_employee b on a.emp_no=b.emp_no left join dic_dept d on b.dept_sn=d.dept_sn left join kq_shift_cycle_head c on a.cycleid=c.id) a ");
             if(strWhere.Trim()!="")
             {
                 strSql.Append(" where "+strWhere);

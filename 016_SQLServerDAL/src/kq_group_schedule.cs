@@ -252,8 +252,8 @@ namespace SQLServerDAL
         public DataTable GetList(string strWhere)
         {
             StringBuilder strSql=new StringBuilder();
-            strSql.Append("select a.*,b.group_code,b.group_name,c.cyclename,c.cycletype,c.cyclenum ");
-            strSql.Append(" FROM kq_group_schedule a left join kq_group b on a.group_id=b.id left join kq_shift_cycle_head c on a.cycleid=c.id ");
+            strSql.Append("select * FROM (select a.*,b.group_code,b.group_name,c.cyclename,c.cycletype,c.cyclenum ");
+            strSql.Append(" FROM kq_group_schedule a left join kq_group b on a.group_id=b.id left join kq_shift_cycle_head c on a.cycleid=c.id) a ");
             if(strWhere.Trim()!="")
             {
                 strSql.Append(" where "+strWhere);
