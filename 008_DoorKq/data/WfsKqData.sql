@@ -86,7 +86,7 @@ GO
 
 -- 启动所需的数据：管理员角色与用户、机型、版本
 INSERT INTO sys_role (roleid,rolename,powerlist,remark) VALUES ('admin',N'系统管理员','DoorKq.Config.FConfig=11,DoorKq.Door.UCEmpDoorPower=11,DoorKq.Door.UCMac=11,DoorKq.Door.UCMacEmp=11,DoorKq.Door.UCMacMonitor=11,DoorKq.Door.UCMacTime=11,DoorKq.Door.UCMacTimeGroup=11,DoorKq.Door.UCSwipeTime=11,DoorKq.Door.UCUnlockMatch=11,DoorKq.HR.UCDept=11,DoorKq.HR.UCEmployee=11,DoorKq.KQ.Schedule.UCCycleShiftDef=11,DoorKq.KQ.Schedule.UCDeptSchedule=11,DoorKq.KQ.Schedule.UCEmpCycleSchedule=11,DoorKq.KQ.Schedule.UCGroup=11,DoorKq.KQ.Schedule.UCGroupSchedule=11,DoorKq.KQ.UCBK=11,DoorKq.KQ.UCEmpShift=11,DoorKq.KQ.UCHoliday=11,DoorKq.KQ.UCQJ=11,DoorKq.KQ.UCReport=11,DoorKq.KQ.UCRule=11,DoorKq.KQ.UCShift=11,DoorKq.SYS.DbBackup=11,DoorKq.SYS.DbInit=11,DoorKq.SYS.DbRestore=11,DoorKq.SYS.Exit=11,DoorKq.SYS.FDbSetup=11,DoorKq.SYS.FModPwd=11,DoorKq.SYS.UCRole=11,DoorKq.SYS.UCSysLog=11,DoorKq.SYS.UCUser=11',N'')
-INSERT INTO sys_users (userid,pwd,roleid,remark,createtime,lastlogintime,isstop) VALUES ('admin','','admin',N'','2020-01-01 00:00:00','',0)
+INSERT INTO sys_users (userid,pwd,roleid,remark,createtime,lastlogintime,isstop) VALUES ('admin','admin','admin',N'','2020-01-01 00:00:00','',0)
 INSERT INTO dic_machine_type (mac_type,license,isonlykq) VALUES ('M9','1263','n')
 INSERT INTO dic_machine_type (mac_type,license,isonlykq) VALUES ('Face','1263','n')
 INSERT INTO dic_machine_type (mac_type,license,isonlykq) VALUES ('DF','1263','n')
