@@ -143,7 +143,8 @@ namespace DevExpress.XtraEditors
         public ComboBoxEdit()
         {
             properties.Changed += (s, e) => ApplyProperties();
-            properties.Items.Inserted = (i, item) => { Items.Insert(i, item); if (SelectedIndex < 0) SelectEditValue(); };
+            // 与原控件一致：可加入空项（资源中没有的文字为 null），显示为空白
+            properties.Items.Inserted = (i, item) => { Items.Insert(i, item ?? string.Empty); if (SelectedIndex < 0) SelectEditValue(); };
             properties.Items.Removed = i => Items.RemoveAt(i);
             properties.Items.Cleared = () => Items.Clear();
         }

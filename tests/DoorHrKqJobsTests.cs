@@ -1,0 +1,573 @@
+using System;
+using System.Collections.Generic;
+using System.Configuration;
+using System.Data;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Resources;
+using System.Runtime.InteropServices;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTreeList;
+using DevExpress.XtraTreeList.Nodes;
+using DoorKq.Common;
+using DoorKq.Door;
+using DoorKq.HR;
+using DoorKq.KQ;
+using DoorKq.KQ.Schedule;
+using DoorKq.Lang;
+using DoorKq.Sync.BriroVel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using CommonLib;
+using Xunit;
+
+namespace DoorKq.Tests
+{
+    // 门禁、人事、考勤的界面任务（第一代：DevExpress 界面 + Maticsoft BLL），
+    // 经界面类及其事件处理 → BLL → SQLServerDAL → SQL Server 替身，设备经 FKAttendHelper → 模拟设备
+    [Collection("SqlServer")]
+    public class DoorHrKqJobsTests
+    {
+        private static readonly string SimDir = Path.Combine(Path.GetTempPath(), "DoorHrKqJobs" + Guid.NewGuid().ToString("N"));
+        private readonly List<string> messages = new List<string>();
+
+        [DllImport("__Internal")]
+        private static extern int mono_runtime_run_main(IntPtr method, int argc, string[] argv, IntPtr exc);
+        [DllImport("__Internal")]
+        private static extern IntPtr mono_thread_get_main();
+        [DllImport("__Internal")]
+        private static extern void mono_thread_set_main(IntPtr thread);
+
+        public DoorHrKqJobsTests(SqlServerFixture db)
+        {
+            EnsureEntryAssembly();
+            Init();
+        }
+
+        /// <summary>
+        /// 程序从入口程序集 DoorKq.exe 读取字符串表（LangConsts、界面资源）；测试所在的 Mono 应用程序域没有入口程序集：
+        /// 像启动 DoorKq.exe 那样记下它（Mono 的 run_main 运行 DoorKq 中一个无副作用的静态方法时设定）。
+        /// 其他测试类若先用到 LangConsts 仍会失败：此事宜放在各测试共用的夹具中。
+        /// 不在同一方法中用 LangConsts：Mono 编译方法时就初始化它
+        /// </summary>
+        private static void EnsureEntryAssembly()
+        {
+            if (Assembly.GetEntryAssembly() != null || Type.GetType("Mono.Runtime") == null) return;
+            MethodInfo nop = typeof(Intf.FKRealSvrHelper).GetMethod("CloseFkServerPort");
+            IntPtr main = mono_thread_get_main();
+            mono_runtime_run_main(nop.MethodHandle.Value, 1, new[] { typeof(FMain).Assembly.Location }, IntPtr.Zero);
+            // run_main 把本线程记作主线程；还原，否则卸载应用程序域时 Mono 中止
+            mono_thread_set_main(main);
+        }
+
+        private static void Init()
+        {
+            // 全局字符串表从 DoorKq 读取
+            LangConsts.rmGlobalVar = new ResourceManager("DoorKq.Common.UCBaseEdit", typeof(FMain).Assembly);
+            DbOper.CheckDbTable();
+            // 界面按登录用户的权限显示按钮：像程序一样先以管理员登录
+            Assert.True(User.CheckLogin("admin", "admin"));
+            Directory.CreateDirectory(SimDir);
+            Environment.SetEnvironmentVariable("DeviceSimDir", SimDir);
+        }
+
+        #region 门禁：设备时段 (#29, #33, #35)
+        [Fact]
+        public void MacTime_screen_adds_edits_and_deletes_a_controllers_time_slot()
+        {
+            AddMac(291);
+            Model.mj_mactime saved = null, edited = null;
+            int left = -1;
+            Ui(host =>
+            {
+                UCMacTime uc = Screen<UCMacTime>(host);
+                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "291");
+                Call(uc, "OnAdd");
+                saved = new BLL.mj_mactime().GetModelList(" mac_no=291").Single();
+                Focus(Get<GridControl>(uc, "grdMacTime"), "mactime_sn", 3);
+                Call(uc, "OnEdit");
+                edited = new BLL.mj_mactime().GetModelList(" mac_no=291").Single();
+                Call(uc, "OnDel");
+                left = new BLL.mj_mactime().GetModelList(" mac_no=291").Count;
+            }, f => f is FMacTime ? () =>
+            {
+                if (string.IsNullOrEmpty(((FMacTime)f).ID))
+                {
+                    Find<ComboBoxEdit>(f, "cbmactime_sn").EditValue = 3;
+                    Find<TextEdit>(f, "txtname").Text = "早班";
+                    Find<TimeEdit>(f, "tegstarttime").EditValue = "07:30";
+                    Find<TimeEdit>(f, "tegendtime").EditValue = "12:00";
+                    Find<TimeEdit>(f, "testarttime1").EditValue = "08:00";
+                }
+                else Find<TextEdit>(f, "txtname").Text = "白班";
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new object[] { 3, "早班", "07:30", "12:00", "08:00" }, new object[] { saved.mactime_sn, saved.name, saved.gstarttime, saved.gendtime, saved.starttime1 });
+            Assert.Equal(new object[] { saved.sysid, "白班", "07:30" }, new object[] { edited.sysid, edited.name, edited.gstarttime });
+            Assert.Equal(0, left);
+        }
+
+        [Fact]
+        public void Copy_door_settings_adds_the_missing_time_slots_to_the_chosen_controllers()
+        {
+            AddMac(331); AddMac(332); AddMac(333); AddMac(334);
+            AddMacTime(331, 1, "早");
+            AddMacTime(331, 2, "晚");
+            AddMacTime(332, 2, "夜");
+            IList<string> progress = null;
+            Ui(host =>
+            {
+                UCMacTime uc = Screen<UCMacTime>(host);
+                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "331");
+                Call(uc, "btnCopy_ItemClick", null, null);
+            }, f =>
+            {
+                if (f is FMacSelect) return () =>
+                {
+                    GridControl grid = Find<GridControl>(f, "grdMac");
+                    Check(grid, "mac_no", 332);
+                    Check(grid, "mac_no", 333);
+                    Confirm(f);
+                };
+                if (f is FMacProgress && Find<Button>(f, "btnCancel").Enabled) return () =>
+                {
+                    progress = Find<ListBox>(f, "lbResult").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                    Find<Button>(f, "btnCancel").PerformClick();
+                };
+                return null;
+            });
+
+            Func<int, string[]> slots = mac => new BLL.mj_mactime().GetModelList(" mac_no=" + mac).OrderBy(m => m.mactime_sn).Select(m => m.mactime_sn + m.name).ToArray();
+            Assert.Equal(new[] { "1早", "2夜" }, slots(332));
+            Assert.Equal(new[] { "1早", "2晚" }, slots(333));
+            Assert.Empty(slots(334));
+            Assert.Equal(new[] { "1早", "2晚" }, slots(331));
+            // 复制后上传到所选设备（模拟目录中没有这两台：连接失败）
+            Assert.Contains(string.Format(UIHelper.ResultMsg(), 333, LangConsts.ConnectMacFail), progress);
+        }
+
+        [Fact]
+        public void MacEmp_screen_finds_where_an_employee_is_enrolled()
+        {
+            string dept = AddDept("门岗");
+            AddEmp(3501, "赵一", dept);
+            AddMac(351, "东门");
+            AddMac(352, "西门");
+            new BLL.kq_mac_emp().AddList(new[]
+            {
+                new Model.kq_mac_emp { mac_no = 351, emp_no = 3501, ipaddr = "10.0.0.1", emp_name = "赵一", card_no = "", pwd = "", emp_type = "", mactime = "" },
+                new Model.kq_mac_emp { mac_no = 352, emp_no = 3501, ipaddr = "10.0.0.2", emp_name = "赵一", card_no = "", pwd = "", emp_type = "", mactime = "" },
+                new Model.kq_mac_emp { mac_no = 351, emp_no = 3502, ipaddr = "10.0.0.1", emp_name = "钱二", card_no = "", pwd = "", emp_type = "", mactime = "" },
+            });
+            List<DataRow> byNo = null, byNoAndPlace = null;
+            Ui(host =>
+            {
+                UCMacEmp uc = Screen<UCMacEmp>(host);
+                Get<TextEdit>(uc, "txtemp_no").Text = "3501";
+                Click(uc, "btnTopSearch_Click");
+                byNo = Rows((DataTable)Get<GridControl>(uc, "grdEmp").DataSource);
+                Choose(Get<ComboBoxEdit>(uc, "cbLocation"), "西门");
+                Click(uc, "btnTopSearch_Click");
+                byNoAndPlace = Rows((DataTable)Get<GridControl>(uc, "grdEmp").DataSource);
+            });
+
+            Assert.Equal(new[] { "351门岗", "352门岗" }, byNo.Select(r => r["mac_no"] + r["dept_name"].ToString()).ToArray());
+            Assert.Equal(new[] { "10.0.0.2" }, byNoAndPlace.Select(r => r["ipaddr"].ToString()).ToArray());
+        }
+        #endregion
+
+        #region 人事 (#42, #46, #48, #49, #58)
+        [Fact]
+        public void Dept_screen_saves_with_pinyin_and_refuses_to_delete_a_dept_with_children_or_employees()
+        {
+            Func<string, Model.dic_dept> dept = name => new BLL.dic_dept().GetModelList("").SingleOrDefault(d => d.name == name);
+            Model.dic_dept child = null;
+            bool parentKept = false, childKept = false;
+            Ui(host =>
+            {
+                UCDept uc = Screen<UCDept>(host);
+                TreeList tree = Get<TreeList>(uc, "tvDept");
+                Call(uc, "OnAdd");
+                Get<TextEdit>(uc, "txtname").Text = "研发部";
+                Call(uc, "DoSave");
+                Focus(tree, "dept_sn", dept("研发部").dept_sn);
+                Call(uc, "OnAdd");
+                Get<TextEdit>(uc, "txtname").Text = "测试组";
+                Call(uc, "DoSave");
+                Focus(tree, "dept_sn", dept("测试组").dept_sn);
+                Call(uc, "OnEdit");
+                Get<TextEdit>(uc, "txtname").Text = "软件组";
+                Call(uc, "DoSave");
+                child = dept("软件组");
+                AddEmp(4201, "孙三", child.dept_sn);
+
+                Focus(tree, "dept_sn", child.p_dept_sn);
+                Call(uc, "OnDel");
+                Focus(tree, "dept_sn", child.dept_sn);
+                Call(uc, "OnDel");
+                parentKept = dept("研发部") != null;
+                childKept = dept("软件组") != null;
+                new BLL.dic_employee().Delete(4201);
+                Focus(tree, "dept_sn", child.dept_sn);
+                Call(uc, "OnDel");
+            });
+
+            Assert.Equal(new[] { "RJZ", dept("研发部").dept_sn }, new[] { child.pycode.ToUpper(), child.p_dept_sn });
+            Assert.Equal("YFB", dept("研发部").pycode.ToUpper());
+            Assert.True(parentKept && childKept);
+            Assert.Contains(LangConsts.CannotDeleteForHaveChildrenDept, messages);
+            Assert.Contains(LangConsts.CannotDeleteForHaveEmployee, messages);
+            Assert.Null(dept("软件组"));
+        }
+        #endregion
+
+        #region 考勤 (#64, #74–#77)
+        [Fact]
+        public void Rule_dialog_saves_a_new_rule_with_its_weekday_flags()
+        {
+            int before = new BLL.kq_rule().GetMaxID();
+            DialogResult r = DialogResult.None;
+            Ui(host => { using (FRule f = new FRule()) r = f.ShowDialog(); }, f => f is FRule ? () =>
+            {
+                Find<TextEdit>(f, "txtrulename").Text = "夜班规则";
+                Find<SpinEdit>(f, "selatelimit").Value = 15;
+                Find<CheckEdit>(f, "ckxq11").Checked = true;
+                Find<CheckEdit>(f, "ckxq12").Checked = true;
+                Find<CheckEdit>(f, "ckxq22").Checked = true;
+                Find<CheckEdit>(f, "ckxq71").Checked = false;
+                Find<CheckEdit>(f, "ckxq72").Checked = false;
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(DialogResult.OK, r);
+            Model.kq_rule rule = new BLL.kq_rule().GetModel(before + 1);
+            Assert.Equal(new object[] { "夜班规则", 15, "13", "22", "70" }, new object[] { rule.rulename, rule.latelimit, rule.xq1, rule.xq2, rule.xq7 });
+        }
+
+        [Fact]
+        public void Group_screen_adds_a_group_and_refuses_a_repeated_code()
+        {
+            int round = 0;
+            Ui(host =>
+            {
+                UCGroup uc = Screen<UCGroup>(host);
+                Call(uc, "OnAdd");
+                Call(uc, "OnAdd");
+            }, f => f is FGroup ? () =>
+            {
+                Find<TextEdit>(f, "txtgroup_code").Text = "G74";
+                Find<TextEdit>(f, "txtgroup_name").Text = round++ == 0 ? "早班组" : "晚班组";
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new[] { "早班组" }, Rows(new BLL.kq_group().GetList("")).Where(g => g["group_code"].ToString() == "G74").Select(g => g["group_name"].ToString()).ToArray());
+            Assert.Equal(new[] { LangConsts.GroupCodeIsRepeat }, messages);
+        }
+
+        [Fact]
+        public void Group_screen_removes_the_checked_member()
+        {
+            new BLL.kq_group().Add(new Model.kq_group { group_code = "G75", group_name = "中班组" });
+            int pid = Rows(new BLL.kq_group().GetList("")).Where(g => g["group_code"].ToString() == "G75").Select(g => Convert.ToInt32(g["id"])).Single();
+            AddEmp(7501, "周五", "");
+            AddEmp(7502, "吴六", "");
+            new BLL.kq_group_emp().Add(new Model.kq_group_emp { pid = pid, emp_no = 7501 });
+            new BLL.kq_group_emp().Add(new Model.kq_group_emp { pid = pid, emp_no = 7502 });
+            List<DataRow> shown = null;
+            Ui(host =>
+            {
+                UCGroup uc = Screen<UCGroup>(host);
+                Focus(Get<GridControl>(uc, "grdHead"), "id", pid);
+                Click(uc, "vHead_Click");
+                Check(Get<GridControl>(uc, "grdEmp"), "emp_no", 7501);
+                Click(uc, "btnDelete_Click");
+                shown = Rows((DataTable)Get<GridControl>(uc, "grdEmp").DataSource);
+            });
+
+            Assert.Equal(new[] { "7502" }, shown.Select(r => r["emp_no"].ToString()).ToArray());
+            Assert.Equal(new[] { "7502" }, Rows(new BLL.kq_group_emp().GetList("a.pid=" + pid)).Select(r => r["emp_no"].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void CycleShift_screen_saves_a_weekly_pattern()
+        {
+            new BLL.kq_shift_head().Add(new Model.kq_shift_head { shiftid = "S76", name = "白班", content = "" });
+            new BLL.kq_shift_detail().Add(new Model.kq_shift_detail { shiftid = "S76", secid = "1", intime = "09:00", outtime = "18:00" });
+            Ui(host =>
+            {
+                UCCycleShiftDef uc = Screen<UCCycleShiftDef>(host);
+                Call(uc, "OnAdd");
+            }, f => f is FCycleShiftDef ? () =>
+            {
+                Find<TextEdit>(f, "txtCycleName").Text = "周一到周五";
+                GridControl grid = Find<GridControl>(f, "grdWeek");
+                foreach (DataGridViewColumn c in grid.Columns)
+                {
+                    string field = c.DataPropertyName;
+                    if (new[] { "shift1", "shift2", "shift3", "shift4", "shift5" }.Contains(field)) grid.Rows[0].Cells[c.Index].Selected = true;
+                }
+                Choose(Find<ListBoxControl>(f, "listShift"), "S76");
+                Click(f, "listShift_DoubleClick");
+                Confirm(f);
+            } : (Action)null);
+
+            Model.kq_shift_cycle_head head = new BLL.kq_shift_cycle_head().GetModelList("").Single(h => h.cyclename == "周一到周五");
+            Assert.Equal(new object[] { "week", 1 }, new object[] { head.cycletype, head.cyclenum });
+            DataRow week = Rows(new BLL.kq_shift_cycle_week().GetList("pid=" + head.id)).Single();
+            Assert.Equal(new[] { "S76", "S76", "S76", "S76", "S76", "", "" },
+                new[] { "shift1", "shift2", "shift3", "shift4", "shift5", "shift6", "shift0" }.Select(c => week[c].ToString()).ToArray());
+        }
+
+        [Fact]
+        public void DeptSchedule_screen_assigns_a_cycle_to_a_dept_and_refuses_an_overlapping_range()
+        {
+            string dept = AddDept("排班部");
+            int cycle = new BLL.kq_shift_cycle_head().Add(new Model.kq_shift_cycle_head { cyclename = "周77", cycletype = "week", cyclenum = 1 });
+            string[] ranges = { "2026-01-01", "2026-01-31", "2026-01-20", "2026-02-10" };
+            int round = 0;
+            Ui(host =>
+            {
+                UCDeptSchedule uc = Screen<UCDeptSchedule>(host);
+                Call(uc, "OnAdd");
+                Call(uc, "OnAdd");
+            }, f => f is FAddSchedule ? () =>
+            {
+                Find<TreeListLookUpEdit>(f, "tvCycle").EditValue = cycle;
+                Find<DateEdit>(f, "dtstartdate").EditValue = ranges[round * 2];
+                Find<DateEdit>(f, "dtenddate").EditValue = ranges[round * 2 + 1];
+                round++;
+                TreeView depts = Find<TreeList>(f, "tvDept").Controls.OfType<TreeView>().Single(v => v.CheckBoxes);
+                Nodes(depts.Nodes).Single(n => n.Tag.ToString() == dept).Checked = true;
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new[] { "2026-01-01/2026-01-31" }, Rows(new BLL.kq_dept_schedule().GetList(string.Format("dept_sn='{0}'", dept)))
+                .Select(d => d["start_date"].ToString().Substring(0, 10) + "/" + d["end_date"].ToString().Substring(0, 10)).ToArray());
+            Assert.Single(messages, m => m.Contains(LangConsts.ExistsTurnShift));
+        }
+        #endregion
+
+        #region helpers
+        /// <summary>
+        /// 在 STA 线程上的宿主窗口里运行 act。每个弹出的模态窗口交给 modal（返回要做的操作，未就绪时返回 null）；
+        /// 提示框记下文字并答"是"。超过 seconds 秒关掉所有窗口并失败。
+        /// </summary>
+        private void Ui(Action<Form> act, Func<Form, Action> modal = null, int seconds = 60)
+        {
+            Exception error = null;
+            Thread t = new Thread(() =>
+            {
+                try
+                {
+                    using (Form host = new Form { ShowInTaskbar = false })
+                    {
+                        HashSet<Form> pending = new HashSet<Form>();
+                        Stopwatch clock = Stopwatch.StartNew();
+                        System.Windows.Forms.Timer watcher = new System.Windows.Forms.Timer { Interval = 100 };
+                        watcher.Tick += (s, e) =>
+                        {
+                            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                            {
+                                if (f == host || !f.Modal || f.DialogResult != DialogResult.None || pending.Contains(f)) continue;
+                                if (clock.Elapsed.TotalSeconds > seconds)
+                                {
+                                    error = error ?? new TimeoutException(f.GetType().Name + " still open");
+                                    f.DialogResult = DialogResult.Cancel;
+                                    continue;
+                                }
+                                Action a = f.GetType().FullName.StartsWith("System.Windows.Forms.MessageBox")
+                                    ? () => { messages.Add(MessageText(f)); f.DialogResult = DialogResult.Yes; }
+                                    : modal == null ? null : modal(f);
+                                if (a == null) continue;
+                                pending.Add(f);
+                                f.BeginInvoke(new MethodInvoker(() =>
+                                {
+                                    try { a(); }
+                                    catch (Exception ex) { error = error ?? ex; f.DialogResult = DialogResult.Cancel; }
+                                    finally { pending.Remove(f); }
+                                }));
+                            }
+                        };
+                        host.Shown += (s, e) =>
+                        {
+                            // Mono 的 WindowsFormsSynchronizationContext 把回调都送到进程中第一个界面线程；
+                            // 本线程的后台任务（BackgroundWorker）的进度与完成改送到本线程
+                            WindowsFormsSynchronizationContext.AutoInstall = false;
+                            SynchronizationContext.SetSynchronizationContext(new HostContext(host));
+                            watcher.Start();
+                            try { act(host); }
+                            catch (Exception ex) { error = error ?? (ex is TargetInvocationException ? ex.InnerException : ex); }
+                            host.Close();
+                        };
+                        Application.Run(host);
+                        watcher.Stop();
+                        WindowsFormsSynchronizationContext.AutoInstall = true;
+                    }
+                }
+                catch (Exception ex) { error = error ?? ex; }
+            });
+            t.IsBackground = true;
+            t.SetApartmentState(ApartmentState.STA);
+            t.Start();
+            if (!t.Join(TimeSpan.FromSeconds(seconds + 30))) throw new TimeoutException("UI thread did not finish");
+            if (error != null) System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        private class HostContext : SynchronizationContext
+        {
+            private readonly Control host;
+            public HostContext(Control host) { this.host = host; }
+            public override void Post(SendOrPostCallback d, object state) { host.BeginInvoke(d, state); }
+            public override void Send(SendOrPostCallback d, object state) { host.Invoke(d, state); }
+            public override SynchronizationContext CreateCopy() { return this; }
+        }
+
+        private static string MessageText(Form box)
+        {
+            FieldInfo fi = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+            return fi != null ? Convert.ToString(fi.GetValue(box)) : box.Text;
+        }
+
+        /// <summary>
+        /// 像主窗口一样把界面放进宿主窗口（Load 时运行 FormOnLoad）
+        /// </summary>
+        private static T Screen<T>(Form host) where T : UserControl, new()
+        {
+            T uc = new T { Dock = DockStyle.Fill };
+            host.Controls.Add(uc);
+            return uc;
+        }
+
+        /// <summary>调用界面的按钮处理方法（受保护或私有）</summary>
+        private static void Call(object o, string name, params object[] args)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                MethodInfo m = t.GetMethods(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    .FirstOrDefault(x => x.Name == name && x.GetParameters().Length == args.Length);
+                if (m == null) continue;
+                try { m.Invoke(o, args); }
+                catch (TargetInvocationException ex) { System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex.InnerException).Throw(); }
+                return;
+            }
+            throw new MissingMethodException(o.GetType().Name, name);
+        }
+
+        private static void Click(object o, string handler)
+        {
+            Call(o, handler, null, EventArgs.Empty);
+        }
+
+        private static T Get<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo fi = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (fi != null) return (T)fi.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>选中组合框中值为 value 的项</summary>
+        private static void Choose(ListControl cb, string value)
+        {
+            IList<object> items = (cb is ListBox ? (System.Collections.IList)((ListBox)cb).Items : ((ComboBox)cb).Items).Cast<object>().ToList();
+            cb.SelectedIndex = items.ToList().ToList().FindIndex(o => (o is ComboxData ? ((ComboxData)o).Value : o.ToString()) == value);
+        }
+
+        /// <summary>勾选（复选列模式）或选中表格中 field=value 的行</summary>
+        private static void Check(GridControl grid, string field, object value)
+        {
+            foreach (DataGridViewRow row in grid.Rows)
+            {
+                if (Convert.ToString(grid.MainView is DevExpress.XtraGrid.Views.Grid.GridView ? ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetRowCellValue(row.Index, field) : null) != value.ToString()) continue;
+                if (grid.Columns.Contains("\u0001check")) row.Cells["\u0001check"].Value = true;
+                else row.Selected = true;
+            }
+        }
+
+        /// <summary>把表格焦点移到 field=value 的行</summary>
+        private static void Focus(GridControl grid, string field, object value)
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView v = (DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView;
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(v.GetRowCellValue(r.Index, field)) == value.ToString());
+            grid.CurrentCell = row.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
+
+        /// <summary>树中选中 field=value 的节点</summary>
+        private static void Focus(TreeList tree, string field, string value)
+        {
+            TreeView view = tree.Controls.OfType<TreeView>().First();
+            view.SelectedNode = Nodes(view.Nodes).First(n => Convert.ToString(((TreeListNode)n.Tag).GetValue(field)) == value);
+        }
+
+        private static IEnumerable<TreeNode> Nodes(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode n in nodes)
+            {
+                yield return n;
+                foreach (TreeNode c in Nodes(n.Nodes)) yield return c;
+            }
+        }
+
+        private static T Find<T>(Form f, string name) where T : Control
+        {
+            return (T)f.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>按确定；保存没有关闭对话框时（输入被拒绝）取消它</summary>
+        private static void Confirm(Form f)
+        {
+            Find<Button>(f, "btnConfirm").PerformClick();
+            if (f.DialogResult == DialogResult.None) f.DialogResult = DialogResult.Cancel;
+        }
+
+        private static List<DataRow> Rows(DataTable dt)
+        {
+            return dt.Rows.Cast<DataRow>().ToList();
+        }
+
+        private static Model.dic_machine AddMac(int mac_no, string remark = "")
+        {
+            Model.dic_machine m = new Model.dic_machine { mac_no = mac_no, name = "门" + mac_no, mac_type = "M9", com_type = "tcp", ipaddr = "127.0.0.1", port = "5005", pwd = "0", remark = remark };
+            new BLL.dic_machine().Add(m);
+            return m;
+        }
+
+        private static void AddMacTime(int mac_no, int sn, string name)
+        {
+            new BLL.mj_mactime().Add(new Model.mj_mactime { mac_no = mac_no, mactime_sn = sn, name = name, remark = "", isuseglobal = true, gstarttime = "08:00", gendtime = "18:00" });
+        }
+
+        private static string AddDept(string name, string parent = "")
+        {
+            string sn = Guid.NewGuid().ToString("N");
+            new BLL.dic_dept().Add(new Model.dic_dept { dept_sn = sn, name = name, p_dept_sn = parent, remark = "", pycode = "" });
+            return sn;
+        }
+
+        private static void AddEmp(int emp_no, string name, string dept_sn)
+        {
+            new BLL.dic_employee().Add(new Model.dic_employee { emp_no = emp_no, emp_name = name, card_no = "", dept_sn = dept_sn });
+        }
+
+        private static void SetAppSetting(string key, string value)
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            if (config.AppSettings.Settings[key] == null) config.AppSettings.Settings.Add(key, value);
+            else config.AppSettings.Settings[key].Value = value;
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
+        }
+        #endregion
+    }
+}
