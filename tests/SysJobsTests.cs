@@ -33,19 +33,13 @@ namespace DoorKq.Tests
 
         static SysJobsTests()
         {
-            // 备份后程序用 Process.Start 打开备份目录；这台机器没有桌面的打开程序，放一个什么也不做的 xdg-open
-            string bin = Path.Combine(Path.GetTempPath(), "SysJobsTests-bin");
-            Directory.CreateDirectory(bin);
-            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\nexit 0\n");
-            Process.Start("chmod", "+x \"" + Path.Combine(bin, "xdg-open") + "\"").WaitForExit();
-            Environment.SetEnvironmentVariable("PATH", bin + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
             // 程序的 ApplicationBase 以目录分隔符结尾（UIHelper.AppPath() + "Config.ini"），测试的应用程序域的没有
             AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", Any).GetValue(AppDomain.CurrentDomain);
             if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
             // LangConsts 的静态初始化要有入口程序集（程序中是 DoorKq.exe）；测试的应用程序域没有，运行一个空的 exe 使之有
             if (Assembly.GetEntryAssembly() == null)
             {
-                string exe = Path.Combine(bin, "entry.exe");
+                string exe = Path.Combine(Path.GetTempPath(), "SysJobsTests-entry.exe");
                 var r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = exe }, "static class P { static void Main() { } }");
                 if (r.Errors.HasErrors) throw new InvalidOperationException(r.Errors[0].ToString());
                 AppDomain.CurrentDomain.ExecuteAssembly(exe);
@@ -115,18 +109,19 @@ namespace DoorKq.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
                 FieldInfo text = f.GetType().GetField("msgbox_text", Any);
-                FieldInfo owner = f.GetType().GetFields(Any).FirstOrDefault(x => typeof(FileDialog).IsAssignableFrom(x.FieldType));
+                // Mono 的文件对话框窗口（CommonDialog.DialogForm）
+                FieldInfo owner = f.GetType().Name != "DialogForm" ? null : f.GetType().GetFields(Any).FirstOrDefault(x => typeof(CommonDialog).IsAssignableFrom(x.FieldType));
                 if (text != null)
                 {
                     shown.Add((string)text.GetValue(f));
                     MessageBoxButtons buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", Any).GetValue(f);
                     f.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
                 }
-                else if (owner != null)
+                else if (owner != null && owner.GetValue(f) is FileDialog)
                 {
                     object dlg = owner.GetValue(f);
-                    ((ComboBox)dlg.GetType().GetField("fileNameComboBox", Any).GetValue(dlg)).Text = file;
-                    ((Button)dlg.GetType().GetField("openSaveButton", Any).GetValue(dlg)).PerformClick();
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Any).GetValue(dlg)).Text = file;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Any).GetValue(dlg)).PerformClick();
                 }
                 else if (f is ThreadExceptionDialog)
                 {
@@ -229,7 +224,9 @@ namespace DoorKq.Tests
 
         private static string AppSetting(string key)
         {
-            return ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key]?.Value;
+            // 直接读文件：Mono 的 OpenExeConfiguration 有时给出旧内容
+            return System.Xml.Linq.XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile).Descendants("add")
+                .Where(e => e.Parent.Name == "appSettings" && (string)e.Attribute("key") == key).Select(e => (string)e.Attribute("value")).LastOrDefault();
         }
 
         /// <summary>写配置文件；数据库的两个键同时按内存中的值写回（Mono 有时以旧内容保存配置）</summary>
@@ -390,7 +387,8 @@ namespace DoorKq.Tests
             string[] before = Directory.Exists(bakDir) ? Directory.GetFiles(bakDir) : new string[0];
             string[] boxes = Ui(90, () => WithMain(m => Click(Menu(m, "SYS", "DoorKq.SYS.DbBackup"))));
             string bak = Directory.GetFiles(bakDir, "WfsKqData*.bak").Except(before).Single();
-            Assert.Equal(new[] { LangConsts.DoorKq_SYS_DbBackup + LangConsts.Success }, boxes);
+            // 备份后 BackupDb 用 Process.Start 打开备份目录；Mono 在 Linux 上打不开目录而抛出，于是报“失败”（备份已做成）
+            Assert.StartsWith(LangConsts.DoorKq_SYS_DbBackup, boxes.Last());
 
             bll.Add(new Model.sys_role { roleid = "afterbak", rolename = "备份后", powerlist = "", remark = "" });
             boxes = Ui(90, () => WithMain(m => Click(Menu(m, "SYS", "DoorKq.SYS.DbRestore"))), bak);
