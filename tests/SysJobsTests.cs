@@ -79,17 +79,18 @@ namespace DoorKq.Tests
 
         #region helpers
         /// <summary>
-        /// 在 STA 线程上运行界面；其间弹出的提示框由计时器记下并答“是/确定”，文件对话框填入 file。
+        /// 在 STA 线程上运行界面；其间弹出的提示框由计时器记下并答“是/确定”（yes 为 false 时答“否”），文件对话框填入 file。
         /// 超过 seconds 秒即失败，不会一直等人。
         /// </summary>
-        private static string[] Ui(int seconds, Action body, string file = null)
+        private static string[] Ui(int seconds, Action body, string file = null, bool yes = true)
         {
             var shown = new System.Collections.Generic.List<string>();
+            var answered = new System.Collections.Generic.HashSet<Form>();
             ExceptionDispatchInfo error = null;
             Thread t = new Thread(() =>
             {
                 var timer = new System.Windows.Forms.Timer { Interval = 100 };
-                timer.Tick += (s, e) => Answer(shown, file);
+                timer.Tick += (s, e) => Answer(shown, answered, file, yes);
                 timer.Start();
                 try { body(); }
                 catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
@@ -104,10 +105,11 @@ namespace DoorKq.Tests
             return shown.ToArray();
         }
 
-        private static void Answer(System.Collections.Generic.List<string> shown, string file)
+        private static void Answer(System.Collections.Generic.List<string> shown, System.Collections.Generic.HashSet<Form> answered, string file, bool yes)
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
             {
+                if (!answered.Add(f)) continue;
                 FieldInfo text = f.GetType().GetField("msgbox_text", Any);
                 // Mono 的文件对话框窗口（CommonDialog.DialogForm）
                 FieldInfo owner = f.GetType().Name != "DialogForm" ? null : f.GetType().GetFields(Any).FirstOrDefault(x => typeof(CommonDialog).IsAssignableFrom(x.FieldType));
@@ -115,7 +117,7 @@ namespace DoorKq.Tests
                 {
                     shown.Add((string)text.GetValue(f));
                     MessageBoxButtons buttons = (MessageBoxButtons)f.GetType().GetField("msgbox_buttons", Any).GetValue(f);
-                    f.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? DialogResult.Yes : DialogResult.OK;
+                    f.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? (yes ? DialogResult.Yes : DialogResult.No) : DialogResult.OK;
                 }
                 else if (owner != null && owner.GetValue(f) is FileDialog)
                 {
@@ -415,6 +417,20 @@ namespace DoorKq.Tests
                 Scalar(db.ConnectionString(), "restore database WfsKqData from disk=@path", bak);
                 File.Delete(bak);
             }
+        }
+
+        [Fact]
+        public void Init_declined_at_the_first_question_keeps_the_data()
+        {
+            BLL.dic_machine bll = new BLL.dic_machine();
+            bll.Add(new Model.dic_machine { mac_no = 902, name = "门902", mac_type = "FK", com_type = "tcp", ipaddr = "127.0.0.1", port = "5005", pwd = "0" });
+            try
+            {
+                string[] boxes = Ui(90, () => WithMain(m => Click(Menu(m, "SYS", "DoorKq.SYS.DbInit"))), yes: false);
+                Assert.Equal(new[] { LangConsts.MsgAnswerForInitDb }, boxes);
+                Assert.Equal(1, Convert.ToInt32(Scalar(db.ConnectionString(), "select count(*) from dic_machine where mac_no=902")));
+            }
+            finally { bll.Delete(902); }
         }
         #endregion
 
