@@ -73,7 +73,8 @@ namespace DoorKq.Tests
             // 全局字符串表从 DoorKq 读取
             LangConsts.rmGlobalVar = new ResourceManager("DoorKq.Common.UCBaseEdit", typeof(FMain).Assembly);
             DbOper.CheckDbTable();
-            // 界面按登录用户的权限显示按钮：像程序一样先以管理员登录
+            // 像 Program.Main 一样开日志，以管理员登录（界面按登录用户的权限显示按钮）
+            LogHelper.initLog();
             Assert.True(User.CheckLogin("admin", "admin"));
             Directory.CreateDirectory(SimDir);
             Environment.SetEnvironmentVariable("DeviceSimDir", SimDir);
@@ -227,6 +228,149 @@ namespace DoorKq.Tests
             Assert.Contains(LangConsts.CannotDeleteForHaveChildrenDept, messages);
             Assert.Contains(LangConsts.CannotDeleteForHaveEmployee, messages);
             Assert.Null(dept("软件组"));
+        }
+        [Fact]
+        public void ReadEmpInfoFromMac_adds_a_devices_new_users_to_the_chosen_dept_and_updates_known_ones()
+        {
+            AddMac(481);
+            string keep = AddDept("保卫科"), target = AddDept("新员工");
+            AddEmp(4802, "李四", keep);
+            Directory.CreateDirectory(Path.Combine(SimDir, "481"));
+            File.WriteAllLines(Path.Combine(SimDir, "481", "users.txt"), new[] { "4801\t0\t0\t1\t0\t张三\t", "4802\t0\t1\t1\t0\tLI4\t" });
+            DialogResult r = DialogResult.None;
+            Ui(host => { using (FReadEmpInfoFromMac f = new FReadEmpInfoFromMac { MacNo = 481 }) r = f.ShowDialog(); },
+                f => f is FReadEmpInfoFromMac && Find<GridControl>(f, "grdEmp").DataSource != null ? () =>
+                {
+                    Find<TreeListLookUpEdit>(f, "tvDept").EditValue = target;
+                    Confirm(f);
+                } : (Action)null);
+
+            Assert.Equal(DialogResult.OK, r);
+            Model.dic_employee added = new BLL.dic_employee().GetModel(4801), known = new BLL.dic_employee().GetModel(4802);
+            Assert.Equal(new object[] { "张三", target, 0 }, new object[] { added.emp_name, added.dept_sn, added.emp_macpower });
+            Assert.Equal(new object[] { "李四", keep, 1 }, new object[] { known.emp_name, known.dept_sn, known.emp_macpower });
+        }
+
+        [Fact]
+        public void ImportEmpPhoto_saves_photos_matched_by_emp_no_resized_and_lists_the_unmatched()
+        {
+            AddEmp(4901, "郑七", "");
+            string dir = Path.Combine(Path.GetTempPath(), "photos" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            using (Bitmap b = new Bitmap(800, 1000)) b.Save(Path.Combine(dir, "4901.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            using (Bitmap b = new Bitmap(20, 20)) b.Save(Path.Combine(dir, "4999.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            string saved = UIHelper.EmployeeImagePath() + "4901.jpg";
+            File.Delete(saved);
+            List<string> lines = null;
+            Ui(host => { using (FImportEmpPhoto f = new FImportEmpPhoto()) f.ShowDialog(); }, f => f is FImportEmpPhoto ? () =>
+            {
+                Find<ButtonEdit>(f, "photoDir").Text = dir;
+                Find<ComboBoxEdit>(f, "cbPhotoName").SelectedIndex = 0;
+                Confirm(f);
+                lines = Find<ListBoxControl>(f, "txtList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+            } : (Action)null);
+
+            using (Image img = Image.FromFile(saved)) Assert.Equal(new Size(480, 600), img.Size);
+            Assert.Equal("4901", new BLL.dic_employee().GetModel(4901).photopath);
+            Assert.Contains("4999.jpg:" + LangConsts.EmpNotFound, lines);
+        }
+
+        [Fact]
+        public void DataSync_downloads_depts_and_employees_from_the_server_named_by_ServiceUrl()
+        {
+            HttpListener listener = new HttpListener();
+            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/sync/");
+            listener.Start();
+            List<string> asked = new List<string>();
+            Thread server = new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext ctx;
+                    try { ctx = listener.GetContext(); } catch (Exception) { return; }
+                    try
+                    {
+                        string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                        string fn = (string)JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(body)))["function"];
+                        lock (asked) asked.Add(fn);
+                        object data = fn == "sync/dept"
+                            ? (object)new { status = 0, data_size = 2, data_arr = new[] { new { deptid = 5801, deptname = "财务处", pdeptid = -1 }, new { deptid = 5802, deptname = "出纳科", pdeptid = 5801 } } }
+                            : new { status = 0, data_size = 1, data_arr = new[] { new { deptid = 5802, workno = "5801", custname = "王五", status = 1, cardno = "", cardstatus = 0, idcardno = "", phone = "", custver = 3, custcode = "C5801" } } };
+                        string resp = JsonConvert.SerializeObject(new { code = "0000", msg = "", data = JsonConvert.SerializeObject(data) });
+                        byte[] bytes = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(resp)));
+                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                    }
+                    catch (Exception ex) { lock (asked) asked.Add(ex.ToString()); }
+                    ctx.Response.Close();
+                }
+            }) { IsBackground = true };
+            server.Start();
+            SetAppSetting("ServiceUrl", "http://127.0.0.1:" + port + "/sync/");
+            bool started = false;
+            try
+            {
+                Ui(host => { using (FDataSync f = new FDataSync()) f.ShowDialog(); }, f =>
+                {
+                    if (!(f is FDataSync)) return null;
+                    if (!started) return () =>
+                    {
+                        started = true;
+                        Find<RadioGroup>(f, "rgIsAll").SelectedIndex = 0;
+                        foreach (string rg in new[] { "rgdept", "rgemp" }) Find<RadioGroup>(f, rg).SelectedIndex = 0;
+                        foreach (string rg in new[] { "rgcard", "rgphoto" }) Find<RadioGroup>(f, rg).SelectedIndex = 1;
+                        Find<Button>(f, "btnConfirm").PerformClick();
+                    };
+                    string log = Find<MemoEdit>(f, "mmLog").Text;
+                    return log.Contains("部门总数") && log.Contains("人员总数") ? () => f.DialogResult = DialogResult.Cancel : (Action)null;
+                });
+            }
+            finally { listener.Close(); }
+
+            Assert.Equal(new[] { "sync/custinfo", "sync/dept" }, asked.OrderBy(a => a).ToArray());
+            Assert.Equal("5801", new BLL.dic_dept().GetModel("5802").p_dept_sn);
+            Model.dic_employee emp = new BLL.dic_employee().GetModel(5801);
+            Assert.Equal(new[] { "王五", "5802" }, new[] { emp.emp_name, emp.dept_sn });
+        }
+
+        [Fact]
+        public void CollectFingerPrint_enrols_three_presses_from_the_scanner_as_the_default_finger()
+        {
+            AddEmp(4601, "冯八", AddDept("指纹组"));
+            string scanner = Path.Combine(SimDir, "scanner");
+            Directory.CreateDirectory(scanner);
+            byte[] press = new byte[65536];
+            for (int i = 0; i < press.Length; i++) press[i] = (byte)(i % 5 < 3 ? 30 : 220);
+            for (int i = 1; i <= 3; i++) File.WriteAllBytes(Path.Combine(scanner, "press" + i), press);
+            // 指纹图像的位图头取自程序目录下的 1.bmp（程序按当前目录加 "\1.bmp" 读取）
+            string cwd = Directory.GetCurrentDirectory(), work = Path.Combine(Path.GetTempPath(), "fp" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            Directory.SetCurrentDirectory(work);
+            using (Bitmap bmp = new Bitmap(256, 256, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) bmp.Save(work + "\\1.bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+            try
+            {
+                Ui(host => { using (FCollectFingerPrint f = new FCollectFingerPrint { EmpNo = "4601", EmpName = "冯八" }) f.ShowDialog(); }, f =>
+                {
+                    if (!(f is FCollectFingerPrint)) return null;
+                    ComboBoxEdit type = Find<ComboBoxEdit>(f, "cbType");
+                    if (type.SelectedIndex < 0) return () => type.SelectedIndex = 0;
+                    return new BLL.mj_fpdata().GetModel(4601, 0) != null ? () => Find<Button>(f, "btnCancel").PerformClick() : (Action)null;
+                });
+            }
+            finally
+            {
+                Directory.SetCurrentDirectory(cwd);
+                File.Delete(work + "\\1.bmp");
+            }
+
+            Model.mj_fpdata fp = new BLL.mj_fpdata().GetModel(4601, 0);
+            Assert.Equal("冯八", fp.emp_name);
+            Assert.NotEmpty(fp.fpdata);
+            // 关闭时刷新登记数
+            Assert.Equal("1", Rows(new BLL.dic_employee().GetCustomList("a.emp_no=4601")).Single()["fpcount"].ToString());
         }
         #endregion
 
@@ -562,11 +706,18 @@ namespace DoorKq.Tests
 
         private static void SetAppSetting(string key, string value)
         {
-            Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            Configuration config = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile }, ConfigurationUserLevel.None);
             if (config.AppSettings.Settings[key] == null) config.AppSettings.Settings.Add(key, value);
             else config.AppSettings.Settings[key].Value = value;
             config.Save(ConfigurationSaveMode.Modified);
             ConfigurationManager.RefreshSection("appSettings");
+            if (ConfigurationManager.AppSettings[key] == value) return;
+            // Mono 不重读配置文件（RefreshSection 不起作用）：改它缓存的配置
+            object sys = typeof(ConfigurationManager).GetFields(BindingFlags.Static | BindingFlags.NonPublic)
+                .First(f => f.FieldType.Name == "IInternalConfigSystem").GetValue(null);
+            Configuration cached = (Configuration)sys.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(sys);
+            if (cached.AppSettings.Settings[key] == null) cached.AppSettings.Settings.Add(key, value);
+            else cached.AppSettings.Settings[key].Value = value;
         }
         #endregion
     }

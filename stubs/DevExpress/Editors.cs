@@ -191,6 +191,13 @@ namespace DevExpress.XtraEditors
             base.OnSelectedIndexChanged(e);
         }
 
+        // Mono 的 ComboBox 先发 SelectedValueChanged：此时 EditValue 已应是新选项
+        protected override void OnSelectedValueChanged(EventArgs e)
+        {
+            if (!syncing && SelectedIndex >= 0) editValue = SelectedItem;
+            base.OnSelectedValueChanged(e);
+        }
+
         protected override void OnTextChanged(EventArgs e)
         {
             if (!syncing && SelectedIndex < 0 && DropDownStyle != ComboBoxStyle.DropDownList) editValue = Text;
