@@ -53,10 +53,9 @@ namespace DoorKq.Tests
         }
 
         /// <summary>
-        /// 程序从入口程序集 DoorKq.exe 读取字符串表（LangConsts、界面资源）；测试所在的 Mono 应用程序域没有入口程序集：
-        /// 像启动 DoorKq.exe 那样记下它（Mono 的 run_main 运行 DoorKq 中一个无副作用的静态方法时设定）。
-        /// 其他测试类若先用到 LangConsts 仍会失败：此事宜放在各测试共用的夹具中。
-        /// 不在同一方法中用 LangConsts：Mono 编译方法时就初始化它
+        /// 程序从入口程序集 DoorKq.exe 读字符串表（LangConsts、界面资源），测试所在的 Mono 应用程序域没有入口程序集：
+        /// 像启动 DoorKq.exe 那样设定它（Mono 的 run_main 运行 DoorKq 中一个无副作用的静态方法时记下其程序集）。
+        /// LangConsts 不可在本方法中出现：Mono 编译方法时就初始化它
         /// </summary>
         private static void EnsureEntryAssembly()
         {
@@ -82,7 +81,7 @@ namespace DoorKq.Tests
 
         #region 门禁：设备时段 (#29, #33, #35)
         [Fact]
-        public void MacTime_screen_adds_edits_and_deletes_a_controllers_time_slot()
+        public void MacTime_screen_adds_edits_and_deletes_a_controllers_time_slot_and_refuses_a_repeated_number()
         {
             AddMac(291);
             Model.mj_mactime saved = null, edited = null;
@@ -91,6 +90,7 @@ namespace DoorKq.Tests
             {
                 UCMacTime uc = Screen<UCMacTime>(host);
                 Choose(Get<ComboBoxEdit>(uc, "cbMac"), "291");
+                Call(uc, "OnAdd");
                 Call(uc, "OnAdd");
                 saved = new BLL.mj_mactime().GetModelList(" mac_no=291").Single();
                 Focus(Get<GridControl>(uc, "grdMacTime"), "mactime_sn", 3);
@@ -115,6 +115,7 @@ namespace DoorKq.Tests
             Assert.Equal(new object[] { 3, "早班", "07:30", "12:00", "08:00" }, new object[] { saved.mactime_sn, saved.name, saved.gstarttime, saved.gendtime, saved.starttime1 });
             Assert.Equal(new object[] { saved.sysid, "白班", "07:30" }, new object[] { edited.sysid, edited.name, edited.gstarttime });
             Assert.Equal(0, left);
+            Assert.Equal(new[] { LangConsts.NoIsRepeat, LangConsts.MsgAnswerBeforeDelete }, messages);
         }
 
         [Fact]
@@ -163,12 +164,8 @@ namespace DoorKq.Tests
             AddEmp(3501, "赵一", dept);
             AddMac(351, "东门");
             AddMac(352, "西门");
-            new BLL.kq_mac_emp().AddList(new[]
-            {
-                new Model.kq_mac_emp { mac_no = 351, emp_no = 3501, ipaddr = "10.0.0.1", emp_name = "赵一", card_no = "", pwd = "", emp_type = "", mactime = "" },
-                new Model.kq_mac_emp { mac_no = 352, emp_no = 3501, ipaddr = "10.0.0.2", emp_name = "赵一", card_no = "", pwd = "", emp_type = "", mactime = "" },
-                new Model.kq_mac_emp { mac_no = 351, emp_no = 3502, ipaddr = "10.0.0.1", emp_name = "钱二", card_no = "", pwd = "", emp_type = "", mactime = "" },
-            });
+            Func<int, int, string, Model.kq_mac_emp> row = (mac, emp, ip) => new Model.kq_mac_emp { mac_no = mac, emp_no = emp, ipaddr = ip, emp_name = "", card_no = "", pwd = "", emp_type = "", mactime = "" };
+            new BLL.kq_mac_emp().AddList(new[] { row(351, 3501, "10.0.0.1"), row(352, 3501, "10.0.0.2"), row(351, 3502, "10.0.0.1") });
             List<DataRow> byNo = null, byNoAndPlace = null;
             Ui(host =>
             {
@@ -633,7 +630,7 @@ namespace DoorKq.Tests
         {
             foreach (DataGridViewRow row in grid.Rows)
             {
-                if (Convert.ToString(grid.MainView is DevExpress.XtraGrid.Views.Grid.GridView ? ((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetRowCellValue(row.Index, field) : null) != value.ToString()) continue;
+                if (Convert.ToString(((DevExpress.XtraGrid.Views.Grid.GridView)grid.MainView).GetRowCellValue(row.Index, field)) != value.ToString()) continue;
                 if (grid.Columns.Contains("\u0001check")) row.Cells["\u0001check"].Value = true;
                 else row.Selected = true;
             }
