@@ -94,7 +94,7 @@ namespace DoorKq.Tests
             bll.Add(new Model.dic_dept { dept_sn = "D91", name = "研发部", p_dept_sn = "0", remark = "", pycode = "YFB" });
             Assert.Equal("研发部", bll.GetModel("D91").name);
             // 条件片段中的中文与不分大小写的比较
-            Assert.Single(bll.GetList("name = '研发部' and pycode = 'yfb'").Rows);
+            Assert.Single(bll.GetList("dept_sn = 'D91' and name = '研发部' and pycode = 'yfb'").Rows);
 
             bll.Update(new Model.dic_dept { dept_sn = "D91", name = "测试部", p_dept_sn = "0", remark = "", pycode = "CSB" });
             Assert.Equal("测试部", bll.GetModel("D91").name);
