@@ -57,7 +57,7 @@ namespace DoorKq.Tests
         /// 像启动 DoorKq.exe 那样设定它（Mono 的 run_main 运行 DoorKq 中一个无副作用的静态方法时记下其程序集）。
         /// LangConsts 不可在本方法中出现：Mono 编译方法时就初始化它
         /// </summary>
-        private static void EnsureEntryAssembly()
+        internal static void EnsureEntryAssembly()
         {
             if (Assembly.GetEntryAssembly() != null || Type.GetType("Mono.Runtime") == null) return;
             MethodInfo nop = typeof(Intf.FKRealSvrHelper).GetMethod("CloseFkServerPort");

@@ -33,6 +33,8 @@ namespace DoorKq.Tests
             KeepClientConfigSystem();
             SetAppSetting("DAL", "SQLServerDAL");
             SetAppSetting("ConnectionString", ConnectionString());
+            // 程序的入口程序集是 DoorKq.exe（字符串表、界面资源从它读取）：各测试类之前设定
+            DoorHrKqJobsTests.EnsureEntryAssembly();
         }
 
         public string ConnectionString(string database = "WfsKqData")
