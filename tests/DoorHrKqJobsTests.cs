@@ -267,7 +267,7 @@ namespace DoorKq.Tests
                 lines = Find<ListBoxControl>(f, "txtList").Items.Cast<object>().Select(o => o.ToString()).ToList();
             } : (Action)null);
 
-            using (Image img = Image.FromFile(saved)) Assert.Equal(new Size(480, 600), img.Size);
+            using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(saved)))) Assert.Equal(new Size(480, 600), img.Size);
             Assert.Equal("4901", new BLL.dic_employee().GetModel(4901).photopath);
             Assert.Contains("4999.jpg:" + LangConsts.EmpNotFound, lines);
         }
@@ -346,7 +346,7 @@ namespace DoorKq.Tests
             string cwd = Directory.GetCurrentDirectory(), work = Path.Combine(Path.GetTempPath(), "fp" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(work);
             Directory.SetCurrentDirectory(work);
-            using (Bitmap bmp = new Bitmap(256, 256, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) bmp.Save(work + "\\1.bmp", System.Drawing.Imaging.ImageFormat.Bmp);
+            using (Bitmap bmp = new Bitmap(256, 256, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) using (FileStream fs = File.Create(work + "\\1.bmp")) bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
             try
             {
                 Ui(host => { using (FCollectFingerPrint f = new FCollectFingerPrint { EmpNo = "4601", EmpName = "冯八" }) f.ShowDialog(); }, f =>

@@ -318,7 +318,9 @@ namespace DoorKq.Common
             myEncoderParameters = new EncoderParameters(1);
             myEncoderParameter = new EncoderParameter(myEncoder, 80L);
             myEncoderParameters.Param[0] = myEncoderParameter;
-            img.Save(EmployeeImagePath() + imgname + ".jpg", myImageCodecInfo, myEncoderParameters);
+            // 经 FileStream 保存：Mono 的 MONO_IOMAP 只映射托管的文件操作，GDI+ 按原样使用带反斜杠的路径
+            using (FileStream fs = new FileStream(EmployeeImagePath() + imgname + ".jpg", FileMode.Create))
+                img.Save(fs, myImageCodecInfo, myEncoderParameters);
         }
 
         /// <summary>
