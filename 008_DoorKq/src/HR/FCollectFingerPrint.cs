@@ -773,7 +773,8 @@ namespace DoorKq.HR
             try
             {
                 string path = System.IO.Directory.GetCurrentDirectory() + "\\1.bmp";
-                System.Drawing.Image img = System.Drawing.Image.FromFile(path);
+                // 经托管的文件读取：Mono 的 MONO_IOMAP 不映射 GDI+ 的 FromFile 路径
+                System.Drawing.Image img = System.Drawing.Image.FromStream(new MemoryStream(File.ReadAllBytes(path)));
                 MemoryStream mstream = new MemoryStream();
                 img.Save(mstream, System.Drawing.Imaging.ImageFormat.Bmp);
                 // GetBuffer can be longer than the data written, so the copy is bounded by Length
