@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Windows.Forms;
 using DoorKq.Common;
@@ -21,21 +19,7 @@ namespace DoorKq.Tests
     {
         public DialogTests(SqlServerFixture db)
         {
-            // 测试进程与 DoorKq.exe 的不同之处（入口程序集、程序目录）由 SysJobsTests 的静态构造补上
-            RuntimeHelpers.RunClassConstructor(typeof(SysJobsTests).TypeHandle);
-            // HttpRuntime（DALFactory 的缓存）初始化后 appSettings 读不到夹具设的连接串
-            if (string.IsNullOrEmpty(DbHelper.DbHelperSQL.connectionString)) DbHelper.DbHelperSQL.connectionString = db.ConnectionString();
-            UseDoorKqStrings();
             DbOper.CheckDbTable();
-        }
-
-        /// <summary>
-        /// 全局字符串表改从 DoorKq 读取。单独一个方法：编译构造函数时 LangConsts 还不能初始化
-        /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
-        private static void UseDoorKqStrings()
-        {
-            Lang.LangConsts.rmGlobalVar = new ResourceManager("DoorKq.Common.UCBaseEdit", typeof(FMacProgress).Assembly);
         }
 
         #region helpers
