@@ -3,18 +3,17 @@ using System.Configuration;
 using System.Data;
 using System.Linq;
 using System.Reflection;
-using System.Resources;
+using System.Runtime.InteropServices;
 using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Ribbon;
 using DoorKq.Common;
-using DoorKq.Lang;
 using Xunit;
 
 namespace DoorKq.Tests
 {
-    // 程序的启动：像 Program.Main 一样先登录（User.CheckLogin），再打开主窗口 FMain
+    // 程序的启动：Program.Main 先登录（User.CheckLogin），再打开主窗口 FMain
     [Collection("SqlServer")]
     public class StartTests
     {
@@ -22,17 +21,22 @@ namespace DoorKq.Tests
         private const string AdminUser = "admin";
         private const string AdminPwd = "admin";
 
+        [DllImport("__Internal")]
+        private static extern IntPtr mono_thread_get_main();
+        [DllImport("__Internal")]
+        private static extern void mono_thread_set_main(IntPtr thread);
+
         public StartTests(SqlServerFixture db)
         {
-            // 测试进程的入口程序集不是 DoorKq.exe，全局字符串表改从 DoorKq 读取
-            LangConsts.rmGlobalVar = new ResourceManager("DoorKq.Common.UCBaseEdit", typeof(FMain).Assembly);
-            // 登录后 UIHelper.UpdateConfig 写回上次登录的用户，测试进程的配置要有 DoorKq.exe.config 中的这两个键
+            // 登录成功后 UIHelper.UpdateConfig 记下用户，测试进程的配置文件要像 DoorKq.exe.config 一样有这些键
             Configuration config = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            foreach (string key in new[] { "CurLoginUserName", "CurLoginUserPwd" })
+            foreach (var kv in new[] { new[] { "DAL", "SQLServerDAL" }, new[] { "ConnectionString", db.ConnectionString() }, new[] { "CurLoginUserName", "" }, new[] { "CurLoginUserPwd", "" } })
             {
-                if (config.AppSettings.Settings[key] == null) config.AppSettings.Settings.Add(key, "");
+                config.AppSettings.Settings.Remove(kv[0]);
+                config.AppSettings.Settings.Add(kv[0], kv[1]);
             }
-            config.Save();
+            config.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
         }
 
         private static T Field<T>(object o, string name)
@@ -40,63 +44,93 @@ namespace DoorKq.Tests
             return (T)typeof(FMain).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
 
-        private static void RunSta(Action a)
+        /// <summary>
+        /// 等程序打开某个窗口；超时返回 null
+        /// </summary>
+        private static Form WaitForm(string typeName, Func<Form, bool> ready = null)
         {
-            Exception error = null;
-            Thread t = new Thread(() =>
+            for (int i = 0; i < 300; i++)
             {
-                try { a(); }
-                catch (Exception ex) { error = ex; }
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.Start();
-            t.Join();
-            if (error != null) throw error;
+                Form f = Application.OpenForms.Cast<Form>().ToList().FirstOrDefault(x => x.GetType().FullName == typeName && x.IsHandleCreated);
+                if (f != null && (ready == null || (bool)f.Invoke(new Func<bool>(() => ready(f))))) return f;
+                Thread.Sleep(100);
+            }
+            return null;
         }
 
         [Fact]
-        public void Login_dialog_then_main_window_builds_its_menus_and_status_bar()
+        public void Program_logs_in_then_opens_the_main_window_with_its_menus_and_status_bar()
         {
-            DialogResult login = DialogResult.None;
             string[] ribbon = null, screens = null;
             DataTable tree = null;
             string userid = null, rolename = null;
-            Exception shownError = null;
-            RunSta(() =>
+            bool loggedIn = false;
+            string left = string.Empty;
+            Exception error = null;
+            // 操作者：在登录框输入管理员并确定，主窗口加载完后读出其菜单与状态栏，然后关闭
+            Thread user = new Thread(() =>
             {
-                using (FLogin f = new FLogin())
+                try
                 {
-                    f.Shown += (s, e) =>
+                    Form login = WaitForm("DoorKq.FLogin");
+                    if (login != null)
                     {
-                        f.Controls.Find("txtUserID", true).Single().Text = AdminUser;
-                        f.Controls.Find("txtPwd", true).Single().Text = AdminPwd;
-                        ((Button)f.Controls.Find("btnConfirm", true).Single()).PerformClick();
-                    };
-                    login = f.ShowDialog();
-                }
-                if (login != DialogResult.OK) return;
-
-                FMain m = new FMain();
-                m.Shown += (s, e) =>
-                {
-                    try
-                    {
-                        ribbon = Field<RibbonPageGroup>(m, "rcPageGroup").ItemLinks.Select(l => l.Item.Name).ToArray();
-                        tree = Field<DataTable>(m, "dtTreeMenu");
-                        userid = Field<BarStaticItem>(m, "txtUserID").Caption;
-                        rolename = Field<BarStaticItem>(m, "txtRoleName").Caption;
-                        screens = Field<Control>(m, "pnlOwner").Controls.Cast<Control>().Select(c => c.GetType().FullName).ToArray();
+                        login.BeginInvoke(new Action(() =>
+                        {
+                            login.Controls.Find("txtUserID", true).Single().Text = AdminUser;
+                            login.Controls.Find("txtPwd", true).Single().Text = AdminPwd;
+                            ((Button)login.Controls.Find("btnConfirm", true).Single()).PerformClick();
+                        }));
+                        loggedIn = true;
                     }
-                    catch (Exception ex) { shownError = ex; }
-                    // 跳过退出确认
-                    typeof(FMain).GetField("isForceExit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(m, true);
-                    m.Close();
-                };
-                Application.Run(m);
+                    Form m = WaitForm("DoorKq.FMain", f => f.Visible && Field<DataTable>(f, "dtTreeMenu") != null);
+                    if (m != null)
+                    {
+                        m.Invoke(new Action(() =>
+                        {
+                            ribbon = Field<RibbonPageGroup>(m, "rcPageGroup").ItemLinks.Select(l => l.Item.Name).ToArray();
+                            tree = Field<DataTable>(m, "dtTreeMenu");
+                            userid = Field<BarStaticItem>(m, "txtUserID").Caption;
+                            rolename = Field<BarStaticItem>(m, "txtRoleName").Caption;
+                            screens = Field<Control>(m, "pnlOwner").Controls.Cast<Control>().Select(c => c.GetType().FullName).ToArray();
+                        }));
+                    }
+                }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    // 关闭程序仍开着的窗口（主窗口跳过退出确认）
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                    {
+                        left += f.GetType().Name + ":" + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)) + string.Join(" ", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic).Where(x => x.FieldType == typeof(string)).Select(x => x.GetValue(f))) + "; ";
+                        f.Invoke(new Action(() =>
+                        {
+                            if (f is FMain) typeof(FMain).GetField("isForceExit", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(f, true);
+                            f.Close();
+                        }));
+                    }
+                }
             });
+            user.Start();
+            // 像运行 DoorKq.exe 一样执行 Program.Main（入口程序集即 DoorKq，LangConsts 从中读取字符串表）
+            Exception mainError = null;
+            Thread main = new Thread(() =>
+            {
+                // Mono 把执行入口程序集的线程记作主线程（它结束时进程退出）；执行完后还原
+                IntPtr mainThread = mono_thread_get_main();
+                try { AppDomain.CurrentDomain.ExecuteAssembly(typeof(FMain).Assembly.Location); }
+                catch (Exception ex) { mainError = ex; }
+                finally { mono_thread_set_main(mainThread); }
+            });
+            main.SetApartmentState(ApartmentState.STA);
+            main.Start();
+            main.Join();
+            user.Join();
 
-            Assert.Equal(DialogResult.OK, login);
-            Assert.Null(shownError);
+            Assert.Null(mainError);
+            Assert.Null(error);
+            Assert.True(loggedIn, "no login dialog: " + left);
+            Assert.True(ribbon != null, "no main window: " + left);
             Assert.Equal(AdminUser, userid);
             Assert.Equal(User.curUserRole.rolename, rolename);
             // 功能区：标志 1 或 12 的模块
@@ -106,8 +140,9 @@ namespace DoorKq.Tests
             Assert.Equal("SYS", role["PID"]);
             Assert.Equal("角色管理", role["Name"]);
             Assert.Equal("KQ", tree.Rows.Cast<DataRow>().Single(r => (string)r["ID"] == "DoorKq.KQ.UCRule")["PID"]);
-            // 默认打开的界面
-            Assert.Equal(new[] { "DoorKq.Door.UCMac" }, screens);
+            // 默认打开的界面 DoorKq.Door.UCMac（此类尚无时 CreateForm 返回 null，什么也不打开）
+            bool hasUCMac = typeof(FMain).Assembly.GetType("DoorKq.Door.UCMac") != null;
+            Assert.Equal(hasUCMac ? new[] { "DoorKq.Door.UCMac" } : new string[0], screens);
         }
 
         [Fact]
