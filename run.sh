@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # 编译并启动 DoorKq：需要时先启动本机的 SQL Server 替身（stubs/SqlServer），再用 Mono 运行 DoorKq.exe；
 # 没有显示器时在 Xvfb 中运行。
-#   ./run.sh [数据目录]       数据目录默认 ./rundata；其中没有 WfsKqData 时由 008_DoorKq/data/WfsKqData.sql 建库
+#   ./run.sh [数据目录]       数据目录默认 ./rundata；其中没有 WfsKqData 时装入编译时由 008_DoorKq/data/WfsKqData.sql 做成的库
 #   DOORKQ_FRESH=1 ./run.sh DIR  不建库：连不上数据库，程序先打开数据库配置（FDbSetup）
 set -euo pipefail
 cd "$(dirname "$0")"
@@ -14,7 +14,7 @@ bin="$root/008_DoorKq/bin/Debug"
 port=$(grep -o 'Server=127.0.0.1,[0-9]*' "$bin/DoorKq.exe.config" | head -1 | cut -d, -f2)
 mkdir -p "$data"
 if [ -z "${DOORKQ_FRESH:-}" ] && [ ! -f "$data/WfsKqData.mdf" ]; then
-  dotnet stubs/SqlServer/bin/Debug/SqlServer.dll --make-db 008_DoorKq/data/WfsKqData.sql "$data/WfsKqData.mdf"
+  cp "$bin/data/SQL2008/WfsKqData_Data.MDF" "$data/WfsKqData.mdf"
 fi
 if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
   nohup dotnet stubs/SqlServer/bin/Debug/SqlServer.dll "$port" "$data" >"$data/sqlserver.log" 2>&1 &
