@@ -268,5 +268,30 @@ namespace DoorKq.Tests
             // 10 个 short：第2项 13，第10项 5，其余 0
             Assert.Equal("0000" + "0d00" + string.Concat(Enumerable.Repeat("0000", 7)) + "0500", DeviceValue(dir, 205, "groupmatch"));
         }
+
+        [Fact]
+        public void ReadDoorSettings_lists_the_slots_groups_and_combinations_stored_in_the_controller()
+        {
+            AddMac(206);
+            string dir = DeviceDir(206);
+            File.WriteAllLines(Path.Combine(dir, "206", "device.txt"), new[]
+            {
+                "passtime.3=" + string.Concat(Enumerable.Repeat("08001200", 6)) + "00000000",
+                "grouppass.2=010300",
+                "groupmatch=0c00" + string.Concat(Enumerable.Repeat("0000", 9))
+            });
+            IList<string> lines = null;
+
+            Show(() => new FReadDoorSettings { MacNo = 206 }, f =>
+            {
+                lines = Find<ListBox>(f, "lbResult").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                f.Close();
+            });
+
+            // 设备中第0天为星期日，列出时按星期一至日
+            Assert.Contains("3: " + string.Join(" ", Enumerable.Repeat("08:00-18:00", 5)) + " 00:00-00:00 08:00-18:00", lines);
+            Assert.Contains("2: 1,3,0", lines);
+            Assert.Contains("1: 12", lines);
+        }
     }
 }

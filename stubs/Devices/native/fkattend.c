@@ -572,3 +572,29 @@ int FK_GetUserPassTime(int h, int no, int *group, unsigned char *b, int n)
     from_hex(c ? c + 1 : "", b, n);
     return RUN_SUCCESS;
 }
+
+/* read back what the Set functions stored (FReadDoorSettings) */
+static int kv_get_hex(int h, const char *key, unsigned char *b, int n)
+{
+    DEV(h);
+    char v[4096];
+    if (!b || n < 0) return RUN_PARAMETER;
+    if (!kv_get(d->mac, key, v, sizeof v)) return RUN_DATAARRAYNONE;
+    memset(b, 0, (size_t)n);
+    from_hex(v, b, n);
+    return RUN_SUCCESS;
+}
+
+int FK_GetPassTime(int h, int id, unsigned char *b, int n)
+{
+    char k[32]; snprintf(k, sizeof k, "passtime.%d", id);
+    return kv_get_hex(h, k, b, n);
+}
+
+int FK_GetGroupPassTime(int h, int id, unsigned char *b, int n)
+{
+    char k[32]; snprintf(k, sizeof k, "grouppass.%d", id);
+    return kv_get_hex(h, k, b, n);
+}
+
+int FK_GetGroupMatch(int h, unsigned char *b, int n) { return kv_get_hex(h, "groupmatch", b, n); }
