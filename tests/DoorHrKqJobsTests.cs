@@ -39,32 +39,9 @@ namespace DoorKq.Tests
         private static readonly string SimDir = Path.Combine(Path.GetTempPath(), "DoorHrKqJobs" + Guid.NewGuid().ToString("N"));
         private readonly List<string> messages = new List<string>();
 
-        [DllImport("__Internal")]
-        private static extern int mono_runtime_run_main(IntPtr method, int argc, string[] argv, IntPtr exc);
-        [DllImport("__Internal")]
-        private static extern IntPtr mono_thread_get_main();
-        [DllImport("__Internal")]
-        private static extern void mono_thread_set_main(IntPtr thread);
-
         public DoorHrKqJobsTests(SqlServerFixture db)
         {
-            EnsureEntryAssembly();
             Init();
-        }
-
-        /// <summary>
-        /// 程序从入口程序集 DoorKq.exe 读字符串表（LangConsts、界面资源），测试所在的 Mono 应用程序域没有入口程序集：
-        /// 像启动 DoorKq.exe 那样设定它（Mono 的 run_main 运行 DoorKq 中一个无副作用的静态方法时记下其程序集）。
-        /// LangConsts 不可在本方法中出现：Mono 编译方法时就初始化它
-        /// </summary>
-        internal static void EnsureEntryAssembly()
-        {
-            if (Assembly.GetEntryAssembly() != null || Type.GetType("Mono.Runtime") == null) return;
-            MethodInfo nop = typeof(Intf.FKRealSvrHelper).GetMethod("CloseFkServerPort");
-            IntPtr main = mono_thread_get_main();
-            mono_runtime_run_main(nop.MethodHandle.Value, 1, new[] { typeof(FMain).Assembly.Location }, IntPtr.Zero);
-            // run_main 把本线程记作主线程；还原，否则卸载应用程序域时 Mono 中止
-            mono_thread_set_main(main);
         }
 
         private static void Init()

@@ -36,14 +36,6 @@ namespace DoorKq.Tests
             // 程序的 ApplicationBase 以目录分隔符结尾（UIHelper.AppPath() + "Config.ini"），测试的应用程序域的没有
             AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", Any).GetValue(AppDomain.CurrentDomain);
             if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
-            // LangConsts 的静态初始化要有入口程序集（程序中是 DoorKq.exe）；测试的应用程序域没有，运行一个空的 exe 使之有
-            if (Assembly.GetEntryAssembly() == null)
-            {
-                string exe = Path.Combine(Path.GetTempPath(), "SysJobsTests-entry.exe");
-                var r = new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(new System.CodeDom.Compiler.CompilerParameters { GenerateExecutable = true, OutputAssembly = exe }, "static class P { static void Main() { } }");
-                if (r.Errors.HasErrors) throw new InvalidOperationException(r.Errors[0].ToString());
-                AppDomain.CurrentDomain.ExecuteAssembly(exe);
-            }
         }
 
         public SysJobsTests(SqlServerFixture db)
