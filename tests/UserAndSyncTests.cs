@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Diagnostics;
 using System.Drawing;
 using System.Drawing.Imaging;
@@ -9,19 +10,88 @@ using System.Net.Sockets;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
 using DoorKq.Common;
+using DoorKq.Lang;
+using DoorKq.SYS;
 using DoorKq.Sync.BriroVel;
 using Xunit;
 
 namespace DoorKq.Tests
 {
-    // 校园数据同步（FDataSync 对校园数据服务替身 stubs/Campus）
+    // 用户管理（UCUser + FUserEdit）、密码管理（FModPwd）经主窗口菜单；校园数据同步（FDataSync 对校园数据服务替身 stubs/Campus）
     [Collection("SqlServer")]
     public class UserAndSyncTests : UiJobs
     {
         public UserAndSyncTests(SqlServerFixture db)
         {
         }
+
+        #region 用户与密码
+        [Fact]
+        public void User_screen_adds_a_user_through_FUserEdit_who_can_then_log_in()
+        {
+            string[] listed = null;
+            Main(m =>
+            {
+                UCUser uc = Open<UCUser>(m, "DoorKq.SYS.UCUser");
+                Call(uc, "OnAdd");
+                listed = Rows((DataTable)Get<GridControl>(uc, "grdUser").DataSource).Select(r => r["userid"] + "=" + r["rolename"]).ToArray();
+            }, f => f is FUserEdit ? () =>
+            {
+                Find<TextEdit>(f, "txtuserid").Text = "u16b";
+                Find<TextEdit>(f, "txtpwd").Text = "pw16b";
+                Choose(Find<ComboBoxEdit>(f, "cbRole"), "admin");
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Contains("u16b=超级管理员", listed);
+            Assert.True(User.CheckLogin("u16b", "pw16b"));
+        }
+
+        [Fact]
+        public void User_screen_deletes_a_user_but_keeps_admin()
+        {
+            BLL.sys_users bll = new BLL.sys_users();
+            bll.Add(new Model.sys_users { userid = "u16bdel", pwd = "", roleid = "admin", remark = "", createtime = "", lastlogintime = "" });
+            Main(m =>
+            {
+                UCUser uc = Open<UCUser>(m, "DoorKq.SYS.UCUser");
+                GridControl grid = Get<GridControl>(uc, "grdUser");
+                Focus(grid, "userid", "admin");
+                Call(uc, "OnDel");
+                Focus(grid, "userid", "u16bdel");
+                Call(uc, "OnDel");
+            });
+
+            Assert.NotNull(bll.GetModel("admin"));
+            Assert.Null(bll.GetModel("u16bdel"));
+        }
+
+        [Fact]
+        public void ModPwd_refuses_a_wrong_old_password_and_a_mismatched_repeat_then_changes_the_password()
+        {
+            new BLL.sys_users().Add(new Model.sys_users { userid = "u16bpwd", pwd = "old16", roleid = "admin", remark = "", createtime = "", lastlogintime = "" });
+            Assert.True(User.CheckLogin("u16bpwd", "old16"));
+            string[][] tries = { new[] { "wrong", "new16", "new16" }, new[] { "old16", "new16", "other" }, new[] { "old16", "new16", "new16" } };
+            int n = 0;
+            Main(m =>
+            {
+                foreach (string[] t in tries) Open<UserControl>(m, "DoorKq.SYS.FModPwd");
+            }, f => f is FModPwd ? () =>
+            {
+                string[] t = tries[n++];
+                Find<TextEdit>(f, "txtoldpwd").Text = t[0];
+                Find<TextEdit>(f, "txtnewpwd").Text = t[1];
+                Find<TextEdit>(f, "txtnewpwd2").Text = t[2];
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new[] { LangConsts.OldPasswordIsNotCorrect, LangConsts.PasswordIsNotSame }, messages);
+            Assert.False(User.CheckLogin("u16bpwd", "old16"));
+            Assert.True(User.CheckLogin("u16bpwd", "new16"));
+        }
+        #endregion
 
         #region 校园数据同步
         [Fact]

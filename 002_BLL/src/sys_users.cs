@@ -31,11 +31,27 @@ namespace BLL
 		}
 
 		/// <summary>
+		/// 删除一条数据
+		/// </summary>
+		public bool Delete(string userid)
+		{
+			return dal.Delete(userid);
+		}
+
+		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>
 		public Model.sys_users GetModel(string userid)
 		{
 			return dal.GetModel(userid);
+		}
+
+		/// <summary>
+		/// 获得数据列表
+		/// </summary>
+		public DataTable GetList(string strWhere)
+		{
+			return dal.GetList(strWhere);
 		}
 
 		#endregion  BasicMethod
