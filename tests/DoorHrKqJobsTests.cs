@@ -144,7 +144,7 @@ namespace DoorKq.Tests
         }
         #endregion
 
-        #region 人事 (#42, #46, #48, #49, #58)
+        #region 人事 (#42, #46, #48, #49; #58 in UserAndSyncTests)
         [Fact]
         public void Dept_screen_saves_with_pinyin_and_refuses_to_delete_a_dept_with_children_or_employees()
         {
@@ -231,67 +231,6 @@ namespace DoorKq.Tests
             using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(saved)))) Assert.Equal(new Size(480, 600), img.Size);
             Assert.Equal("4901", new BLL.dic_employee().GetModel(4901).photopath);
             Assert.Contains("4999.jpg:" + LangConsts.EmpNotFound, lines);
-        }
-
-        [Fact]
-        public void DataSync_downloads_depts_and_employees_from_the_server_named_by_ServiceUrl()
-        {
-            HttpListener listener = new HttpListener();
-            System.Net.Sockets.TcpListener free = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-            free.Start();
-            int port = ((IPEndPoint)free.LocalEndpoint).Port;
-            free.Stop();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/sync/");
-            listener.Start();
-            List<string> asked = new List<string>();
-            Thread server = new Thread(() =>
-            {
-                while (true)
-                {
-                    HttpListenerContext ctx;
-                    try { ctx = listener.GetContext(); } catch (Exception) { return; }
-                    try
-                    {
-                        string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                        string fn = (string)JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(body)))["function"];
-                        lock (asked) asked.Add(fn);
-                        object data = fn == "sync/dept"
-                            ? (object)new { status = 0, data_size = 2, data_arr = new[] { new { deptid = 5801, deptname = "财务处", pdeptid = -1 }, new { deptid = 5802, deptname = "出纳科", pdeptid = 5801 } } }
-                            : new { status = 0, data_size = 1, data_arr = new[] { new { deptid = 5802, workno = "5801", custname = "王五", status = 1, cardno = "", cardstatus = 0, idcardno = "", phone = "", custver = 3, custcode = "C5801" } } };
-                        string resp = JsonConvert.SerializeObject(new { code = "0000", msg = "", data = JsonConvert.SerializeObject(data) });
-                        byte[] bytes = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(resp)));
-                        ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    }
-                    catch (Exception ex) { lock (asked) asked.Add(ex.ToString()); }
-                    ctx.Response.Close();
-                }
-            }) { IsBackground = true };
-            server.Start();
-            SetAppSetting("ServiceUrl", "http://127.0.0.1:" + port + "/sync/");
-            bool started = false;
-            try
-            {
-                Ui(host => { using (FDataSync f = new FDataSync()) f.ShowDialog(); }, f =>
-                {
-                    if (!(f is FDataSync)) return null;
-                    if (!started) return () =>
-                    {
-                        started = true;
-                        Find<RadioGroup>(f, "rgIsAll").SelectedIndex = 0;
-                        foreach (string rg in new[] { "rgdept", "rgemp" }) Find<RadioGroup>(f, rg).SelectedIndex = 0;
-                        foreach (string rg in new[] { "rgcard", "rgphoto" }) Find<RadioGroup>(f, rg).SelectedIndex = 1;
-                        Find<Button>(f, "btnConfirm").PerformClick();
-                    };
-                    string log = Find<MemoEdit>(f, "mmLog").Text;
-                    return log.Contains("部门总数") && log.Contains("人员总数") ? () => f.DialogResult = DialogResult.Cancel : (Action)null;
-                });
-            }
-            finally { listener.Close(); }
-
-            Assert.Equal(new[] { "sync/custinfo", "sync/dept" }, asked.OrderBy(a => a).ToArray());
-            Assert.Equal("5801", new BLL.dic_dept().GetModel("5802").p_dept_sn);
-            Model.dic_employee emp = new BLL.dic_employee().GetModel(5801);
-            Assert.Equal(new[] { "王五", "5802" }, new[] { emp.emp_name, emp.dept_sn });
         }
 
         [Fact]

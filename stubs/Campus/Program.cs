@@ -15,6 +15,7 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Text;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 using System.Text.Json.Nodes;
 using System.Threading;
@@ -24,6 +25,8 @@ namespace CampusStub
     public static class Program
     {
         private static string dataDir;
+        // Chinese names stay readable in the JSON (FDataSync logs the replies)
+        private static readonly JsonSerializerOptions json = new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping };
 
         public static int Main(string[] args)
         {
@@ -58,14 +61,14 @@ namespace CampusStub
                 JsonObject result = Answer(function, data);
                 resp = result == null
                     ? new JsonObject { ["code"] = "1001", ["msg"] = "unknown function: " + function }
-                    : new JsonObject { ["code"] = "0000", ["msg"] = "", ["data"] = result.ToJsonString() };
+                    : new JsonObject { ["code"] = "0000", ["msg"] = "", ["data"] = result.ToJsonString(json) };
                 Console.WriteLine(function + " " + req["data"] + " -> " + (result == null ? "unknown function" : result["data_size"] != null ? result["data_size"] + " rows" : result["photo"] != null ? "photo" : (string)result["message"]));
             }
             catch (Exception ex)
             {
                 resp = new JsonObject { ["code"] = "1000", ["msg"] = "bad request: " + ex.Message };
             }
-            byte[] bytes = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(resp.ToJsonString())));
+            byte[] bytes = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(resp.ToJsonString(json))));
             ctx.Response.ContentType = "text/plain; charset=utf-8";
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
