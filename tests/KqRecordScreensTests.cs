@@ -1,0 +1,62 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTreeList;
+using DoorKq.KQ;
+using DoorKq.Lang;
+using Xunit;
+
+namespace DoorKq.Tests
+{
+    // 考勤记录界面（班表设置、请假管理、签到明细表）经主窗口菜单打开，→ BLL → SQLServerDAL → SQL Server 替身
+    [Collection("SqlServer")]
+    public class KqRecordScreensTests : UiJobs
+    {
+        public KqRecordScreensTests(SqlServerFixture db)
+        {
+        }
+
+        /// <summary>在界面左侧的部门及人员树中勾选员工</summary>
+        private static void CheckEmps(UserControl uc, params int[] emps)
+        {
+            TreeView view = Get<TreeList>(uc, "tvEmp").Controls.OfType<TreeView>().Single(v => v.CheckBoxes);
+            foreach (TreeNode n in Nodes(view.Nodes).Where(n => n.Name == "emp" && emps.Contains(int.Parse(n.Tag.ToString()))).ToList())
+                n.Checked = true;
+        }
+
+        [Fact]
+        public void BK_screen_adds_a_manual_clock_in_for_the_checked_employees_and_refuses_a_missing_time()
+        {
+            string dept = AddDept("补卡部");
+            AddEmp(1791, "甲一", dept);
+            AddEmp(1792, "乙二", dept);
+            int shown = -1;
+            Main(m =>
+            {
+                UCBK uc = Open<UCBK>(m, "DoorKq.KQ.UCBK");
+                Call(uc, "DoSave");
+                CheckEmps(uc, 1791, 1792);
+                Call(uc, "DoSave");
+                Get<DateEdit>(uc, "dtswipedate").EditValue = "2026-03-02";
+                Get<TextEdit>(uc, "txtswipetime").Text = "8:30";
+                Get<TextEdit>(uc, "txtremark").Text = "忘带卡";
+                Call(uc, "DoSave");
+                Get<TreeListLookUpEdit>(uc, "tvDept").EditValue = dept;
+                Get<DateEdit>(uc, "dtstartdate").EditValue = "2026-03-01";
+                Get<DateEdit>(uc, "dtenddate").EditValue = "2026-03-02";
+                Click(uc, "btnTopSearch_Click");
+                shown = Get<GridControl>(uc, "grdBK").Rows.Count;
+            });
+
+            new BLL.dic_emp_tmp().Add("1791,1792");
+            Assert.Equal(new[] { "1791 2026-03-02 08:30:00 admin b 忘带卡", "1792 2026-03-02 08:30:00 admin b 忘带卡" },
+                Rows(new BLL.mj_swipetime().GetCustomList("")).Select(r => string.Join(" ", r["emp_no"], r["swipetime"], r["operuser"], r["status"], r["remark"])).ToArray());
+            Assert.Equal(2, shown);
+            Assert.Equal(new[] { LangConsts.PleaseSelectEmployee, LangConsts.PleaseInputClockInTime }, messages);
+        }
+    }
+}
