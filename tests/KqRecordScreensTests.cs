@@ -58,5 +58,40 @@ namespace DoorKq.Tests
             Assert.Equal(2, shown);
             Assert.Equal(new[] { LangConsts.PleaseSelectEmployee, LangConsts.PleaseInputClockInTime }, messages);
         }
+
+        [Fact]
+        public void QJ_screen_saves_a_leave_for_the_checked_employees_and_refuses_a_start_after_the_end()
+        {
+            string dept = AddDept("请假部");
+            AddEmp(1793, "丙三", dept);
+            AddEmp(1794, "丁四", dept);
+            AddEmp(1795, "戊五", dept);
+            int shown = -1;
+            Main(m =>
+            {
+                UCQJ uc = Open<UCQJ>(m, "DoorKq.KQ.UCQJ");
+                Call(uc, "DoSave");
+                CheckEmps(uc, 1793, 1794);
+                Get<DateEdit>(uc, "dtstartdate").EditValue = "2026-03-05";
+                Get<TimeEdit>(uc, "testarttime").EditValue = "13:30";
+                Get<DateEdit>(uc, "dtenddate").EditValue = "2026-03-05";
+                Get<TimeEdit>(uc, "testendtime").EditValue = "09:00";
+                Call(uc, "DoSave");
+                Get<DateEdit>(uc, "dtenddate").EditValue = "2026-03-06";
+                Choose(Get<ComboBoxEdit>(uc, "cbleavetype"), "lev02");
+                Get<TextEdit>(uc, "txtremark").Text = "发烧";
+                Call(uc, "DoSave");
+                Get<TreeListLookUpEdit>(uc, "tvDept").EditValue = dept;
+                Get<DateEdit>(uc, "dtsearchstart").EditValue = "2026-03-06";
+                Get<DateEdit>(uc, "dtsearchend").EditValue = "2026-03-31";
+                Click(uc, "btnTopSearch_Click");
+                shown = Get<GridControl>(uc, "grdLeave").Rows.Count;
+            });
+
+            Assert.Equal(new[] { "1793 2026-03-05 13:30 2026-03-06 09:00 lev02 发烧 admin", "1794 2026-03-05 13:30 2026-03-06 09:00 lev02 发烧 admin" },
+                new BLL.kq_leave().GetCustomList("a.emp_no in (1793,1794,1795)").Select(l => string.Join(" ", l.emp_no, l.startdate, l.starttime, l.enddate, l.endtime, l.leavetype, l.remark, l.creator)).ToArray());
+            Assert.Equal(2, shown);
+            Assert.Equal(new[] { LangConsts.PleaseSelectEmployee, LangConsts.StartDateCannotGreaterThanEndDate }, messages);
+        }
     }
 }
