@@ -28,6 +28,45 @@ namespace DoorKq.Tests
                 n.Checked = true;
         }
 
+        /// <summary>选中表格第 row 行的日期列</summary>
+        private static void SelectDays(GridControl grid, int row, params string[] fields)
+        {
+            foreach (DataGridViewColumn c in grid.Columns)
+                if (fields.Contains(c.DataPropertyName)) grid.Rows[row].Cells[c.Index].Selected = true;
+        }
+
+        [Fact]
+        public void EmpShift_screen_sets_and_clears_the_shifts_of_two_employees_for_a_month_and_asks_for_employees_first()
+        {
+            new BLL.kq_shift_head().Add(new Model.kq_shift_head { shiftid = "S17", name = "早班", content = "" });
+            string dept = AddDept("排班员工部");
+            AddEmp(1796, "己六", dept);
+            AddEmp(1797, "庚七", dept);
+            Main(m =>
+            {
+                UCEmpShift uc = Open<UCEmpShift>(m, "DoorKq.KQ.UCEmpShift");
+                GridControl grid = Get<GridControl>(uc, "grdShift");
+                Click(uc, "btnTopSearch_Click");
+                CheckEmps(uc, 1796, 1797);
+                Get<DateEdit>(uc, "dtstartmonth").EditValue = "2026-02-01";
+                Get<DateEdit>(uc, "dtendmonth").EditValue = "2026-02-01";
+                Click(uc, "btnTopSearch_Click");
+                grid.ClearSelection();
+                SelectDays(grid, 0, "shift1", "shift2", "shift30");
+                SelectDays(grid, 1, "shift1", "shift2");
+                Choose(Get<ComboBoxEdit>(uc, "cbShift"), "S17");
+                Call(uc, "btnShift_ItemClick", null, null);
+                grid.ClearSelection();
+                SelectDays(grid, 0, "shift2");
+                Call(uc, "btnClear_ItemClick", null, null);
+            });
+
+            Assert.Equal(new[] { "1796 2026-02 S17 - -", "1797 2026-02 S17 S17 -" },
+                new BLL.kq_emp_shift().GetModelList("emp_no in (1796,1797)").OrderBy(s => s.emp_no)
+                    .Select(s => string.Join(" ", s.emp_no, s.shiftmonth, s.shift1, s.shift2 == "" ? "-" : s.shift2, s.shift30 == "" ? "-" : s.shift30)).ToArray());
+            Assert.Equal(new[] { LangConsts.PleaseSelectShiftEmployee }, messages);
+        }
+
         [Fact]
         public void BK_screen_adds_a_manual_clock_in_for_the_checked_employees_and_refuses_a_missing_time()
         {

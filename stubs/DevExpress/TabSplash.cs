@@ -81,6 +81,15 @@ namespace DevExpress.XtraSplashScreen
             form.Refresh();
         }
 
+        /// <summary>Shows the caption on the wait form: its title, and the label of a plain one.</summary>
+        public void SetWaitFormCaption(string caption)
+        {
+            if (form == null) return;
+            form.Text = caption;
+            foreach (Control c in form.Controls) if (c is Label) c.Text = caption;
+            form.Refresh();
+        }
+
         public void CloseWaitForm()
         {
             if (form == null) return;
