@@ -166,42 +166,56 @@ namespace DoorKq.KQ
             resources.ApplyResources(this.colemp_no, "colemp_no");
             this.colemp_no.FieldName = "emp_no";
             this.colemp_no.Name = "colemp_no";
+            this.colemp_no.Visible = true;
+            this.colemp_no.VisibleIndex = 0;
             // 
             // colemp_name
             // 
             resources.ApplyResources(this.colemp_name, "colemp_name");
             this.colemp_name.FieldName = "emp_name";
             this.colemp_name.Name = "colemp_name";
+            this.colemp_name.Visible = true;
+            this.colemp_name.VisibleIndex = 1;
             // 
             // coldept_name
             // 
             resources.ApplyResources(this.coldept_name, "coldept_name");
             this.coldept_name.FieldName = "dept_name";
             this.coldept_name.Name = "coldept_name";
+            this.coldept_name.Visible = true;
+            this.coldept_name.VisibleIndex = 2;
             // 
             // colswipetime
             // 
             resources.ApplyResources(this.colswipetime, "colswipetime");
             this.colswipetime.FieldName = "swipetime";
             this.colswipetime.Name = "colswipetime";
+            this.colswipetime.Visible = true;
+            this.colswipetime.VisibleIndex = 3;
             // 
             // colmac_name
             // 
             resources.ApplyResources(this.colmac_name, "colmac_name");
             this.colmac_name.FieldName = "mac_name";
             this.colmac_name.Name = "colmac_name";
+            this.colmac_name.Visible = true;
+            this.colmac_name.VisibleIndex = 4;
             // 
             // coloperuser
             // 
             resources.ApplyResources(this.coloperuser, "coloperuser");
             this.coloperuser.FieldName = "operuser";
             this.coloperuser.Name = "coloperuser";
+            this.coloperuser.Visible = true;
+            this.coloperuser.VisibleIndex = 5;
             // 
             // colremark
             // 
             resources.ApplyResources(this.colremark, "colremark");
             this.colremark.FieldName = "remark";
             this.colremark.Name = "colremark";
+            this.colremark.Visible = true;
+            this.colremark.VisibleIndex = 6;
             // 
             // labelControl1
             // 

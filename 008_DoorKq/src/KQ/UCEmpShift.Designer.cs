@@ -226,204 +226,272 @@ namespace DoorKq.KQ
             resources.ApplyResources(this.colemp_no, "colemp_no");
             this.colemp_no.FieldName = "emp_no";
             this.colemp_no.Name = "colemp_no";
+            this.colemp_no.Visible = true;
+            this.colemp_no.VisibleIndex = 0;
             // 
             // colemp_name
             // 
             resources.ApplyResources(this.colemp_name, "colemp_name");
             this.colemp_name.FieldName = "emp_name";
             this.colemp_name.Name = "colemp_name";
+            this.colemp_name.Visible = true;
+            this.colemp_name.VisibleIndex = 1;
             // 
             // colshiftmonth
             // 
             resources.ApplyResources(this.colshiftmonth, "colshiftmonth");
             this.colshiftmonth.FieldName = "shiftmonth";
             this.colshiftmonth.Name = "colshiftmonth";
+            this.colshiftmonth.Visible = true;
+            this.colshiftmonth.VisibleIndex = 2;
             // 
             // colshift1
             // 
             resources.ApplyResources(this.colshift1, "colshift1");
             this.colshift1.FieldName = "shift1";
             this.colshift1.Name = "colshift1";
+            this.colshift1.Visible = true;
+            this.colshift1.VisibleIndex = 3;
             // 
             // colshift2
             // 
             resources.ApplyResources(this.colshift2, "colshift2");
             this.colshift2.FieldName = "shift2";
             this.colshift2.Name = "colshift2";
+            this.colshift2.Visible = true;
+            this.colshift2.VisibleIndex = 4;
             // 
             // colshift3
             // 
             resources.ApplyResources(this.colshift3, "colshift3");
             this.colshift3.FieldName = "shift3";
             this.colshift3.Name = "colshift3";
+            this.colshift3.Visible = true;
+            this.colshift3.VisibleIndex = 5;
             // 
             // colshift4
             // 
             resources.ApplyResources(this.colshift4, "colshift4");
             this.colshift4.FieldName = "shift4";
             this.colshift4.Name = "colshift4";
+            this.colshift4.Visible = true;
+            this.colshift4.VisibleIndex = 6;
             // 
             // colshift5
             // 
             resources.ApplyResources(this.colshift5, "colshift5");
             this.colshift5.FieldName = "shift5";
             this.colshift5.Name = "colshift5";
+            this.colshift5.Visible = true;
+            this.colshift5.VisibleIndex = 7;
             // 
             // colshift6
             // 
             resources.ApplyResources(this.colshift6, "colshift6");
             this.colshift6.FieldName = "shift6";
             this.colshift6.Name = "colshift6";
+            this.colshift6.Visible = true;
+            this.colshift6.VisibleIndex = 8;
             // 
             // colshift7
             // 
             resources.ApplyResources(this.colshift7, "colshift7");
             this.colshift7.FieldName = "shift7";
             this.colshift7.Name = "colshift7";
+            this.colshift7.Visible = true;
+            this.colshift7.VisibleIndex = 9;
             // 
             // colshift8
             // 
             resources.ApplyResources(this.colshift8, "colshift8");
             this.colshift8.FieldName = "shift8";
             this.colshift8.Name = "colshift8";
+            this.colshift8.Visible = true;
+            this.colshift8.VisibleIndex = 10;
             // 
             // colshift9
             // 
             resources.ApplyResources(this.colshift9, "colshift9");
             this.colshift9.FieldName = "shift9";
             this.colshift9.Name = "colshift9";
+            this.colshift9.Visible = true;
+            this.colshift9.VisibleIndex = 11;
             // 
             // colshift10
             // 
             resources.ApplyResources(this.colshift10, "colshift10");
             this.colshift10.FieldName = "shift10";
             this.colshift10.Name = "colshift10";
+            this.colshift10.Visible = true;
+            this.colshift10.VisibleIndex = 12;
             // 
             // colshift11
             // 
             resources.ApplyResources(this.colshift11, "colshift11");
             this.colshift11.FieldName = "shift11";
             this.colshift11.Name = "colshift11";
+            this.colshift11.Visible = true;
+            this.colshift11.VisibleIndex = 13;
             // 
             // colshift12
             // 
             resources.ApplyResources(this.colshift12, "colshift12");
             this.colshift12.FieldName = "shift12";
             this.colshift12.Name = "colshift12";
+            this.colshift12.Visible = true;
+            this.colshift12.VisibleIndex = 14;
             // 
             // colshift13
             // 
             resources.ApplyResources(this.colshift13, "colshift13");
             this.colshift13.FieldName = "shift13";
             this.colshift13.Name = "colshift13";
+            this.colshift13.Visible = true;
+            this.colshift13.VisibleIndex = 15;
             // 
             // colshift14
             // 
             resources.ApplyResources(this.colshift14, "colshift14");
             this.colshift14.FieldName = "shift14";
             this.colshift14.Name = "colshift14";
+            this.colshift14.Visible = true;
+            this.colshift14.VisibleIndex = 16;
             // 
             // colshift15
             // 
             resources.ApplyResources(this.colshift15, "colshift15");
             this.colshift15.FieldName = "shift15";
             this.colshift15.Name = "colshift15";
+            this.colshift15.Visible = true;
+            this.colshift15.VisibleIndex = 17;
             // 
             // colshift16
             // 
             resources.ApplyResources(this.colshift16, "colshift16");
             this.colshift16.FieldName = "shift16";
             this.colshift16.Name = "colshift16";
+            this.colshift16.Visible = true;
+            this.colshift16.VisibleIndex = 18;
             // 
             // colshift17
             // 
             resources.ApplyResources(this.colshift17, "colshift17");
             this.colshift17.FieldName = "shift17";
             this.colshift17.Name = "colshift17";
+            this.colshift17.Visible = true;
+            this.colshift17.VisibleIndex = 19;
             // 
             // colshift18
             // 
             resources.ApplyResources(this.colshift18, "colshift18");
             this.colshift18.FieldName = "shift18";
             this.colshift18.Name = "colshift18";
+            this.colshift18.Visible = true;
+            this.colshift18.VisibleIndex = 20;
             // 
             // colshift19
             // 
             resources.ApplyResources(this.colshift19, "colshift19");
             this.colshift19.FieldName = "shift19";
             this.colshift19.Name = "colshift19";
+            this.colshift19.Visible = true;
+            this.colshift19.VisibleIndex = 21;
             // 
             // colshift20
             // 
             resources.ApplyResources(this.colshift20, "colshift20");
             this.colshift20.FieldName = "shift20";
             this.colshift20.Name = "colshift20";
+            this.colshift20.Visible = true;
+            this.colshift20.VisibleIndex = 22;
             // 
             // colshift21
             // 
             resources.ApplyResources(this.colshift21, "colshift21");
             this.colshift21.FieldName = "shift21";
             this.colshift21.Name = "colshift21";
+            this.colshift21.Visible = true;
+            this.colshift21.VisibleIndex = 23;
             // 
             // colshift22
             // 
             resources.ApplyResources(this.colshift22, "colshift22");
             this.colshift22.FieldName = "shift22";
             this.colshift22.Name = "colshift22";
+            this.colshift22.Visible = true;
+            this.colshift22.VisibleIndex = 24;
             // 
             // colshift23
             // 
             resources.ApplyResources(this.colshift23, "colshift23");
             this.colshift23.FieldName = "shift23";
             this.colshift23.Name = "colshift23";
+            this.colshift23.Visible = true;
+            this.colshift23.VisibleIndex = 25;
             // 
             // colshift24
             // 
             resources.ApplyResources(this.colshift24, "colshift24");
             this.colshift24.FieldName = "shift24";
             this.colshift24.Name = "colshift24";
+            this.colshift24.Visible = true;
+            this.colshift24.VisibleIndex = 26;
             // 
             // colshift25
             // 
             resources.ApplyResources(this.colshift25, "colshift25");
             this.colshift25.FieldName = "shift25";
             this.colshift25.Name = "colshift25";
+            this.colshift25.Visible = true;
+            this.colshift25.VisibleIndex = 27;
             // 
             // colshift26
             // 
             resources.ApplyResources(this.colshift26, "colshift26");
             this.colshift26.FieldName = "shift26";
             this.colshift26.Name = "colshift26";
+            this.colshift26.Visible = true;
+            this.colshift26.VisibleIndex = 28;
             // 
             // colshift27
             // 
             resources.ApplyResources(this.colshift27, "colshift27");
             this.colshift27.FieldName = "shift27";
             this.colshift27.Name = "colshift27";
+            this.colshift27.Visible = true;
+            this.colshift27.VisibleIndex = 29;
             // 
             // colshift28
             // 
             resources.ApplyResources(this.colshift28, "colshift28");
             this.colshift28.FieldName = "shift28";
             this.colshift28.Name = "colshift28";
+            this.colshift28.Visible = true;
+            this.colshift28.VisibleIndex = 30;
             // 
             // colshift29
             // 
             resources.ApplyResources(this.colshift29, "colshift29");
             this.colshift29.FieldName = "shift29";
             this.colshift29.Name = "colshift29";
+            this.colshift29.Visible = true;
+            this.colshift29.VisibleIndex = 31;
             // 
             // colshift30
             // 
             resources.ApplyResources(this.colshift30, "colshift30");
             this.colshift30.FieldName = "shift30";
             this.colshift30.Name = "colshift30";
+            this.colshift30.Visible = true;
+            this.colshift30.VisibleIndex = 32;
             // 
             // colshift31
             // 
             resources.ApplyResources(this.colshift31, "colshift31");
             this.colshift31.FieldName = "shift31";
             this.colshift31.Name = "colshift31";
+            this.colshift31.Visible = true;
+            this.colshift31.VisibleIndex = 33;
             // 
             // labelControl1
             // 

@@ -190,66 +190,88 @@ namespace DoorKq.KQ
             resources.ApplyResources(this.colemp_no, "colemp_no");
             this.colemp_no.FieldName = "emp_no";
             this.colemp_no.Name = "colemp_no";
+            this.colemp_no.Visible = true;
+            this.colemp_no.VisibleIndex = 0;
             // 
             // colemp_name
             // 
             resources.ApplyResources(this.colemp_name, "colemp_name");
             this.colemp_name.FieldName = "emp_name";
             this.colemp_name.Name = "colemp_name";
+            this.colemp_name.Visible = true;
+            this.colemp_name.VisibleIndex = 1;
             // 
             // coldept_name
             // 
             resources.ApplyResources(this.coldept_name, "coldept_name");
             this.coldept_name.FieldName = "dept_name";
             this.coldept_name.Name = "coldept_name";
+            this.coldept_name.Visible = true;
+            this.coldept_name.VisibleIndex = 2;
             // 
             // colstartdate
             // 
             resources.ApplyResources(this.colstartdate, "colstartdate");
             this.colstartdate.FieldName = "startdate";
             this.colstartdate.Name = "colstartdate";
+            this.colstartdate.Visible = true;
+            this.colstartdate.VisibleIndex = 3;
             // 
             // colstarttime
             // 
             resources.ApplyResources(this.colstarttime, "colstarttime");
             this.colstarttime.FieldName = "starttime";
             this.colstarttime.Name = "colstarttime";
+            this.colstarttime.Visible = true;
+            this.colstarttime.VisibleIndex = 4;
             // 
             // colenddate
             // 
             resources.ApplyResources(this.colenddate, "colenddate");
             this.colenddate.FieldName = "enddate";
             this.colenddate.Name = "colenddate";
+            this.colenddate.Visible = true;
+            this.colenddate.VisibleIndex = 5;
             // 
             // colendtime
             // 
             resources.ApplyResources(this.colendtime, "colendtime");
             this.colendtime.FieldName = "endtime";
             this.colendtime.Name = "colendtime";
+            this.colendtime.Visible = true;
+            this.colendtime.VisibleIndex = 6;
             // 
             // colleavetypename
             // 
             resources.ApplyResources(this.colleavetypename, "colleavetypename");
             this.colleavetypename.FieldName = "leavetypename";
             this.colleavetypename.Name = "colleavetypename";
+            this.colleavetypename.Visible = true;
+            this.colleavetypename.VisibleIndex = 7;
             // 
             // colremark
             // 
             resources.ApplyResources(this.colremark, "colremark");
             this.colremark.FieldName = "remark";
             this.colremark.Name = "colremark";
+            this.colremark.Visible = true;
+            this.colremark.VisibleIndex = 8;
             // 
             // colcreator
             // 
             resources.ApplyResources(this.colcreator, "colcreator");
             this.colcreator.FieldName = "creator";
             this.colcreator.Name = "colcreator";
+            this.colcreator.Visible = true;
+            this.colcreator.VisibleIndex = 9;
             // 
             // colcreatetime
             // 
             resources.ApplyResources(this.colcreatetime, "colcreatetime");
             this.colcreatetime.FieldName = "createtime";
             this.colcreatetime.Name = "colcreatetime";
+            this.colcreatetime.Visible = true;
+            this.colcreatetime.VisibleIndex = 10;
             // 
             // labelControl1
             // 
