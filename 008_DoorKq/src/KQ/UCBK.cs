@@ -48,7 +48,7 @@ namespace DoorKq.KQ
             dtstartdate.EditValue = start.ToString("yyyy-MM-dd");
             dtenddate.EditValue = start.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd");
             dtswipedate.EditValue = DateTime.Now.ToString("yyyy-MM-dd");
-            ReloadData();
+            // 签到记录多，打开时不查询，按"查询"或补卡后才列出
             SetBtnPower();
         }
         #endregion
