@@ -122,7 +122,10 @@ namespace DoorKq.KQ
                 return;
             mLeave = bllLeave.GetModel(Encode.ConvertInt(ID));
             if (mLeave == null)
+            {
+                ID = string.Empty;
                 return;
+            }
             dtstartdate.EditValue = mLeave.startdate;
             testarttime.EditValue = mLeave.starttime;
             dtenddate.EditValue = mLeave.enddate;
