@@ -221,6 +221,15 @@ namespace DevExpress.XtraEditors
         }
 
         public RepositoryItemCheckedComboBoxEdit Properties { get { return properties; } }
+
+        /// <summary>Choosing an item in the list checks or unchecks it.</summary>
+        protected override void OnSelectionChangeCommitted(EventArgs e)
+        {
+            CheckedListBoxItem item = SelectedItem as CheckedListBoxItem;
+            if (item != null) item.CheckState = item.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
+            RefreshItems();
+            base.OnSelectionChangeCommitted(e);
+        }
     }
 
     /// <summary>Date editor on a DateTimePicker. EditValue takes a DateTime or a date string and

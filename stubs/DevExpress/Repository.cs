@@ -67,9 +67,9 @@ namespace DevExpress.XtraEditors.Controls
     public class CheckedListBoxItem
     {
         public CheckedListBoxItem(object value) { Value = value; }
-        internal object Value;
+        public object Value;
         public CheckState CheckState { get; set; }
-        public override string ToString() { return Convert.ToString(Value); }
+        public override string ToString() { return (CheckState == CheckState.Checked ? "\u221a " : "") + Convert.ToString(Value); }
     }
 
     public class CheckedListBoxItemCollection : NotifyList<CheckedListBoxItem>

@@ -130,7 +130,71 @@ namespace DoorKq.Common
                     count = list.Count;
                 }
             }
+            else if (MacOperType == TMacOperType.otUploadUserDoorPower)
+            {
+                // 员工在本设备上的门权限：时区组及最多3个时区（mjtime 如 "1,3"），没有权限的员工跳过
+                ReportOnline(mac_no);
+                foreach (Model.dic_employee emp in empList)
+                {
+                    Model.mj_emp_power p = new BLL.mj_emp_power().GetModel(emp.emp_no, mac_no);
+                    if (p == null)
+                    {
+                        continue;
+                    }
+                    USERPASSINFO info = new USERPASSINFO();
+                    info.UserPassID = new byte[GlobalConstants.MAX_USERPASSINFO_COUNT];
+                    string[] sns = p.mjtime.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                    for (int i = 0; i < sns.Length && i < info.UserPassID.Length; i++)
+                    {
+                        info.UserPassID[i] = (byte)Encode.ConvertInt(sns[i]);
+                    }
+                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), Encode.ConvertInt(p.timegroup), FKAttendHelper.ConvertMarshalStructureToString(info)) == 1)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otDeleteUserDoorPower)
+            {
+                // 时区组与时区都为0：员工在设备上没有门权限
+                ReportOnline(mac_no);
+                USERPASSINFO info = new USERPASSINFO();
+                info.UserPassID = new byte[GlobalConstants.MAX_USERPASSINFO_COUNT];
+                string st = FKAttendHelper.ConvertMarshalStructureToString(info);
+                foreach (Model.dic_employee emp in empList)
+                {
+                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), 0, st) == 1)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otDeleteMacEmp)
+            {
+                // 删除员工在设备上的全部登记数据：指纹0-9、密码10、卡11、人脸12
+                ReportOnline(mac_no);
+                foreach (Model.dic_employee emp in empList)
+                {
+                    bool deleted = false;
+                    for (int b = 0; b <= 12; b++)
+                    {
+                        deleted |= FKAttendHelper.DeleteEnrollData(emp.emp_no, b);
+                    }
+                    if (deleted)
+                    {
+                        count++;
+                    }
+                }
+            }
             return count;
+        }
+
+        /// <summary>
+        /// 报告已连上设备、开始操作
+        /// </summary>
+        private void ReportOnline(int mac_no)
+        {
+            BWorker.ReportProgress(BWorker.CurMacIndex * 100 / macList.Count, new MacProgressState(mac_no, 0, false, MacOperType, TMacOperResult.mrOnline));
         }
 
         /// <summary>
@@ -191,6 +255,18 @@ namespace DoorKq.Common
             else if (state.macopertype == TMacOperType.otUploadUnlockMatch)
             {
                 msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadUnlockMatchOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadUserDoorPower)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.opresult == TMacOperResult.mrOnline ? LangConsts.UploadUserDoorPower : LangConsts.UploadUserDoorPowerOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otDeleteUserDoorPower)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.opresult == TMacOperResult.mrOnline ? LangConsts.DeleteUserDoorPower : LangConsts.DeleteUserDoorPowerOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otDeleteMacEmp)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.opresult == TMacOperResult.mrOnline ? LangConsts.DeleteMacEmployee : LangConsts.DeleteMacEmployeeOk + "," + LangConsts.Total + state.totalcount);
             }
             lbResult.Items.Add(msg);
         }

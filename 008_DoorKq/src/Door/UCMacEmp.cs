@@ -10,6 +10,7 @@ using DoorKq.Common;
 using DoorKq.Lang;
 using BLL;
 using CommonLib;
+using DoorKq.Intf;
 namespace DoorKq.Door
 {
     public partial class UCMacEmp : UCBaseEdit
@@ -150,6 +151,12 @@ namespace DoorKq.Door
         private int k = 0;
         private Task task = null;
         private AutoResetEvent areReset = new AutoResetEvent(false);
+        private BLL.mj_swipetime bllSwipe = new BLL.mj_swipetime();
+
+        /// <summary>
+        /// FKAttendHelper 只连一台设备：各设备的线程与界面上的设备操作依次使用它
+        /// </summary>
+        public static readonly object MacLock = new object();
 
         public MacThread(Model.dic_machine mMac)
         {
@@ -180,8 +187,8 @@ namespace DoorKq.Door
                     areReset.WaitOne();
                 }
 
-                // GetMacTime runs only when GetNewInoutData returns false, and the shown
-                // GetNewInoutData always returns true.
+                // GetMacTime runs only when GetNewInoutData returns false, that is when the
+                // device could not be read or gave no new record.
                 if (!GetNewInoutData())
                 {
                     GetMacTime();
@@ -196,7 +203,32 @@ namespace DoorKq.Door
             k++;
             // k counts polls on this instance, e.g. "Gate1 3" on the third pass.
             OnNotify(mMac.name + " " + k.ToString());
-            return true;
+            // 读设备的新记录，存入 mj_swipetime（同一员工同一时间只存一次），每条记录通知界面
+            int count = 0;
+            lock (MacLock)
+            {
+                if (!FKAttendHelper.Connect(mMac))
+                {
+                    return false;
+                }
+                int emp_no = 0, verifyMode = 0, inOutMode = 0;
+                DateTime dt = DateTime.Now;
+                if (FKAttendHelper.LoadGeneralLogData(1))
+                {
+                    while (FKAttendHelper.GetGeneralLogData(1, ref emp_no, ref verifyMode, ref inOutMode, ref dt))
+                    {
+                        Model.mj_swipetime m = new Model.mj_swipetime { emp_no = emp_no, mac_no = mMac.mac_no, mac_name = mMac.name, swipetime = dt.ToString("yyyy-MM-dd HH:mm:ss"), ipaddr = mMac.ipaddr, port = Encode.ConvertInt(mMac.port), iomode = inOutMode, verifymode = verifyMode, createtime = Encode.GetCurDateTime() };
+                        if (!bllSwipe.Exists(m.emp_no, m.swipetime))
+                        {
+                            bllSwipe.Add(m);
+                        }
+                        OnNotify(m);
+                        count++;
+                    }
+                }
+                FKAttendHelper.Disconnect();
+            }
+            return count > 0;
         }
         private bool GetMacTime()
         {

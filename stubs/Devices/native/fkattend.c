@@ -279,6 +279,15 @@ int FK_SetDoorStatus(int h, int st)
     return kv_set(d->mac, "door", v);
 }
 
+int FK_GetDoorStatus(int h, int *st)
+{
+    DEV(h);
+    char v[16] = "0";
+    kv_get(d->mac, "door", v, sizeof v);
+    *st = atoi(v);
+    return RUN_SUCCESS;
+}
+
 /* 1 managers, 2 users, 3 fingerprints, 4 passwords, 6 swipes, 7 cards; other indexes 0 */
 int FK_GetDeviceStatus(int h, int idx, int *val)
 {
