@@ -74,7 +74,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class CheckedListBoxItemCollection : NotifyList<CheckedListBoxItem>
     {
-        public void Add(object value) { Add(new CheckedListBoxItem(value)); }
+        public void Add(object value) { base.Add(new CheckedListBoxItem(value)); }
     }
 }
 

@@ -1,0 +1,97 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraGrid;
+using DoorKq.Common;
+using DoorKq.Door;
+using DoorKq.Lang;
+using Xunit;
+
+namespace DoorKq.Tests
+{
+    // 门禁权限设置、实时监控、签到时间三个界面：经 FMain 的菜单路径打开，设备为 $DeviceSimDir 下的模拟终端
+    [Collection("SqlServer")]
+    public class DoorScreensTests : UiJobs
+    {
+        public DoorScreensTests(SqlServerFixture db)
+        {
+        }
+
+        private string DeviceValue(int mac_no, string key)
+        {
+            string line = File.ReadAllLines(Path.Combine(SimDir, mac_no.ToString(), "device.txt")).LastOrDefault(l => l.StartsWith(key + "="));
+            return line == null ? null : line.Substring(key.Length + 1);
+        }
+
+        /// <summary>在权限对话框中勾选时区（按时区号）、选时区组后确定</summary>
+        private static void SetPower(Form f, int[] slots, int group)
+        {
+            CheckedComboBoxEdit ck = Find<CheckedComboBoxEdit>(f, "ckcbMacTime");
+            foreach (CheckedListBoxItem i in ck.Properties.Items)
+            {
+                if (slots.Contains(Convert.ToInt32(((CommonLib.ComboxData)i.Value).Value))) i.CheckState = CheckState.Checked;
+            }
+            if (group > 0) Choose(Find<ComboBoxEdit>(f, "cbTimeGroup"), group.ToString());
+            Confirm(f);
+        }
+
+        #region 门禁权限设置
+        [Fact]
+        public void EmpDoorPower_gives_two_employees_rights_on_a_device_uploads_them_and_deletes_them_from_it()
+        {
+            AddMac(1501);
+            Directory.CreateDirectory(Path.Combine(SimDir, "1501"));
+            AddMacTime(1501, 1, "早");
+            AddMacTime(1501, 2, "晚");
+            new BLL.mj_mactimegroup().Add(new Model.mj_mactimegroup { mac_no = 1501, group_sn = 1, name = "白天", remark = "", mactime_sn1 = 1, mactime_sn2 = 2 });
+            string dept = AddDept("权限部");
+            AddEmp(15011, "甲一", dept);
+            AddEmp(15012, "乙二", dept);
+            List<string> shown = null, uploaded = new List<string>(), deleted = new List<string>();
+            IList<string> progress = new List<string>();
+            Main(m =>
+            {
+                UCEmpDoorPower uc = Open<UCEmpDoorPower>(m, "DoorKq.Door.UCEmpDoorPower");
+                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "1501");
+                Check(Get<GridControl>(uc, "grdEmp"), "emp_no", 15011);
+                Check(Get<GridControl>(uc, "grdEmp"), "emp_no", 15012);
+                Call(uc, "OnAdd");
+                GridControl grid = Get<GridControl>(uc, "grdPower");
+                shown = grid.Rows.Cast<DataGridViewRow>().Select(r => ((Model.mj_emp_power)r.DataBoundItem)).Select(p => p.emp_no + p.emp_name + ":" + p.mjtime + "/" + p.timegroup).ToList();
+                Check(grid, "emp_no", 15011);
+                Check(grid, "emp_no", 15012);
+                Call(uc, "btnUpload_ItemClick", null, null);
+                uploaded.Add(DeviceValue(1501, "userpass.15011"));
+                uploaded.Add(DeviceValue(1501, "userpass.15012"));
+                Call(uc, "btnDelPower_ItemClick", null, null);
+                deleted.Add(DeviceValue(1501, "userpass.15011"));
+                deleted.Add(DeviceValue(1501, "userpass.15012"));
+            }, f =>
+            {
+                if (f is FEmpDoorPower) return () => SetPower(f, new[] { 1, 2 }, 1);
+                if (f is FMacSelect) return () => { Check(Find<GridControl>(f, "grdMac"), "mac_no", 1501); Confirm(f); };
+                if (f is FMacProgress && Find<Button>(f, "btnCancel").Enabled) return () =>
+                {
+                    foreach (object o in Find<ListBox>(f, "lbResult").Items) progress.Add(o.ToString());
+                    Find<Button>(f, "btnCancel").PerformClick();
+                };
+                return null;
+            });
+
+            Assert.Equal(new[] { "15011甲一:1,2/1", "15012乙二:1,2/1" }, shown);
+            Assert.Equal(new[] { "1:010200", "1:010200" }, uploaded);
+            Assert.Equal(new[] { "0:000000", "0:000000" }, deleted);
+            Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.UploadUserDoorPower), progress);
+            Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.UploadUserDoorPowerOk + "," + LangConsts.Total + 2), progress);
+            Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.DeleteUserDoorPowerOk + "," + LangConsts.Total + 2), progress);
+        }
+        #endregion
+    }
+}
