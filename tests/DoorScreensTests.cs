@@ -92,6 +92,29 @@ namespace DoorKq.Tests
             Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.UploadUserDoorPowerOk + "," + LangConsts.Total + 2), progress);
             Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.DeleteUserDoorPowerOk + "," + LangConsts.Total + 2), progress);
         }
+
+        [Fact]
+        public void EmpDoorPower_refuses_more_than_three_slots_at_once_and_a_fourth_rule_for_one_person()
+        {
+            AddMac(1502);
+            for (int i = 1; i <= 4; i++) AddMacTime(1502, i, "时" + i);
+            AddEmp(15021, "丙三", AddDept("规则部"));
+            new BLL.mj_emp_power().Add(new Model.mj_emp_power { emp_no = 15021, mac_no = 1502, mjtime = "1,2,3", timegroup = "" });
+            int dialogs = 0;
+            Ui(host =>
+            {
+                UCEmpDoorPower uc = Screen<UCEmpDoorPower>(host);
+                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "1502");
+                for (int i = 0; i < 2; i++)
+                {
+                    Check(Get<GridControl>(uc, "grdEmp"), "emp_no", 15021);
+                    Call(uc, "OnAdd");
+                }
+            }, f => f is FEmpDoorPower ? () => SetPower(f, ++dialogs == 1 ? new[] { 1, 2, 3, 4 } : new[] { 4 }, 0) : (Action)null);
+
+            Assert.Equal(new[] { LangConsts.MaxThreeMacTime, LangConsts.MaxThreeTimeDefPerPerson }, messages);
+            Assert.Equal("1,2,3", new BLL.mj_emp_power().GetModel(15021, 1502).mjtime);
+        }
         #endregion
     }
 }
