@@ -116,5 +116,43 @@ namespace DoorKq.Tests
             Assert.Equal("1,2,3", new BLL.mj_emp_power().GetModel(15021, 1502).mjtime);
         }
         #endregion
+
+        #region 实时监控
+        [Fact]
+        public void MacMonitor_shows_and_saves_a_new_swipe_while_running_and_opens_the_door()
+        {
+            AddMac(1511);
+            Directory.CreateDirectory(Path.Combine(SimDir, "1511"));
+            AddEmp(15111, "丁四", AddDept("监控部"));
+            string[] swipes = null, log = null;
+            string door = null;
+            Main(m =>
+            {
+                UCMacMonitor uc = Open<UCMacMonitor>(m, "DoorKq.Door.UCMacMonitor");
+                Check(Get<GridControl>(uc, "grdMac"), "mac_no", 1511);
+                Call(uc, "btnStart_ItemClick", null, null);
+                File.AppendAllText(Path.Combine(SimDir, "1511", "glog.txt"), "15111\t1\t0\t2025-03-04 08:01:02\n");
+                IList<Model.mj_swipetime> list = Get<IList<Model.mj_swipetime>>(uc, "swipeList");
+                for (int i = 0; i < 100 && list.Count == 0; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(100);
+                }
+                swipes = list.Select(s => s.emp_no + s.emp_name + " " + s.mac_name + " " + s.swipetime).ToArray();
+                Call(uc, "btnStart_ItemClick", null, null);
+                Call(uc, "btnOpenDoor_ItemClick", null, null);
+                door = DeviceValue(1511, "door");
+                Call(uc, "btnStop_ItemClick", null, null);
+                log = Get<ListBoxControl>(uc, "lbLog").Items.Cast<object>().Select(o => o.ToString()).ToArray();
+            });
+
+            Assert.Equal(new[] { "15111丁四 门1511 2025-03-04 08:01:02" }, swipes);
+            Assert.True(new BLL.mj_swipetime().Exists(15111, "2025-03-04 08:01:02"));
+            Assert.Equal(new[] { LangConsts.PleaseStopMonitor }, messages);
+            Assert.Equal("1", door);
+            Assert.Equal(new[] { LangConsts.StartMonitor + "门1511", string.Format(UIHelper.ResultMsg(), 1511, LangConsts.RemoteOpenDoor + "," + LangConsts.LOG_FORCE_OPEN_DOOR),
+                LangConsts.StopingMonitor, LangConsts.StopMonitor + "门1511" }, log);
+        }
+        #endregion
     }
 }
