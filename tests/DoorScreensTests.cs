@@ -154,5 +154,58 @@ namespace DoorKq.Tests
                 LangConsts.StopingMonitor, LangConsts.StopMonitor + "门1511" }, log);
         }
         #endregion
+
+        #region 签到时间
+        /// <summary>Mono 的文件对话框（CommonDialog.DialogForm）：填入文件名后按保存</summary>
+        private static Action SaveAs(Form f, string file)
+        {
+            BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+            FieldInfo owner = f.GetType().Name != "DialogForm" ? null : f.GetType().GetFields(any).FirstOrDefault(x => typeof(CommonDialog).IsAssignableFrom(x.FieldType));
+            if (owner == null || !(owner.GetValue(f) is FileDialog)) return null;
+            object dlg = owner.GetValue(f);
+            return () =>
+            {
+                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", any).GetValue(dlg)).Text = file;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", any).GetValue(dlg)).PerformClick();
+            };
+        }
+
+        [Fact]
+        public void SwipeTime_finds_an_employees_swipes_by_date_and_exports_them_by_month()
+        {
+            string dept = AddDept("签到部");
+            AddEmp(15211, "戊五", dept);
+            AddEmp(15212, "己六", dept);
+            AddMac(1521);
+            BLL.mj_swipetime bll = new BLL.mj_swipetime();
+            foreach (string t in new[] { "15211 2025-04-02 17:30:00", "15211 2025-04-02 08:01:00", "15211 2025-04-03 08:00:00", "15211 2025-05-01 08:00:00", "15212 2025-04-02 08:02:00" })
+            {
+                bll.Add(new Model.mj_swipetime { emp_no = Convert.ToInt32(t.Substring(0, 5)), mac_no = 1521, swipetime = t.Substring(6) });
+            }
+            string file = Path.Combine(SimDir, "month.xlsx");
+            string[] found = null;
+            Main(m =>
+            {
+                UCSwipeTime uc = Open<UCSwipeTime>(m, "DoorKq.Door.UCSwipeTime");
+                Get<DateEdit>(uc, "dtStart").DateTime = new DateTime(2025, 4, 1);
+                Get<DateEdit>(uc, "dtEnd").DateTime = new DateTime(2025, 4, 30);
+                Get<TextEdit>(uc, "txtemp_no").Text = "15211";
+                Click(uc, "btnTopSearch_Click");
+                found = Rows((DataTable)Get<GridControl>(uc, "grdSwipe").DataSource).Select(r => r["emp_name"] + " " + r["mac_name"] + " " + r["swipetime"]).ToArray();
+                Call(uc, "btnMonthExport_ItemClick", null, null);
+            }, f => SaveAs(f, file));
+
+            Assert.Equal(new[] { "戊五 门1521 2025-04-02 08:01:00", "戊五 门1521 2025-04-02 17:30:00", "戊五 门1521 2025-04-03 08:00:00" }, found);
+            using (FileStream fs = File.OpenRead(file))
+            {
+                NPOI.SS.UserModel.ISheet sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(fs).GetSheetAt(0);
+                Assert.Equal(1, sheet.LastRowNum);
+                NPOI.SS.UserModel.IRow row = sheet.GetRow(1);
+                Assert.Equal(new[] { "15211", "戊五", "签到部", "2025-04", "", "08:01" + Environment.NewLine + "17:30", "08:00" },
+                    Enumerable.Range(0, 7).Select(i => row.GetCell(i).StringCellValue).ToArray());
+                Assert.True(row.GetCell(5).CellStyle.WrapText);
+            }
+        }
+        #endregion
     }
 }

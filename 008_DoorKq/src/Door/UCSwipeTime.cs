@@ -1,0 +1,115 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DoorKq.Common;
+using DoorKq.KQ.helper;
+using DoorKq.Lang;
+
+namespace DoorKq.Door
+{
+    /// <summary>
+    /// 签到时间：按日期、部门、工号、设备查询 mj_swipetime 的记录，导出表格，
+    /// 或导出每人每月一行、每天一列的月度表
+    /// </summary>
+    public partial class UCSwipeTime : UCBaseEdit
+    {
+        private BLL.mj_swipetime bllSwipe = new BLL.mj_swipetime();
+        private BLL.dic_emp_tmp bllEmpTmp = new BLL.dic_emp_tmp();
+        private DataTable dtSwipe = null;
+
+        public UCSwipeTime()
+        {
+            InitializeComponent();
+        }
+
+        protected override void FormOnLoad()
+        {
+            base.FormOnLoad();
+            InitGrid(vSwipe, false);
+            ExportMenu();
+            // 默认为本月1日至今天
+            dtStart.DateTime = DateTime.Today.AddDays(1 - DateTime.Today.Day);
+            dtEnd.DateTime = DateTime.Today;
+            UIHelper.BindDeptList(tvDept, string.Empty, false);
+            UIHelper.BindMacList(cbMac);
+            // 月度表的日期列：1-31日
+            for (int i = 1; i <= 31; i++)
+            {
+                vMonth.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "date" + i, Name = "coldate" + i, Caption = i.ToString(), Visible = true, VisibleIndex = 3 + i });
+            }
+            SetBtnPower();
+        }
+
+        private void btnTopSearch_Click(object sender, EventArgs e)
+        {
+            string emp_no = txtemp_no.Text.Trim();
+            long value;
+            if (!string.IsNullOrEmpty(emp_no) && !long.TryParse(emp_no, out value))
+            {
+                UIHelper.MsgOk(LangConsts.EmpNoMustInt);
+                UIHelper.SetFocus(txtemp_no);
+                return;
+            }
+            if (dtStart.DateTime.Date > dtEnd.DateTime.Date)
+            {
+                UIHelper.MsgOk(LangConsts.StartDateCannotGreaterThanEndDate);
+                UIHelper.SetFocus(dtStart);
+                return;
+            }
+            // 查询的员工放在临时表中：填了工号为该员工，否则为全部在职员工
+            bllEmpTmp.Add(emp_no);
+            string where = string.Format(" a.swipetime between '{0}' and '{1} 23:59:59'", dtStart.DateTime.ToString("yyyy-MM-dd"), dtEnd.DateTime.ToString("yyyy-MM-dd"));
+            if (tvDept.EditValue != null && tvDept.EditValue.ToString() != string.Empty)
+            {
+                where += string.Format(" and b.dept_sn = '{0}'", tvDept.EditValue.ToString().Replace("'", "''"));
+            }
+            int mac_no = UIHelper.GetComboxIntValue(cbMac);
+            if (mac_no > 0)
+            {
+                where += string.Format(" and a.mac_no = {0}", mac_no);
+            }
+            dtSwipe = bllSwipe.GetCustomList(where);
+            grdSwipe.DataSource = dtSwipe;
+        }
+
+        protected override void DoExportToXLS(string fileName)
+        {
+            base.DoExportToXLS(fileName);
+            vSwipe.ExportToXls(fileName);
+        }
+
+        protected override void DoExportToXLSX(string fileName)
+        {
+            base.DoExportToXLSX(fileName);
+            vSwipe.ExportToXlsx(fileName);
+        }
+
+        protected override void DoExportToTXT(string fileName)
+        {
+            base.DoExportToTXT(fileName);
+            vSwipe.ExportToText(fileName);
+        }
+
+        /// <summary>
+        /// 查询结果按人按月导出，每天的签到时间在一格中分行
+        /// </summary>
+        private void btnMonthExport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            if (dtSwipe == null)
+            {
+                return;
+            }
+            using (SaveFileDialog dlg = new SaveFileDialog())
+            {
+                dlg.Filter = "Excel (*.xlsx)|*.xlsx|Excel 97-2003 (*.xls)|*.xls";
+                if (dlg.ShowDialog() != DialogResult.OK) return;
+                grdMonth.DataSource = SwipeTimeExportHelper.getMonthlyData(dtSwipe, dtStart.DateTime.ToString("yyyy-MM-dd"), dtEnd.DateTime.ToString("yyyy-MM-dd"));
+                if (dlg.FilterIndex == 2) vMonth.ExportToXls(dlg.FileName);
+                else vMonth.ExportToXlsx(dlg.FileName);
+                // 第5列起为1-31日
+                SwipeTimeExportHelper.ApplyWrapTextToColumns(dlg.FileName, Enumerable.Range(4, 31).ToList());
+            }
+        }
+    }
+}
