@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -57,19 +58,27 @@ namespace DoorKq.Door
                 UIHelper.SetFocus(dtStart);
                 return;
             }
-            // 查询的员工放在临时表中：填了工号为该员工，否则为全部在职员工
-            bllEmpTmp.Add(emp_no);
-            string where = string.Format(" a.swipetime between '{0}' and '{1} 23:59:59'", dtStart.DateTime.ToString("yyyy-MM-dd"), dtEnd.DateTime.ToString("yyyy-MM-dd"));
+            // 查询的员工放在临时表中：填了工号为该员工，选了部门为该部门的员工，否则为全部在职员工；
+            // 日期与设备在取回的记录中筛选（条件不拼入 SQL）
             if (tvDept.EditValue != null && tvDept.EditValue.ToString() != string.Empty)
             {
-                where += string.Format(" and b.dept_sn = '{0}'", tvDept.EditValue.ToString().Replace("'", "''"));
+                IList<string> emps = new List<string>();
+                foreach (Model.dic_employee emp in new BLL.dic_employee().GetModelList(""))
+                {
+                    if (emp.dept_sn == tvDept.EditValue.ToString() && (emp_no == string.Empty || emp.emp_no.ToString() == emp_no))
+                        emps.Add(emp.emp_no.ToString());
+                }
+                emp_no = emps.Count == 0 ? "0" : string.Join(",", emps);
             }
+            bllEmpTmp.Add(emp_no);
+            DataView dv = new DataView(bllSwipe.GetCustomList(""));
+            dv.RowFilter = string.Format("swipetime >= '{0}' and swipetime <= '{1} 23:59:59'", dtStart.DateTime.ToString("yyyy-MM-dd"), dtEnd.DateTime.ToString("yyyy-MM-dd"));
             int mac_no = UIHelper.GetComboxIntValue(cbMac);
             if (mac_no > 0)
             {
-                where += string.Format(" and a.mac_no = {0}", mac_no);
+                dv.RowFilter += " and mac_no = " + mac_no;
             }
-            dtSwipe = bllSwipe.GetCustomList(where);
+            dtSwipe = dv.ToTable();
             grdSwipe.DataSource = dtSwipe;
         }
 
