@@ -130,7 +130,138 @@ namespace DoorKq.Common
                     count = list.Count;
                 }
             }
+            else if (MacOperType == TMacOperType.otUploadTemplate)
+            {
+                // 本地库中所选员工的指纹（0-9号）以员工的设备权限写入设备
+                BLL.mj_fpdata bllFpData = new BLL.mj_fpdata();
+                foreach (Model.dic_employee emp in empList)
+                {
+                    foreach (System.Data.DataRow dr in bllFpData.GetList(string.Format(" emp_no={0} and fpindex between 0 and 9", emp.emp_no)).Rows)
+                    {
+                        if (FKAttendHelper.PutEnrollData(emp.emp_no, Encode.ConvertInt(dr["fpindex"]), emp.emp_macpower, FpDataFromDb((byte[])dr["fpdata"]), 0) > 0)
+                        {
+                            count++;
+                        }
+                    }
+                }
+                FKAttendHelper.SaveEnrollData();
+            }
+            else if (MacOperType == TMacOperType.otUploadUserName)
+            {
+                foreach (Model.dic_employee emp in empList)
+                {
+                    if (FKAttendHelper.SetUserName(emp.emp_no, emp.emp_name))
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otRegisterCard || MacOperType == TMacOperType.otUploadPwd)
+            {
+                // 卡号登记为11号，密码登记为10号；先删除设备上原有的再写入
+                bool isCard = MacOperType == TMacOperType.otRegisterCard;
+                int fpindex = isCard ? 11 : 10;
+                foreach (Model.dic_employee emp in empList)
+                {
+                    string text = isCard ? emp.card_no : emp.pwd;
+                    long value;
+                    if (!long.TryParse(text, out value))
+                    {
+                        continue;
+                    }
+                    FKAttendHelper.DeleteEnrollData(emp.emp_no, fpindex);
+                    if (FKAttendHelper.PutEnrollData(emp.emp_no, fpindex, emp.emp_macpower, PassCardData(text, isCard), isCard ? 0 : (int)value) > 0)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otDeleteTemplate)
+            {
+                foreach (Model.dic_employee emp in empList)
+                {
+                    bool isDeleted = false;
+                    for (int fpindex = 0; fpindex <= 9; fpindex++)
+                    {
+                        isDeleted |= FKAttendHelper.DeleteEnrollData(emp.emp_no, fpindex);
+                    }
+                    if (isDeleted)
+                    {
+                        count++;
+                    }
+                }
+            }
+            else if (MacOperType == TMacOperType.otUploadManager || MacOperType == TMacOperType.otClearManager)
+            {
+                // 设备权限：0 用户，1 管理员（UIHelper.FillEmpTypeList）；改该员工在设备上的每条登记
+                int power = MacOperType == TMacOperType.otUploadManager ? 1 : 0;
+                foreach (Model.dic_employee emp in empList)
+                {
+                    bool isModified = false;
+                    for (int fpindex = 0; fpindex <= 11; fpindex++)
+                    {
+                        isModified |= FKAttendHelper.ModifyPrivilege(emp.emp_no, fpindex, power);
+                    }
+                    if (isModified)
+                    {
+                        count++;
+                    }
+                }
+            }
             return count;
+        }
+
+        /// <summary>
+        /// 库中5字节存储格式的指纹（每4字节加1个符号字节）还原成设备的原始数据，至少1680字节
+        /// </summary>
+        private static byte[] FpDataFromDb(byte[] src)
+        {
+            byte[] dest = new byte[Math.Max(src.Length / 5 * 4, 1680)];
+            byte[] item = new byte[4];
+            for (int i = 0; i < src.Length / 5; i++)
+            {
+                item[0] = src[i * 5 + 4];
+                item[1] = src[i * 5 + 3];
+                item[2] = src[i * 5 + 2];
+                item[3] = src[i * 5 + 1];
+                int value = BitConverter.ToInt32(item, 0);
+                if (src[i * 5] == 0)
+                {
+                    value = -value; //符号为负数
+                }
+                else if (src[i * 5] == 2)
+                {
+                    value = Int32.MinValue; //最小负数
+                }
+                BitConverter.GetBytes(value).CopyTo(dest, i * 4);
+            }
+            return dest;
+        }
+
+        /// <summary>
+        /// 卡号、密码的40字节登记数据：M9 以 "PWD_GEN:" 开头，卡号为8位大写16进制、密码为数字串；
+        /// 其他机型以 "IDC_HS1:" 开头，卡号或密码加密后占32字节
+        /// </summary>
+        private static byte[] PassCardData(string text, bool isCard)
+        {
+            byte[] data = new byte[40];
+            byte[] buf = new byte[32];
+            if (FKAttendHelper.curMac.mac_type == "M9")
+            {
+                System.Text.Encoding.ASCII.GetBytes("PWD_GEN:").CopyTo(data, 0);
+                string s = isCard ? Convert.ToString(Convert.ToInt64(text), 16).ToUpper().PadLeft(8, '0') : text;
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(s);
+                Array.Copy(b, buf, Math.Min(b.Length, 32));
+            }
+            else
+            {
+                System.Text.Encoding.ASCII.GetBytes("IDC_HS1:").CopyTo(data, 0);
+                byte[] b = System.Text.Encoding.ASCII.GetBytes(text);
+                Array.Copy(b, buf, Math.Min(b.Length, 32));
+                FKAttendHelper.Encrypt(buf, 32);
+            }
+            buf.CopyTo(data, 8);
+            return data;
         }
 
         /// <summary>
@@ -191,6 +322,34 @@ namespace DoorKq.Common
             else if (state.macopertype == TMacOperType.otUploadUnlockMatch)
             {
                 msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadUnlockMatchOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadTemplate)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadFingerPringOk + "," + LangConsts.FingerPrintCount + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadUserName)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadEmployeeNameOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otRegisterCard)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadEmployeeCardNoOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadPwd)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadEmployeePasswordOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otDeleteTemplate)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.DeleteFingerPintOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otUploadManager)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadManagerPowerOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otClearManager)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.CancelManagerPowerOk + "," + LangConsts.Total + state.totalcount);
             }
             lbResult.Items.Add(msg);
         }
