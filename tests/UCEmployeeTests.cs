@@ -12,13 +12,12 @@ using DoorKq.Common;
 using DoorKq.Door;
 using DoorKq.HR;
 using DoorKq.Lang;
-using DoorKq.Sync.BriroVel;
 using Xunit;
 
 namespace DoorKq.Tests
 {
     // 员工管理（HR.UCEmployee）经主窗口菜单打开：部门树与员工列表、新增/编辑/删除及其检查、
-    // 采集指纹、导入照片、数据同步，员工的设备操作（FMacSelect → FMacProgress → 模拟设备）
+    // 采集指纹、导入照片，员工的设备操作（FMacSelect → FMacProgress → 模拟设备）
     [Collection("SqlServer")]
     public class UCEmployeeTests : UiJobs
     {
@@ -173,31 +172,9 @@ namespace DoorKq.Tests
                 Find<ButtonEdit>(f, "photoDir").Text = dir;
                 Find<ComboBoxEdit>(f, "cbPhotoName").SelectedIndex = 0;
                 Confirm(f);
-                f.DialogResult = DialogResult.Cancel;
             } : (Action)null);
 
             Assert.Equal("16071", new BLL.dic_employee().GetModel(16071).photopath);
-        }
-
-        [Fact]
-        public void DataSync_from_the_screen_opens_FDataSync_and_shows_the_departments_it_brought()
-        {
-            string dept = AddDept("同步前");
-            string synced = Guid.NewGuid().ToString("N");
-            bool hasSynced = false;
-            Main(m =>
-            {
-                UCEmployee uc = OpenEmployee(m, dept);
-                Call(uc, "btnDataSync_ItemClick", null, null);
-                hasSynced = Rows((DataTable)Get<TreeList>(uc, "tvDept").DataSource).Any(r => r["dept_sn"].ToString() == synced);
-            }, f => f is FDataSync ? () =>
-            {
-                // 同步写入的部门（FDataSync 经 dic_dept.updateDept 写库）
-                new BLL.dic_dept().Add(new Model.dic_dept { dept_sn = synced, name = "同步来的", p_dept_sn = "", remark = "", pycode = "" });
-                f.DialogResult = DialogResult.Cancel;
-            } : (Action)null);
-
-            Assert.True(hasSynced);
         }
 
         /// <summary>模拟设备上的登记：工号 → 各行（号、备份号、权限、启用、密码、姓名、数据）</summary>
