@@ -123,6 +123,14 @@ namespace BLL
         }
 
         /// <summary>
+        /// 删除临时表(dic_emp_tmp)中员工在日期范围内的日报
+        /// </summary>
+        public int DeleteByDate(string startDate, string endDate)
+        {
+            return dal.DeleteByDate(startDate, endDate);
+        }
+
+        /// <summary>
         /// 获取自定义查询的数据列表
         /// </summary>
         /// <param name="Top">获取前多少条数据</param>

@@ -479,6 +479,26 @@ namespace Model
 			set { _work_days = value; }
 		}
 
+		/// <summary>
+		/// 实际工作时间（按刷卡）
+		/// </summary>
+		private double _real_kq;
+		public double real_kq
+		{
+			get { return _real_kq; }
+			set { _real_kq = value; }
+		}
+
+		/// <summary>
+		/// 实际加班时间
+		/// </summary>
+		private double _real_ot;
+		public double real_ot
+		{
+			get { return _real_ot; }
+			set { _real_ot = value; }
+		}
+
 		#endregion
 	}
 }

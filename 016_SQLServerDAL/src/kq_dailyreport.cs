@@ -36,9 +36,9 @@ namespace SQLServerDAL
 		{
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("insert into kq_dailyreport(");
-			strSql.Append("emp_no,kq_date,shiftid,in_time1,out_time1,in_time2,out_time2,in_time3,out_time3,in_time4,out_time4,day_kq,day_late,day_latetimes,day_early,day_earlytimes,day_absence,day_rest,day_ot,extend_ot,weekend_ot,holiday_ot,day_leave1,day_leave2,day_leave3,day_leave4,day_leave5,day_leave6,day_leave7,day_leave8,day_leave9,day_leave10,day_leave11,day_leave12,day_leave13,day_leave14,day_leave15,day_leak,status,remark");
+			strSql.Append("emp_no,kq_date,shiftid,in_time1,out_time1,in_time2,out_time2,in_time3,out_time3,in_time4,out_time4,day_kq,day_late,day_latetimes,day_early,day_earlytimes,day_absence,day_rest,day_ot,extend_ot,weekend_ot,holiday_ot,day_leave1,day_leave2,day_leave3,day_leave4,day_leave5,day_leave6,day_leave7,day_leave8,day_leave9,day_leave10,day_leave11,day_leave12,day_leave13,day_leave14,day_leave15,day_leak,status,remark,plan_worktime,work_days,real_kq,real_ot");
 			strSql.Append(") values (");
-			strSql.Append("@emp_no,@kq_date,@shiftid,@in_time1,@out_time1,@in_time2,@out_time2,@in_time3,@out_time3,@in_time4,@out_time4,@day_kq,@day_late,@day_latetimes,@day_early,@day_earlytimes,@day_absence,@day_rest,@day_ot,@extend_ot,@weekend_ot,@holiday_ot,@day_leave1,@day_leave2,@day_leave3,@day_leave4,@day_leave5,@day_leave6,@day_leave7,@day_leave8,@day_leave9,@day_leave10,@day_leave11,@day_leave12,@day_leave13,@day_leave14,@day_leave15,@day_leak,@status,@remark");
+			strSql.Append("@emp_no,@kq_date,@shiftid,@in_time1,@out_time1,@in_time2,@out_time2,@in_time3,@out_time3,@in_time4,@out_time4,@day_kq,@day_late,@day_latetimes,@day_early,@day_earlytimes,@day_absence,@day_rest,@day_ot,@extend_ot,@weekend_ot,@holiday_ot,@day_leave1,@day_leave2,@day_leave3,@day_leave4,@day_leave5,@day_leave6,@day_leave7,@day_leave8,@day_leave9,@day_leave10,@day_leave11,@day_leave12,@day_leave13,@day_leave14,@day_leave15,@day_leak,@status,@remark,@plan_worktime,@work_days,@real_kq,@real_ot");
 			strSql.Append(") ");
 			strSql.Append(";select @@IDENTITY");
 			SqlParameter[] parameters = {
@@ -81,7 +81,11 @@ namespace SQLServerDAL
 					new SqlParameter("@day_leave15", SqlDbType.Float,8),
 					new SqlParameter("@day_leak", SqlDbType.Int,4),
 					new SqlParameter("@status", SqlDbType.Int,4),
-					new SqlParameter("@remark", SqlDbType.NVarChar,32)};
+					new SqlParameter("@remark", SqlDbType.NVarChar,32),
+					new SqlParameter("@plan_worktime", SqlDbType.Float,8),
+					new SqlParameter("@work_days", SqlDbType.Float,8),
+					new SqlParameter("@real_kq", SqlDbType.Float,8),
+					new SqlParameter("@real_ot", SqlDbType.Float,8)};
 			parameters[0].Value = model.emp_no;
 			parameters[1].Value = model.kq_date;
 			parameters[2].Value = model.shiftid;
@@ -122,6 +126,10 @@ namespace SQLServerDAL
 			parameters[37].Value = model.day_leak;
 			parameters[38].Value = model.status;
 			parameters[39].Value = model.remark;
+			parameters[40].Value = model.plan_worktime;
+			parameters[41].Value = model.work_days;
+			parameters[42].Value = model.real_kq;
+			parameters[43].Value = model.real_ot;
 
 			object obj = DbHelperSQL.GetSingle(strSql.ToString(),parameters);
 			if (obj == null)
@@ -427,6 +435,22 @@ namespace SQLServerDAL
 			}
 			strSql.Append(" order by " + filedOrder);
 			return DbHelperSQL.GetDataTable(strSql.ToString());
+		}
+
+		/// <summary>
+		/// 删除临时表(dic_emp_tmp)中员工在日期范围内的日报
+		/// </summary>
+		public int DeleteByDate(string startDate, string endDate)
+		{
+			StringBuilder strSql=new StringBuilder();
+			strSql.Append("delete from kq_dailyreport ");
+			strSql.Append(" where emp_no in (select emp_no from dic_emp_tmp) and kq_date >= @startDate and kq_date <= @endDate ");
+			SqlParameter[] parameters = {
+					new SqlParameter("@startDate", SqlDbType.VarChar,10),
+					new SqlParameter("@endDate", SqlDbType.VarChar,10)};
+			parameters[0].Value = startDate;
+			parameters[1].Value = endDate;
+			return DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 		}
 
 		#region 考勤日清表月报部分

@@ -26,6 +26,8 @@ namespace DoorKq.Common
             operBll.AddField("kq_rule", "min_hours", UIHelper.DataType.FLOAT.ToString(), 1);
             operBll.AddField("kq_dailyreport", "plan_worktime", UIHelper.DataType.FLOAT.ToString(), 1);
             operBll.AddField("kq_dailyreport", "work_days", UIHelper.DataType.FLOAT.ToString(), 1);
+            operBll.AddField("kq_dailyreport", "real_kq", UIHelper.DataType.FLOAT.ToString(), 1);
+            operBll.AddField("kq_dailyreport", "real_ot", UIHelper.DataType.FLOAT.ToString(), 1);
             operBll.NewMacAndEmpRelation();
             operBll.NewKqShiftCycleHeadTable();
             operBll.NewKqShiftCycleWeekTable();

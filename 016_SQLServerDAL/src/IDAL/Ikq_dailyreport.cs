@@ -42,6 +42,10 @@ namespace IDAL
 		/// 获得月报数据列表
 		/// </summary>
 		DataTable GetMonthList(string strWhere);
+		/// <summary>
+		/// 删除临时表中员工在日期范围内的日报
+		/// </summary>
+		int DeleteByDate(string startDate, string endDate);
 		#endregion
 	}
 }
