@@ -55,7 +55,7 @@ namespace BLL
 				}
 			}
 
-			List<Model.kq_rule> rules = new BLL.kq_rule().GetModelList("");
+			BLL.kq_rule bllRule = new BLL.kq_rule();
 			List<Model.kq_shift_detail> details = new BLL.kq_shift_detail().GetModelList("").OrderBy(d => d.secid).ToList();
 			List<Model.kq_holiday> holidays = new BLL.kq_holiday().GetModelList("");
 			IList<Model.kq_leave> leaves = new BLL.kq_leave().GetCustomList(" a.emp_no in (select emp_no from dic_emp_tmp) ");
@@ -65,7 +65,7 @@ namespace BLL
 			foreach (Model.dic_employee emp in emps)
 			{
 				//员工的规则，未设置时用默认规则(1)
-				Model.kq_rule rule = rules.Find(r => r.ruleid == emp.ruleid) ?? rules.Find(r => r.ruleid == 1) ?? new Model.kq_rule();
+				Model.kq_rule rule = bllRule.GetModel(emp.ruleid) ?? bllRule.GetModel(1) ?? new Model.kq_rule();
 				List<Model.kq_emp_shift> shifts = bllEmpShift.GetModelList(emp.emp_no.ToString(), start.ToString("yyyy-MM"), end.ToString("yyyy-MM"));
 				List<DateTime> swipes = swipeDict.ContainsKey(emp.emp_no) ? swipeDict[emp.emp_no].OrderBy(t => t).ToList() : new List<DateTime>();
 				List<Model.kq_leave> empLeaves = leaves.Where(l => l.emp_no == emp.emp_no).ToList();
@@ -128,12 +128,13 @@ namespace BLL
 
 				if (!isWorkDay)
 				{
-					//休息日、节假日只记加班
-					if (sIn.HasValue && sOut.HasValue)
+					//休息日、节假日：时段内第一次到最后一次刷卡记加班
+					List<DateTime> list = swipes.Where(t => t >= startDT && t <= endDT).ToList();
+					if (list.Count > 1)
 					{
-						freeMin += (sOut.Value - sIn.Value).TotalMinutes;
+						freeMin += (list[list.Count - 1] - list[0]).TotalMinutes;
+						SetInOutTime(m, i + 1, list[0], list[list.Count - 1], false, false);
 					}
-					SetInOutTime(m, i + 1, sIn, sOut, false, false);
 					continue;
 				}
 				if (firstSecIn == null) firstSecIn = inDT;
