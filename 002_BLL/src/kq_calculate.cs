@@ -110,6 +110,12 @@ namespace BLL
 			bool isWorkDay = secs.Count > 0 && weight > 0 && !isHoliday;
 			double planMin = 0, kqMin = 0, realMin = 0, absenceMin = 0, leaveMin = 0, freeMin = 0;
 			DateTime? firstIn = null, lastOut = null, firstSecIn = null, lastSecOut = null;
+			//无班次的工作日按规则的无班次考勤（最少工作小时）计算
+			bool isNoShift = secs.Count == 0 && weight > 0 && !isHoliday && rule.minHours > 0;
+			if (isNoShift)
+			{
+				kqMin = realMin = CalcNoShiftDay(m, day, weight, rule, leaves, swipes);
+			}
 
 			for (int i = 0; i < secs.Count; i++)
 			{
@@ -257,7 +263,7 @@ namespace BLL
 					m.work_days = Math.Round(Math.Max(0, weight * (1 - (absenceMin + leaveMin) / planMin)), 2);
 				}
 			}
-			else
+			else if (!isNoShift)
 			{
 				m.day_rest = 1;
 				if (secs.Count == 0)
@@ -287,6 +293,46 @@ namespace BLL
 			}
 			m.status = (m.day_late == 0 && m.day_early == 0 && m.day_absence == 0 && m.day_leak == 0) ? 1 : 0;
 			return m;
+		}
+
+		/// <summary>
+		/// 无班次考勤：当天 nextDateTime 到次日 nextDateTime 之间第一次到最后一次刷卡，不少于 minHours 小时为出勤；
+		/// 只刷一次为未签卡；请假时数计入最少工作小时。返回工作分钟数
+		/// </summary>
+		private static double CalcNoShiftDay(Model.kq_dailyreport m, DateTime day, double weight, Model.kq_rule rule, List<Model.kq_leave> leaves, List<DateTime> swipes)
+		{
+			DateTime from = GetTime(day, rule.nextDateTime);
+			DateTime to = from.AddDays(1);
+			List<DateTime> list = swipes.Where(t => t >= from && t < to).ToList();
+			double worked = list.Count > 1 ? (list[list.Count - 1] - list[0]).TotalHours : 0;
+			double leave = 0;
+			foreach (Model.kq_leave lv in leaves)
+			{
+				double overlap = (Min(GetTime(lv.enddate, lv.endtime, true), to) - Max(GetTime(lv.startdate, lv.starttime, false), from)).TotalHours;
+				overlap = Math.Min(overlap, rule.minHours - leave);
+				if (overlap <= 0) continue;
+				leave += overlap;
+				AddLeave(m, lv.leavetype, overlap);
+			}
+			if (list.Count > 0)
+			{
+				SetInOutTime(m, 1, list[0], list.Count > 1 ? list[list.Count - 1] : (DateTime?)null, false, false);
+			}
+			m.plan_worktime = rule.minHours;
+			if (list.Count == 1)
+			{
+				m.day_leak = 1;
+				m.work_days = weight;
+			}
+			else if (worked + leave >= rule.minHours)
+			{
+				m.work_days = Math.Round(weight * Math.Min(1, worked / rule.minHours), 2);
+			}
+			else
+			{
+				m.day_absence = Math.Round(weight * (1 - leave / rule.minHours), 2);
+			}
+			return worked * 60;
 		}
 		#endregion
 
