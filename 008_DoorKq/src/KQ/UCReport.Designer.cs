@@ -168,6 +168,7 @@ namespace DoorKq.KQ
             // 
             // btnTopSearch
             // 
+            resources.ApplyResources(this.btnTopSearch, "btnTopSearch");
             this.btnTopSearch.Click += new System.EventHandler(this.btnTopSearch_Click);
             // 
             // gcSearch

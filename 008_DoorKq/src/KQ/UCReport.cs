@@ -35,6 +35,9 @@ namespace DoorKq.KQ
             ExportMenu();
             InitGrid(vDaily, false);
             InitGrid(vMonth, false);
+            //列多，不铺满，可横向滚动
+            vDaily.OptionsView.ColumnAutoWidth = false;
+            vMonth.OptionsView.ColumnAutoWidth = false;
             //部门与员工树（勾选）
             empTreeHelper = TreeHelper.BuildDeptAndEmpTree(tlEmp, string.Empty, string.Empty);
             SetBtnPower();
