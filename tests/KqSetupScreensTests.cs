@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraTreeList;
+using DoorKq.KQ;
+using DoorKq.KQ.Schedule;
+using DoorKq.Lang;
+using Xunit;
+
+namespace DoorKq.Tests
+{
+    // 考勤设置界面（考勤参数、班次、节假日、小组与个人周期班表），经 FMain 的菜单功能打开
+    [Collection("SqlServer")]
+    public class KqSetupScreensTests : UiJobs
+    {
+        public KqSetupScreensTests(SqlServerFixture db)
+        {
+        }
+
+        #region 考勤参数
+        [Fact]
+        public void Rule_screen_adds_a_rule_in_FRule_and_saves_its_edit()
+        {
+            // 1号为默认规则（FRule 保存其固定名称）：新规则编号从 2 起
+            if (!new BLL.kq_rule().Exists(1)) new BLL.kq_rule().Add(NewRule(1));
+            int id = new BLL.kq_rule().GetMaxID() + 1;
+            int round = 0;
+            Main(m =>
+            {
+                UCRule uc = Open<UCRule>(m, "DoorKq.KQ.UCRule");
+                Call(uc, "OnAdd");
+                Focus(Get<GridControl>(uc, "grdRule"), "ruleid", id);
+                Call(uc, "OnEdit");
+            }, f => f is FRule ? () =>
+            {
+                if (round++ == 0) Find<TextEdit>(f, "txtrulename").Text = "白班规则" + id;
+                else Find<SpinEdit>(f, "selatelimit").Value = 25;
+                Confirm(f);
+            } : (Action)null);
+
+            Model.kq_rule rule = new BLL.kq_rule().GetModel(id);
+            Assert.Equal(new object[] { "白班规则" + id, 25 }, new object[] { rule.rulename, rule.latelimit });
+        }
+
+        [Fact]
+        public void Rule_screen_shows_rule_1_as_the_default_rule_and_delete_keeps_it()
+        {
+            BLL.kq_rule bll = new BLL.kq_rule();
+            if (!bll.Exists(1)) bll.Add(NewRule(1));
+            int other = bll.GetMaxID() + 1;
+            bll.Add(NewRule(other));
+            string shown = null;
+            Main(m =>
+            {
+                UCRule uc = Open<UCRule>(m, "DoorKq.KQ.UCRule");
+                GridControl grid = Get<GridControl>(uc, "grdRule");
+                shown = Rows((DataTable)grid.DataSource).Single(r => r["ruleid"].ToString() == "1")["rulename"].ToString();
+                Check(grid, "ruleid", 1);
+                Check(grid, "ruleid", other);
+                Call(uc, "OnDel");
+            });
+
+            Assert.Equal(LangConsts.DefaultRuleName, shown);
+            Assert.True(bll.Exists(1));
+            Assert.False(bll.Exists(other));
+        }
+
+        private static Model.kq_rule NewRule(int id)
+        {
+            return new Model.kq_rule { ruleid = id, rulename = "规则" + id, xq1 = "11", xq2 = "21", xq3 = "31", xq4 = "41", xq5 = "51", xq6 = "60", xq7 = "70", nextDateTime = "" };
+        }
+        #endregion
+
+        #region 节假日
+        [Fact]
+        public void Holiday_screen_saves_a_holiday()
+        {
+            Main(m =>
+            {
+                UCHoliday uc = Open<UCHoliday>(m, "DoorKq.KQ.UCHoliday");
+                Call(uc, "OnAdd");
+                Get<TextEdit>(uc, "txtname").Text = "国庆17a";
+                Get<DateEdit>(uc, "dtstartdate").EditValue = "2026-10-01";
+                Get<DateEdit>(uc, "dtenddate").EditValue = "2026-10-07";
+                Get<TextEdit>(uc, "txtremark").Text = "七天";
+                Call(uc, "DoSave");
+            });
+
+            Assert.Equal(new[] { "2026-10-01/2026-10-07/七天" }, new BLL.kq_holiday().GetModelList("name='国庆17a'").Select(h => h.startdate + "/" + h.enddate + "/" + h.remark).ToArray());
+        }
+
+        [Fact]
+        public void Holiday_screen_refuses_an_empty_name_and_a_start_after_the_end()
+        {
+            Main(m =>
+            {
+                UCHoliday uc = Open<UCHoliday>(m, "DoorKq.KQ.UCHoliday");
+                Call(uc, "OnAdd");
+                Get<DateEdit>(uc, "dtstartdate").EditValue = "2026-05-03";
+                Get<DateEdit>(uc, "dtenddate").EditValue = "2026-05-01";
+                Call(uc, "DoSave");
+                Get<TextEdit>(uc, "txtname").Text = "劳动节17a";
+                Call(uc, "DoSave");
+            });
+
+            Assert.Equal(new[] { LangConsts.PleaseInputHolidayName, LangConsts.StartDateCannotGreaterThanEndDate }, messages);
+            Assert.Empty(new BLL.kq_holiday().GetModelList("name='劳动节17a'"));
+        }
+        #endregion
+    }
+}
