@@ -75,6 +75,63 @@ namespace DoorKq.Tests
         }
         #endregion
 
+        #region 班次
+        [Fact]
+        public void Shift_screen_saves_a_two_section_shift()
+        {
+            string id = null;
+            Main(m =>
+            {
+                UCShift uc = Open<UCShift>(m, "DoorKq.KQ.UCShift");
+                Call(uc, "OnAdd");
+                Get<TextEdit>(uc, "txtname").Text = "两段班17a";
+                Section(uc, 1, "08:30", "12:00");
+                Section(uc, 2, "13:30", "17:30");
+                Get<CheckEdit>(uc, "ckcalcearly2").Checked = false;
+                Get<CheckEdit>(uc, "ckxbovernight2").Checked = true;
+                Get<SpinEdit>(uc, "serestime1").Value = 15;
+                Call(uc, "DoSave");
+                id = uc.ID;
+            });
+
+            Assert.Equal("两段班17a", new BLL.kq_shift_head().GetModel(id).name);
+            Assert.Equal(new[] { "1 08:30-12:00 True False 15", "2 13:30-17:30 False True 0" },
+                new BLL.kq_shift_detail().DataTableToList(new BLL.kq_shift_detail().GetListByShiftID(id))
+                .Select(d => string.Format("{0} {1}-{2} {3} {4} {5}", d.secid, d.intime, d.outtime, d.iscalcearly, d.isxbovernight, d.restime)).ToArray());
+        }
+
+        [Fact]
+        public void Shift_screen_refuses_an_empty_name_and_sections_not_chosen_in_order()
+        {
+            Main(m =>
+            {
+                UCShift uc = Open<UCShift>(m, "DoorKq.KQ.UCShift");
+                Call(uc, "OnAdd");
+                Call(uc, "DoSave");
+                Get<TextEdit>(uc, "txtname").Text = "缺段班17a";
+                Call(uc, "DoSave");
+                Section(uc, 1, "08:00", "12:00");
+                Section(uc, 3, "18:00", "20:00");
+                Call(uc, "DoSave");
+                Get<CheckEdit>(uc, "ckSec2").Checked = true;
+                Call(uc, "DoSave");
+                Section(uc, 2, "13:00", "17:00");
+                Section(uc, 4, "21:00", "21:00");
+                Call(uc, "DoSave");
+            });
+
+            Assert.Equal(new[] { LangConsts.InputShiftName, LangConsts.SelectFirstSection, LangConsts.SelectSecondSection, LangConsts.SelectSecondSection, LangConsts.SelectFourthSection }, messages);
+            Assert.Empty(new BLL.kq_shift_head().GetModelList("name='缺段班17a'"));
+        }
+
+        private static void Section(UCShift uc, int i, string intime, string outtime)
+        {
+            Get<CheckEdit>(uc, "ckSec" + i).Checked = true;
+            Get<TimeEdit>(uc, "tein" + i).EditValue = intime;
+            Get<TimeEdit>(uc, "teout" + i).EditValue = outtime;
+        }
+        #endregion
+
         #region 节假日
         [Fact]
         public void Holiday_screen_saves_a_holiday()
