@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -17,6 +18,13 @@ namespace DoorKq.Tests
     [Collection("SqlServer")]
     public class KqSetupScreensTests : UiJobs
     {
+        static KqSetupScreensTests()
+        {
+            // 程序目录以分隔符结尾（UIHelper.AppPath() + "Config.ini"），测试的应用程序域的没有
+            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+            if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
+        }
+
         public KqSetupScreensTests(SqlServerFixture db)
         {
         }
@@ -166,6 +174,90 @@ namespace DoorKq.Tests
 
             Assert.Equal(new[] { LangConsts.PleaseInputHolidayName, LangConsts.StartDateCannotGreaterThanEndDate }, messages);
             Assert.Empty(new BLL.kq_holiday().GetModelList("name='劳动节17a'"));
+        }
+        #endregion
+        #region 小组与个人周期班表
+        [Fact]
+        public void GroupSchedule_screen_gives_a_group_a_weekly_cycle_refuses_an_overlap_and_previews_its_days()
+        {
+            new BLL.kq_group().Add(new Model.kq_group { group_code = "G17A", group_name = "周期组" });
+            int group = Rows(new BLL.kq_group().GetList("group_code='G17A'")).Select(g => Convert.ToInt32(g["id"])).Single();
+            int cycle = WeekCycle("周17a");
+            string[] ranges = { "2026-03-02", "2026-03-08", "2026-03-05", "2026-03-20" };
+            int round = 0;
+            string[] preview = null;
+            ScheduleMenu();
+            Main(m =>
+            {
+                UCGroupSchedule uc = Open<UCGroupSchedule>(m, "DoorKq.KQ.Schedule.UCGroupSchedule");
+                Call(uc, "OnAdd");
+                Call(uc, "OnAdd");
+                Focus(Get<GridControl>(uc, "grdHead"), "group_id", group);
+                Click(uc, "vHead_Click");
+                preview = Rows((DataTable)Get<GridControl>(uc, "grdDetail").DataSource).Select(r => r["label"] + " " + r["shiftid"]).ToArray();
+            }, f => f is FAddSchedule ? () =>
+            {
+                Schedule(f, cycle, ranges[round * 2], ranges[round * 2 + 1]);
+                round++;
+                Check(Find<GridControl>(f, "grdGroup"), "id", group);
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new[] { "2026-03-02/2026-03-08" }, new BLL.kq_group_schedule().GetModelList("group_id=" + group).Select(g => g.start_date + "/" + g.end_date).ToArray());
+            Assert.Single(messages, x => x.Contains(LangConsts.ExistsTurnShift));
+            Assert.Equal(new[] { "2026-03-02 D17", "2026-03-03 D17", "2026-03-04 D17", "2026-03-05 D17", "2026-03-06 D17", "2026-03-07 X17", "2026-03-08 " }, preview);
+        }
+
+        [Fact]
+        public void EmpCycleSchedule_screen_gives_an_employee_a_weekly_cycle_refuses_an_overlap_and_deletes_it()
+        {
+            AddEmp(17101, "周期员工", "");
+            int cycle = WeekCycle("周17b");
+            string[] ranges = { "2026-04-01", "2026-04-30", "2026-04-30", "2026-05-31" };
+            int round = 0;
+            string[] added = null;
+            ScheduleMenu();
+            Main(m =>
+            {
+                UCEmpCycleSchedule uc = Open<UCEmpCycleSchedule>(m, "DoorKq.KQ.Schedule.UCEmpCycleSchedule");
+                Call(uc, "OnAdd");
+                Call(uc, "OnAdd");
+                added = new BLL.kq_emp_schedule().GetModelList("emp_no=17101").Select(g => g.start_date + "/" + g.end_date + "/" + g.empname).ToArray();
+                Check(Get<GridControl>(uc, "grdHead"), "emp_no", 17101);
+                Call(uc, "OnDel");
+            }, f => f is FAddSchedule ? () =>
+            {
+                Schedule(f, cycle, ranges[round * 2], ranges[round * 2 + 1]);
+                round++;
+                TreeView emps = Find<TreeList>(f, "tvEmp").Controls.OfType<TreeView>().Single(v => v.CheckBoxes);
+                Nodes(emps.Nodes).Single(n => n.Name == "emp" && n.Tag.ToString() == "17101").Checked = true;
+                Confirm(f);
+            } : (Action)null);
+
+            Assert.Equal(new[] { "2026-04-01/2026-04-30/周期员工" }, added);
+            Assert.Single(messages, x => x.Contains(LangConsts.ExistsTurnShift));
+            Assert.Empty(new BLL.kq_emp_schedule().GetModelList("emp_no=17101"));
+        }
+
+        /// <summary>排班功能只在 Config.ini 的 isUseShift=1 时进菜单：功能表在找到 Config.ini 之前已建好时重建</summary>
+        private static void ScheduleMenu()
+        {
+            if (Config.Sys_Func.GetFuncByID("DoorKq.KQ.Schedule.UCGroupSchedule") == null) Config.Sys_Func.funcList.Clear();
+        }
+
+        /// <summary>一周一轮的周期：周一至周五 D17，周六 X17，周日无班</summary>
+        private static int WeekCycle(string name)
+        {
+            int cycle = new BLL.kq_shift_cycle_head().Add(new Model.kq_shift_cycle_head { cyclename = name, cycletype = "week", cyclenum = 1 });
+            new BLL.kq_shift_cycle_week().Add(new Model.kq_shift_cycle_week { cycle = 1, pid = cycle, shift0 = "", shift1 = "D17", shift2 = "D17", shift3 = "D17", shift4 = "D17", shift5 = "D17", shift6 = "X17" });
+            return cycle;
+        }
+
+        private static void Schedule(Form f, int cycle, string start, string end)
+        {
+            Find<TreeListLookUpEdit>(f, "tvCycle").EditValue = cycle;
+            Find<DateEdit>(f, "dtstartdate").EditValue = start;
+            Find<DateEdit>(f, "dtenddate").EditValue = end;
         }
         #endregion
     }
