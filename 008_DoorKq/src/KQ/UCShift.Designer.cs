@@ -288,6 +288,7 @@ namespace DoorKq.KQ
             // 
             resources.ApplyResources(this.seotlimit, "seotlimit");
             this.seotlimit.Name = "seotlimit";
+            this.seotlimit.Properties.IsFloatValue = false;
             // 
             // labelControl4
             // 
@@ -401,6 +402,7 @@ namespace DoorKq.KQ
             // 
             resources.ApplyResources(this.serestime1, "serestime1");
             this.serestime1.Name = "serestime1";
+            this.serestime1.Properties.IsFloatValue = false;
             // 
             // ckSec2
             // 
@@ -464,6 +466,7 @@ namespace DoorKq.KQ
             // 
             resources.ApplyResources(this.serestime2, "serestime2");
             this.serestime2.Name = "serestime2";
+            this.serestime2.Properties.IsFloatValue = false;
             // 
             // ckSec3
             // 
@@ -527,6 +530,7 @@ namespace DoorKq.KQ
             // 
             resources.ApplyResources(this.serestime3, "serestime3");
             this.serestime3.Name = "serestime3";
+            this.serestime3.Properties.IsFloatValue = false;
             // 
             // ckSec4
             // 
@@ -590,6 +594,7 @@ namespace DoorKq.KQ
             // 
             resources.ApplyResources(this.serestime4, "serestime4");
             this.serestime4.Name = "serestime4";
+            this.serestime4.Properties.IsFloatValue = false;
             // 
             // UCShift
             // 
