@@ -122,6 +122,26 @@ namespace BLL
 				Model.kq_shift_detail sec = secs[i];
 				DateTime inDT, outDT, startDT, endDT;
 				GetSectionTime(day, sec, out inDT, out outDT, out startDT, out endDT);
+				//未设刷卡起止时间：与相邻时段以两者之间的中点为界，首、尾时段到当天的开始、结束
+				DateTime nbIn, nbOut, nbStart, nbEnd;
+				if (string.IsNullOrEmpty(sec.starttime))
+				{
+					startDT = inDT.Date;
+					if (i > 0)
+					{
+						GetSectionTime(day, secs[i - 1], out nbIn, out nbOut, out nbStart, out nbEnd);
+						startDT = nbOut.AddTicks((inDT - nbOut).Ticks / 2);
+					}
+				}
+				if (string.IsNullOrEmpty(sec.endtime))
+				{
+					endDT = outDT.Date.AddDays(1);
+					if (i < secs.Count - 1)
+					{
+						GetSectionTime(day, secs[i + 1], out nbIn, out nbOut, out nbStart, out nbEnd);
+						endDT = outDT.AddTicks((nbIn - outDT).Ticks / 2);
+					}
+				}
 				double span = (outDT - inDT).TotalMinutes;
 				int restime;
 				int.TryParse(sec.restime, out restime);
