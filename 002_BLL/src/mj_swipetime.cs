@@ -54,6 +54,41 @@ namespace BLL
         {
             return dal.GetEmpSwipeTimeList(empList, StartDate, EndDate);
         }
+        /// <summary>
+        /// 保存新的刷卡记录：库中已有（工号与刷卡时间相同）或本批中重复的不再保存，返回保存的条数
+        /// </summary>
+        public int AddNewList(IList<Model.mj_swipetime> modelList)
+        {
+            if (modelList.Count == 0)
+            {
+                return 0;
+            }
+            // 本批记录的日期范围内库中已有的刷卡
+            string StartDate = modelList[0].swipetime.Substring(0, 10);
+            string EndDate = StartDate;
+            foreach (Model.mj_swipetime model in modelList)
+            {
+                string date = model.swipetime.Substring(0, 10);
+                if (string.CompareOrdinal(date, StartDate) < 0) StartDate = date;
+                if (string.CompareOrdinal(date, EndDate) > 0) EndDate = date;
+            }
+            System.Collections.Hashtable ht = dal.GetEmpSwipeTimeList(new List<string>(), StartDate, EndDate);
+            IList<Model.mj_swipetime> newList = new List<Model.mj_swipetime>();
+            foreach (Model.mj_swipetime model in modelList)
+            {
+                string key = model.emp_no + "-" + model.swipetime;
+                if (!ht.ContainsKey(key))
+                {
+                    ht.Add(key, 1);
+                    newList.Add(model);
+                }
+            }
+            if (newList.Count > 0)
+            {
+                dal.AddList(newList);
+            }
+            return newList.Count;
+        }
 		#endregion  BasicMethod
    }
 }

@@ -21,6 +21,17 @@ namespace DoorKq.Common
 
         public IList<Model.dic_employee> empList = null;
 
+        /// <summary>
+        /// 提取全部记录时的日期范围（yyyy-MM-dd，空为不限），来自 FDateCondition
+        /// </summary>
+        public string StartDate = string.Empty;
+        public string EndDate = string.Empty;
+
+        /// <summary>
+        /// U盘导入的数据文件
+        /// </summary>
+        public string FileName = string.Empty;
+
         public FMacProgress()
         {
             InitializeComponent();
@@ -50,6 +61,14 @@ namespace DoorKq.Common
             {
                 Model.dic_machine mac = macList[i];
                 BWorker.CurMacIndex = i;
+                // U盘文件的导入不连接设备，导入的数据记在所选的设备上
+                if (MacOperType == TMacOperType.otImportUInoutRecord || MacOperType == TMacOperType.otImportUTemplate)
+                {
+                    FKAttendHelper.curMac = mac;
+                    FKAttendHelper.CurHandleIndex = 0;
+                    BWorker.ReportProgress((i + 1) * 100 / total, new MacProgressState(mac.mac_no, DoMacOper(mac.mac_no), false, MacOperType, TMacOperResult.mrFinish));
+                    continue;
+                }
                 BWorker.ReportProgress(i * 100 / total, new MacProgressState(mac.mac_no, total, false, MacOperType, TMacOperResult.mrConnect));
                 if (!FKAttendHelper.Connect(mac))
                 {
@@ -130,7 +149,150 @@ namespace DoorKq.Common
                     count = list.Count;
                 }
             }
+            else if (MacOperType == TMacOperType.otConnectMac)
+            {
+                count = 1;
+            }
+            else if (MacOperType == TMacOperType.otSyncTime)
+            {
+                count = FKAttendHelper.SetDeviceTime() ? 1 : 0;
+            }
+            else if (MacOperType == TMacOperType.otNewInoutRecord || MacOperType == TMacOperType.otAllInoutRecord)
+            {
+                // 读标记1只取上次提取之后的新记录，0取机器中的全部记录
+                int readMark = MacOperType == TMacOperType.otNewInoutRecord ? 1 : 0;
+                if (FKAttendHelper.LoadGeneralLogData(readMark))
+                {
+                    count = SaveInoutRecord(readMark);
+                }
+                else
+                {
+                    BWorker.ReportProgress(BWorker.CurMacIndex * 100 / macList.Count, new MacProgressState(mac_no, 0, false, MacOperType, TMacOperResult.mrNoData));
+                }
+            }
+            else if (MacOperType == TMacOperType.otClearInoutData)
+            {
+                count = FKAttendHelper.EmptyGeneralLogData() ? 1 : 0;
+                UIHelper.AddSysLog(UIHelper.CmdType.CMD_DEVICE_DELETE_INOUT_RECORD, mac_no.ToString(), count > 0 ? LangConsts.DeleteInOutRecord : UIHelper.GetResValueEx("CallIntfException"));
+            }
+            else if (MacOperType == TMacOperType.otInitMac)
+            {
+                // 清空机器中的人员、指纹与进出记录
+                count = FKAttendHelper.ClearKeeperData() ? 1 : 0;
+                UIHelper.AddSysLog(UIHelper.CmdType.CMD_DEVICE_INIT, mac_no.ToString(), count > 0 ? LangConsts.InitMac : UIHelper.GetResValueEx("CallIntfException"));
+            }
+            else if (MacOperType == TMacOperType.otImportUInoutRecord)
+            {
+                // 打不开数据文件时为-1
+                count = FKAttendHelper.USBLoadGeneralLogDataFromFile(FileName) == 1 ? SaveInoutRecord(0) : -1;
+            }
+            else if (MacOperType == TMacOperType.otImportUTemplate)
+            {
+                count = -1;
+                FKAttendHelper.SetUSBModel();
+                if (FKAttendHelper.USBReadAllEnrollDataFromFile(FileName) == 1)
+                {
+                    int emp_no = 0, fpindex = 0, power = 0, pwd = 0, enable = 0;
+                    string emp_name = string.Empty;
+                    count = 0;
+                    while (FKAttendHelper.USBGetOneEnrollData(ref emp_no, ref fpindex, ref power, FKAttendHelper.mbytCurEnrollData, ref pwd, ref enable, ref emp_name) == 1)
+                    {
+                        SaveFpData(emp_no, fpindex, power, emp_name);
+                        count++;
+                    }
+                    new BLL.dic_employee_extend().batchUpdate();
+                }
+            }
+            else if (MacOperType == TMacOperType.otDownloadTemplate)
+            {
+                if (FKAttendHelper.ReadAllUserID())
+                {
+                    int emp_no = 0, fpindex = 0, power = 0, pwd = 0, enable = 0;
+                    while (FKAttendHelper.GetAllUserID(ref emp_no, ref fpindex, ref power, ref enable) == 1)
+                    {
+                        string emp_name = string.Empty;
+                        if (FKAttendHelper.GetEnrollData(emp_no, fpindex, ref power, FKAttendHelper.mbytCurEnrollData, ref pwd))
+                        {
+                            FKAttendHelper.GetUserName(emp_no, ref emp_name);
+                            SaveFpData(emp_no, fpindex, power, emp_name);
+                            count++;
+                        }
+                    }
+                    new BLL.dic_employee_extend().batchUpdate();
+                }
+            }
+            else if (MacOperType == TMacOperType.otOpenDoor)
+            {
+                count = FKAttendHelper.SetDoorStatus((int)enumDoorStatus.DOOR_OPEND) ? 1 : 0;
+            }
             return count;
+        }
+
+        /// <summary>
+        /// 逐条读出已载入的进出记录（全部记录时按日期范围），只把新的保存到 mj_swipetime，返回保存的条数
+        /// </summary>
+        private int SaveInoutRecord(int readMark)
+        {
+            Model.dic_machine mac = macList[BWorker.CurMacIndex];
+            IList<Model.mj_swipetime> list = new List<Model.mj_swipetime>();
+            int emp_no = 0, verifymode = 0, iomode = 0;
+            DateTime dtSwipeTime = DateTime.MinValue;
+            while (FKAttendHelper.GetGeneralLogData(readMark, ref emp_no, ref verifymode, ref iomode, ref dtSwipeTime))
+            {
+                string date = dtSwipeTime.ToString("yyyy-MM-dd");
+                if ((!string.IsNullOrEmpty(StartDate) && string.CompareOrdinal(date, StartDate) < 0) ||
+                    (!string.IsNullOrEmpty(EndDate) && string.CompareOrdinal(date, EndDate) > 0))
+                {
+                    continue;
+                }
+                Model.mj_swipetime m = new Model.mj_swipetime();
+                m.emp_no = emp_no;
+                m.mac_no = mac.mac_no;
+                m.swipetime = dtSwipeTime.ToString("yyyy-MM-dd HH:mm:ss");
+                m.ipaddr = mac.ipaddr ?? string.Empty;
+                m.port = Encode.ConvertInt(mac.port);
+                m.iomode = iomode;
+                m.verifymode = verifymode;
+                m.operuser = string.Empty;
+                m.status = string.Empty;
+                m.remark = string.Empty;
+                m.createtime = Encode.GetCurDateTime();
+                list.Add(m);
+            }
+            BWorker.ReportProgress(BWorker.CurMacIndex * 100 / macList.Count, new MacProgressState(mac.mac_no, list.Count, false, MacOperType,
+                list.Count == 0 ? TMacOperResult.mrNoData : (readMark == 1 ? TMacOperResult.mrGetNewCount : TMacOperResult.mrGetAllCout)));
+            return new BLL.mj_swipetime().AddNewList(list);
+        }
+
+        /// <summary>
+        /// 把 mbytCurEnrollData 中的一条登记数据（指纹、密码、卡或人脸）存入 mj_fpdata
+        /// </summary>
+        private static void SaveFpData(int emp_no, int fpindex, int power, string emp_name)
+        {
+            // 0-9为指纹，10为密码，11为卡，其余为人脸等模板
+            byte[] data = new byte[fpindex <= 9 ? FKAttendHelper.FP_DATA_SIZE : (fpindex <= 11 ? FKAttendHelper.PWD_DATA_SIZE : FKAttendHelper.FACE_DATA_SIZE)];
+            Array.Copy(FKAttendHelper.mbytCurEnrollData, data, data.Length);
+            BLL.mj_fpdata bll = new BLL.mj_fpdata();
+            Model.mj_fpdata m = bll.GetModel(emp_no, fpindex);
+            bool isNew = m == null;
+            if (isNew)
+            {
+                m = new Model.mj_fpdata();
+                m.emp_no = emp_no;
+                m.fpindex = fpindex;
+            }
+            m.power = power;
+            m.pwd = string.Empty;
+            m.emp_name = (emp_name ?? string.Empty).Trim();
+            m.fpdata = data;
+            if (isNew)
+            {
+                bll.Add(m);
+            }
+            else
+            {
+                bll.Update(m);
+            }
         }
 
         /// <summary>
@@ -191,6 +353,50 @@ namespace DoorKq.Common
             else if (state.macopertype == TMacOperType.otUploadUnlockMatch)
             {
                 msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.UploadUnlockMatchOk + "," + LangConsts.Total + state.totalcount);
+            }
+            else if (state.opresult == TMacOperResult.mrNoData)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.NoRecordInMac);
+            }
+            else if (state.opresult == TMacOperResult.mrGetNewCount || state.opresult == TMacOperResult.mrGetAllCout)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.TotalRead + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otConnectMac)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.ConnectMacOk);
+            }
+            else if (state.macopertype == TMacOperType.otSyncTime)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount > 0 ? LangConsts.SyncMacTime : UIHelper.GetResValueEx("CallIntfException"));
+            }
+            else if (state.macopertype == TMacOperType.otNewInoutRecord || state.macopertype == TMacOperType.otAllInoutRecord)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.TotalInOutRecord + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otClearInoutData)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount > 0 ? LangConsts.DeleteInOutRecord : UIHelper.GetResValueEx("CallIntfException"));
+            }
+            else if (state.macopertype == TMacOperType.otInitMac)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount > 0 ? LangConsts.InitMac : UIHelper.GetResValueEx("CallIntfException"));
+            }
+            else if (state.macopertype == TMacOperType.otImportUInoutRecord)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount < 0 ? LangConsts.InfoForImportDataFailureFormU : LangConsts.TotalInOutRecord + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otImportUTemplate)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount < 0 ? LangConsts.FingerPrintImportFailFromU : LangConsts.ImportFingerPrintOkFromU + "," + LangConsts.FingerPrintCount + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otDownloadTemplate)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, LangConsts.DownloadFingerPringOk + "," + LangConsts.FingerPrintCount + state.totalcount);
+            }
+            else if (state.macopertype == TMacOperType.otOpenDoor)
+            {
+                msg = string.Format(UIHelper.ResultMsg(), state.mac_no, state.totalcount > 0 ? LangConsts.RemoteOpenDoor : UIHelper.GetResValueEx("CallIntfException"));
             }
             lbResult.Items.Add(msg);
         }
