@@ -38,8 +38,9 @@ namespace DoorKq.Tests
         }
 
         /// <summary>经主窗口打开机器管理，勾选设备后点 button；对话框由 modal 处理，进度窗口记下结果后关闭</summary>
-        private void Oper(string button, int[] macs, Func<Form, Action> modal = null)
+        private void Oper(string button, int[] macs, Func<Form, Action> modal = null, string file = null)
         {
+            int seen = 0;
             Main(m =>
             {
                 UCMac uc = Open<UCMac>(m, "DoorKq.Door.UCMac");
@@ -47,6 +48,9 @@ namespace DoorKq.Tests
                 Call(uc, button + "_ItemClick", null, null);
             }, f =>
             {
+                // 文件对话框出现两秒后再答（Mono 的文件列表线程此时已结束，否则关闭时会死锁）
+                Action open = OpenFile(f, file);
+                if (open != null) return ++seen >= 20 ? open : null;
                 if (f is FMacProgress) return Find<Button>(f, "btnCancel").Enabled ? () =>
                 {
                     progress.AddRange(Find<ListBox>(f, "lbResult").Items.Cast<object>().Select(o => o.ToString()));
@@ -209,7 +213,11 @@ namespace DoorKq.Tests
                 Find<DateEdit>(f, "dtenddate").EditValue = "2026-03-03";
                 Confirm(f);
             } : (Action)null;
-            Func<Form, Action> newOnly = f => f is FDateCondition ? () => Confirm(f) : (Action)null;
+            Func<Form, Action> newOnly = f => f is FDateCondition ? () =>
+            {
+                Find<RadioGroup>(f, "rgReadType").SelectedIndex = 0;
+                Confirm(f);
+            } : (Action)null;
 
             Oper("btnGetRecord", new[] { 1431 }, byDate);
             List<DataRow> inRange = Swipes(1431);
@@ -256,7 +264,7 @@ namespace DoorKq.Tests
             AddMac(1461);
             string file = Path.Combine(SimDir, "1461_glog.txt");
             File.WriteAllLines(file, new[] { "14601\t1\t0\t2026-05-01 08:00:00", "14602\t1\t1\t2026-05-01 17:00:00" });
-            Oper("btnUImportRecord", new[] { 1461 }, f => OpenFile(f, file));
+            Oper("btnUImportRecord", new[] { 1461 }, null, file);
 
             Assert.Equal(new[] { "14601 2026-05-01 08:00:00", "14602 2026-05-01 17:00:00" }, Swipes(1461).Select(r => r["emp_no"] + " " + r["swipetime"]));
             Assert.Contains(Msg(1461, LangConsts.TotalInOutRecord + 2), progress);
@@ -268,7 +276,7 @@ namespace DoorKq.Tests
             AddMac(1471);
             string file = Path.Combine(SimDir, "1471_users.txt");
             File.WriteAllLines(file, new[] { "14701\t0\t0\t1\t0\tU1\tA1B2", "14701\t1\t0\t1\t0\tU1\tC3" });
-            Oper("btnUImportTemplate", new[] { 1471 }, f => OpenFile(f, file));
+            Oper("btnUImportTemplate", new[] { 1471 }, null, file);
 
             Model.mj_fpdata fp = new BLL.mj_fpdata().GetModel(14701, 0);
             Assert.Equal(new object[] { DoorKq.Intf.FKAttendHelper.FP_DATA_SIZE, (byte)0xA1, (byte)0xB2, "U1" }, new object[] { fp.fpdata.Length, fp.fpdata[0], fp.fpdata[1], fp.emp_name });
