@@ -64,8 +64,9 @@ namespace DoorKq.Common
                 // U盘文件的导入不连接设备，导入的数据记在所选的设备上
                 if (MacOperType == TMacOperType.otImportUInoutRecord || MacOperType == TMacOperType.otImportUTemplate)
                 {
+                    // 读U盘文件用0号句柄（上次连接的句柄已断开）
                     FKAttendHelper.curMac = mac;
-                    FKAttendHelper.CurHandleIndex = 0;
+                    if (FKAttendHelper.CurHandleIndex > 0) FKAttendHelper.CurHandleIndex = 0;
                     BWorker.ReportProgress((i + 1) * 100 / total, new MacProgressState(mac.mac_no, DoMacOper(mac.mac_no), false, MacOperType, TMacOperResult.mrFinish));
                     continue;
                 }

@@ -226,6 +226,7 @@ namespace DoorKq.Door
             bllMac.Add(mMac);
             ReloadData();
             ID = mMac.mac_no.ToString();
+            txtmac_no.Enabled = false;
             return true;
         }
 
