@@ -316,12 +316,12 @@ namespace DoorKq.Tests
         [Fact]
         public void Open_door_opens_the_devices_door()
         {
-            AddMac(1501);
-            Sim(1501);
-            Oper("btnOpenDoor", new[] { 1501 });
+            AddMac(1409);
+            Sim(1409);
+            Oper("btnOpenDoor", new[] { 1409 });
 
-            Assert.Equal(((int)enumDoorStatus.DOOR_OPEND).ToString(), Setting(1501, "door"));
-            Assert.Contains(Msg(1501, LangConsts.RemoteOpenDoor), progress);
+            Assert.Equal(((int)enumDoorStatus.DOOR_OPEND).ToString(), Setting(1409, "door"));
+            Assert.Contains(Msg(1409, LangConsts.RemoteOpenDoor), progress);
         }
         #endregion
     }

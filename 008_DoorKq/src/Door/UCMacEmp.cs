@@ -217,11 +217,9 @@ namespace DoorKq.Door
                 {
                     while (FKAttendHelper.GetGeneralLogData(1, ref emp_no, ref verifyMode, ref inOutMode, ref dt))
                     {
-                        Model.mj_swipetime m = new Model.mj_swipetime { emp_no = emp_no, mac_no = mMac.mac_no, mac_name = mMac.name, swipetime = dt.ToString("yyyy-MM-dd HH:mm:ss"), ipaddr = mMac.ipaddr, port = Encode.ConvertInt(mMac.port), iomode = inOutMode, verifymode = verifyMode, createtime = Encode.GetCurDateTime() };
-                        if (!bllSwipe.Exists(m.emp_no, m.swipetime))
-                        {
-                            bllSwipe.Add(m);
-                        }
+                        Model.mj_swipetime m = new Model.mj_swipetime { emp_no = emp_no, mac_no = mMac.mac_no, mac_name = mMac.name, swipetime = dt.ToString("yyyy-MM-dd HH:mm:ss"), ipaddr = mMac.ipaddr, port = Encode.ConvertInt(mMac.port), iomode = inOutMode, verifymode = verifyMode, operuser = string.Empty, status = string.Empty, remark = string.Empty, createtime = Encode.GetCurDateTime() };
+                        // 与提取记录相同：同一员工同一时间的记录只保存一次
+                        bllSwipe.AddNewList(new List<Model.mj_swipetime> { m });
                         OnNotify(m);
                         count++;
                     }
