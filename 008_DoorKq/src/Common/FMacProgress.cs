@@ -9,7 +9,7 @@ using DoorKq.Lang;
 namespace DoorKq.Common
 {
     /// <summary>
-    /// 对所选的每台设备依次执行 MacOperType（上传时区、时区组、开门组合），
+    /// 对所选的每台设备依次执行 MacOperType（设备操作、员工与门权限的上传和删除、时区、时区组、开门组合），
     /// 在后台线程中运行，显示进度和每台设备的结果；连不上的设备报告后继续下一台
     /// </summary>
     public partial class FMacProgress : FBaseDialog
