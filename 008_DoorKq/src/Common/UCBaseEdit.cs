@@ -152,6 +152,7 @@ namespace DoorKq.Common
             this.pnlRight.Controls.Add(this.pnlSearch);
             this.pnlRight.Dock = DockStyle.Fill;
             this.pnlRight.Name = "pnlRight";
+            this.pnlRight.Size = new Size(560, 416);
             this.pnlSearch.Controls.Add(this.gcSearch);
             this.pnlSearch.Dock = DockStyle.Top;
             this.pnlSearch.Name = "pnlSearch";
