@@ -38,6 +38,14 @@ namespace BLL
 			return dal.DeleteListByEmpNo(emp_nolist);
 		}
 
+		/// <summary>
+		/// 按id批量删除数据（只删所在小组中的这条记录）
+		/// </summary>
+		public bool DeleteList(string idlist)
+		{
+			return dal.DeleteList(idlist);
+		}
+
 		#endregion  BasicMethod
 	}
 }

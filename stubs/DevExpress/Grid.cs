@@ -516,6 +516,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public object GetRowCellValue(int rowHandle, string fieldName) { return grid?.CellValue(rowHandle, fieldName); }
 
+        /// <summary>Index in the data source of the row shown at rowHandle (rows may be sorted).</summary>
+        public int GetDataSourceRowIndex(int rowHandle) { return grid == null ? -1 : grid.DataSourceIndex(rowHandle); }
+
         /// <summary>Index of the focused row in the data source; -1 when no row is focused.</summary>
         public int GetFocusedDataSourceRowIndex()
         {

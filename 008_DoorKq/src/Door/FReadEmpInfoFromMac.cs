@@ -281,6 +281,7 @@ namespace DoorKq.Door
                         datbmp_hm = macEmpList.FindIndex(t => t.emp_no == idwEnrollNumber);
 
                         view_mac_employee vme = new view_mac_employee();
+                        vme.mac_no = mMac.mac_no;
                         vme.timegroup = datgateropentime;
                         vme.mactime = string.Empty;
                         // mactime joins the non-zero values with commas. For example, 5, 0, 7

@@ -1,5 +1,6 @@
 using System;
 using CommonLib;
+using DevExpress.XtraEditors;
 using DoorKq.Common;
 using DoorKq.Lang;
 
@@ -38,6 +39,11 @@ namespace DoorKq.Door
             BindMacTimeGroupList(cbgroup_sn3, MacNo, mUnlockMatch.group_sn3.ToString());
             BindMacTimeGroupList(cbgroup_sn4, MacNo, mUnlockMatch.group_sn4.ToString());
             BindMacTimeGroupList(cbgroup_sn5, MacNo, mUnlockMatch.group_sn5.ToString());
+            // 时区组二至五可空：列表末加一空项(0)，选它即清除该项
+            foreach (ComboBoxEdit cb in new[] { cbgroup_sn2, cbgroup_sn3, cbgroup_sn4, cbgroup_sn5 })
+            {
+                cb.Properties.Items.Add(new ComboxData("0", string.Empty));
+            }
         }
 
         protected override void FormOnLoad()

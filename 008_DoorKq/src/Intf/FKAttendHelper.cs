@@ -902,7 +902,7 @@ namespace DoorKq.Intf
                 if (iValue)
                 {
                     int[] resultArray = (int[])FpData;
-                    Buffer.BlockCopy(resultArray, 0, fpdata, 0, resultArray.Length);
+                    Buffer.BlockCopy(resultArray, 0, fpdata, 0, Buffer.ByteLength(resultArray));
                 }
                 return iValue;
             }
@@ -1003,7 +1003,7 @@ namespace DoorKq.Intf
                 if (iValue)
                 {
                     int[] resultArray = (int[])FpData;
-                    Buffer.BlockCopy(resultArray, 0, apstrEnrollData, 0, resultArray.Length);
+                    Buffer.BlockCopy(resultArray, 0, apstrEnrollData, 0, Buffer.ByteLength(resultArray));
                     return 1;
                 }
                 else

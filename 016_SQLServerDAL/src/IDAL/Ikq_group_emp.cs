@@ -22,6 +22,10 @@ namespace IDAL
 		/// </summary>
 		bool DeleteListByPid(string pidlist);
 		/// <summary>
+		/// 按id批量删除数据
+		/// </summary>
+		bool DeleteList(string idlist);
+		/// <summary>
 		/// 获得数据列表
 		/// </summary>
 		DataTable GetList(string strWhere);

@@ -151,13 +151,13 @@ namespace DoorKq.KQ.Schedule
                     }
                     // Clicking a shift onto a cell that already holds it acts as a toggle and
                     // clears the cell. Otherwise the cell is overwritten.
-                    if (dt.Rows[c.RowHandle][c.Column.FieldName].ToString()==shiftid)
+                    if (dt.Rows[gv.GetDataSourceRowIndex(c.RowHandle)][c.Column.FieldName].ToString()==shiftid)
                     {
-                        dt.Rows[c.RowHandle][c.Column.FieldName] = string.Empty;//清除排班
+                        dt.Rows[gv.GetDataSourceRowIndex(c.RowHandle)][c.Column.FieldName] = string.Empty;//清除排班
                     }
                     else
                     {
-                        dt.Rows[c.RowHandle][c.Column.FieldName] = shiftid;
+                        dt.Rows[gv.GetDataSourceRowIndex(c.RowHandle)][c.Column.FieldName] = shiftid;
                     }
                 }
             }

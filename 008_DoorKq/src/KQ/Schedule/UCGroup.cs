@@ -163,11 +163,11 @@ namespace DoorKq.KQ.Schedule
             base.OnDel();
             IList<String> lst = new List<string>();
             foreach (int i in rows) {
-                int id = Encode.ConvertInt(vEmp.GetRowCellValue(i, "emp_no"));
+                int id = Encode.ConvertInt(vEmp.GetRowCellValue(i, "id"));
                 lst.Add(id.ToString());
             }
             string idCodeList = string.Join(",", lst);
-            bllGroupEmp.DeleteListByEmpNo(idCodeList);
+            bllGroupEmp.DeleteList(idCodeList);
             // Requeries the focused group's members so that removed employees disappear.
             vHead_Click(sender, e);
         }
