@@ -54,6 +54,13 @@ namespace AccessDAL
             return DeleteIn("pid", pidlist);
         }
         /// <summary>
+        /// 按id批量删除数据
+        /// </summary>
+        public bool DeleteList(string idlist)
+        {
+            return DeleteIn("id", idlist);
+        }
+        /// <summary>
         /// 删除某列的值在列表(逗号分隔的数字)中的记录
         /// </summary>
         private bool DeleteIn(string column, string idlist)
