@@ -5,7 +5,6 @@ using Model;
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 namespace DoorKq.KQ.Schedule
@@ -148,122 +147,21 @@ namespace DoorKq.KQ.Schedule
                         labelCycleName.Text = item.cyclename;
                         if (item.cycletype == "week")
                         {
-                            setWeekDetail(item);
+                            ScheduleHelper.setWeekDetail(item.start_date, item.end_date, item.cycleid, item.cyclenum, dtDetail, bllWeek);
                         }
                         else if (item.cycletype == "day")
                         { 
-                            setDayDetail(item);
+                            ScheduleHelper.setDayDetail(item.start_date, item.end_date, item.cycleid, item.cyclenum, dtDetail, bllDay);
                         }
                         else if (item.cycletype == "month")
                         { 
-                            setMonthDetail(item);
+                            ScheduleHelper.setMonthDetail(item.start_date, item.end_date, item.cycleid, item.cyclenum, dtDetail, bllMonth);
                         }
                         grdDetail.DataSource = dtDetail;
                     }
                 }
             }
         }
-        private void setWeekDetail(Model.kq_emp_schedule m)
-        {
-            // Dates must be stored as yyyy-MM-dd; any other text throws FormatException.
-            DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            DateTime edate = DateTime.ParseExact(m.end_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-
-            IDictionary<string, string> dicShifts = new Dictionary<string, string>();
-            DataTable dt = bllWeek.GetList(string.Format("pid={0}", m.cycleid));
-
-            // The first, possibly partial, week up to the first Monday uses cycle row 0. Starting
-            // at -1 when the start date is itself a Monday makes that Monday's increment land on
-            // 0, so week one is never skipped.
-            int idxMon = 0;
-            if (sdate.DayOfWeek == DayOfWeek.Monday)
-            {
-                idxMon = -1;
-            }
-            dtDetail.Rows.Clear();
-            // Adding one day to edate makes the end date inclusive.
-            for (DateTime d = sdate; d < edate.AddDays(1); d = d.AddDays(1))
-            {
-                DataRow row = dtDetail.NewRow();
-                DayOfWeek dow = d.DayOfWeek;
-                if (dow == DayOfWeek.Monday)
-                {
-                    idxMon++;
-                }
-                // DayOfWeek counts from Sunday = 0 to Saturday = 6, so columns are read as shift0
-                // (Sunday) through shift6 (Saturday).
-                int idxShift = (int)dow;
-                // Weeks repeat every cyclenum rows. With cyclenum 2, weeks alternate between rows
-                // 0 and 1. A cyclenum of 0 throws DivideByZeroException.
-                int idx = idxMon % m.cyclenum;
-                row["label"] = d.ToString("yyyy-MM-dd");
-                // Cycle indexes with no matching row leave shiftid empty instead of failing.
-                if (idx<dt.Rows.Count)
-                {
-                    row["shiftid"] = dt.Rows[idx]["shift" + idxShift].ToString();
-                }
-                dtDetail.Rows.Add(row);
-            }
-        }
-        private void setDayDetail(Model.kq_emp_schedule m)
-        {
-            DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            DateTime edate = DateTime.ParseExact(m.end_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-
-            IDictionary<string, string> dicShifts = new Dictionary<string, string>();
-            DataTable dt = bllDay.GetList(string.Format("pid={0}", m.cycleid));
-
-            // Starting at -1 puts the first date on cycle row 0. With cyclenum 3, the dates map to
-            // rows 0, 1, 2, 0, 1, and so on.
-            int idxDay = -1;
-            dtDetail.Rows.Clear();
-            for (DateTime d = sdate; d < edate.AddDays(1); d = d.AddDays(1))
-            {
-                DataRow row = dtDetail.NewRow();
-                idxDay++;
-                int idx = idxDay%m.cyclenum;
-                row["label"] = d.ToString("yyyy-MM-dd");
-                if (idx < dt.Rows.Count)
-                {
-                    row["shiftid"] = dt.Rows[idx]["shiftid"].ToString();
-                }
-                dtDetail.Rows.Add(row);
-            }
-        }
-        private void setMonthDetail(Model.kq_emp_schedule m)
-        {
-            DateTime sdate = DateTime.ParseExact(m.start_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-            DateTime edate = DateTime.ParseExact(m.end_date, "yyyy-MM-dd", CultureInfo.InvariantCulture);
-
-            IDictionary<string, string> dicShifts = new Dictionary<string, string>();
-            DataTable dt = bllMonth.GetList(string.Format("pid={0}", m.cycleid));
-            int idxMonth = 0;
-            int curMonth = sdate.Month;
-            dtDetail.Rows.Clear();
-            for (DateTime d = sdate; d < edate.AddDays(1); d = d.AddDays(1))
-            {
-                DataRow row = dtDetail.NewRow();
-                // The cycle advances on each calendar-month change, not every 30 days, so a range
-                // starting mid-month still gives that month row 0.
-                if (d.Month!=curMonth)
-                {
-                    idxMonth++;
-                    curMonth = d.Month;
-                }
-                int idx = idxMonth % m.cyclenum;
-                // The day of the month, 1 to 31, selects the column shift1 to shift31 of the
-                // month's row.
-                int idxShift = d.Day;
-
-                row["label"] = d.ToString("yyyy-MM-dd");
-                if (idx < dt.Rows.Count)
-                {
-                    row["shiftid"] = dt.Rows[idx]["shift" + idxShift].ToString();
-                }
-                dtDetail.Rows.Add(row);
-            }
-        }
-
         private void vHead_CustomColumnDisplayText(object sender, DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventArgs e)
         {
             if (e.Column.Name.Equals("colCycleType"))
