@@ -38,14 +38,6 @@ namespace BLL
 			return dal.GetModel(emp_no, fpIndex);
 		}
 
-		/// <summary>
-		/// 获得数据列表
-		/// </summary>
-		public DataTable GetList(string strWhere)
-		{
-			return dal.GetList(strWhere);
-		}
-
 		#endregion  BasicMethod
 	}
 }

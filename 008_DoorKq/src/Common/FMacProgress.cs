@@ -213,9 +213,10 @@ namespace DoorKq.Common
                 BLL.mj_fpdata bllFpData = new BLL.mj_fpdata();
                 foreach (Model.dic_employee emp in empList)
                 {
-                    foreach (System.Data.DataRow dr in bllFpData.GetList(string.Format(" emp_no={0} and fpindex between 0 and 9", emp.emp_no)).Rows)
+                    for (int fpindex = 0; fpindex <= 9; fpindex++)
                     {
-                        if (FKAttendHelper.PutEnrollData(emp.emp_no, Encode.ConvertInt(dr["fpindex"]), emp.emp_macpower, FpDataFromDb((byte[])dr["fpdata"]), 0) > 0)
+                        Model.mj_fpdata fp = bllFpData.GetModel(emp.emp_no, fpindex);
+                        if (fp != null && FKAttendHelper.PutEnrollData(emp.emp_no, fpindex, emp.emp_macpower, FpDataFromDb(fp.fpdata), 0) > 0)
                         {
                             count++;
                         }
