@@ -17,14 +17,14 @@ namespace BLL
         { }
         
         /// <summary>
-        /// Deletes all data in table.
+        /// Deletes the rows of one machine.
         /// </summary>
         /// <returns></returns>
-        public int clear()
+        public int clear(int mac_no)
         {
-            // This deletes every row in the table, not a filtered set. The returned int comes
-            // straight from the data layer.
-            return dal.clear();
+            // Only the rows of mac_no are deleted. The returned int comes straight from the data
+            // layer.
+            return dal.clear(mac_no);
         }
 
         /// <summary>

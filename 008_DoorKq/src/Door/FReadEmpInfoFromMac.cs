@@ -22,6 +22,7 @@ namespace DoorKq.Door
         private BackgroundWorkerEx BWorker = new BackgroundWorkerEx();
         private Model.dic_machine mMac = new Model.dic_machine();
         private BLL.dic_employee bllEmp = new BLL.dic_employee();
+        private BLL.kq_mac_emp bllMacEmp = new BLL.kq_mac_emp();
         private IList<Model.dic_employee> empList = new List<Model.dic_employee>();
         private IList<view_mac_employee> macEmpList = new List<view_mac_employee>();
         private IDictionary<string, string> deptList = new Dictionary<string, string>();
@@ -369,6 +370,14 @@ namespace DoorKq.Door
                             }
                         }
                 }
+                //读取的人员存入kq_mac_emp（机器设置）：先清除该机器原有的人员
+                IList<Model.kq_mac_emp> lstMacEmp = new List<Model.kq_mac_emp>();
+                foreach (view_mac_employee m in macEmpList)
+                {
+                    lstMacEmp.Add(new Model.kq_mac_emp { mac_no = m.mac_no, emp_no = m.emp_no, ipaddr = mMac.ipaddr, emp_name = m.emp_name, card_no = m.card_no, pwd = m.pwd, emp_type = m.emp_typename, timegroup = m.timegroup, mactime = m.mactime });
+                }
+                bllMacEmp.clear(mMac.mac_no);
+                bllMacEmp.AddList(lstMacEmp);
             }
             finally
             {

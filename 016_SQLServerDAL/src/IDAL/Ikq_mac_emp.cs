@@ -10,9 +10,9 @@ namespace IDAL
 	{
 		#region  成员方法
 		/// <summary>
-		/// 清空所有数据
+		/// 清空某机器的数据
 		/// </summary>
-		int clear();
+		int clear(int mac_no);
 		/// <summary>
 		/// 批量增加数据
 		/// </summary>
