@@ -17,14 +17,14 @@ namespace BLL
         { }
         
         /// <summary>
-        /// Deletes the rows of one machine.
+        /// Deletes all data in table.
         /// </summary>
         /// <returns></returns>
-        public int clear(int mac_no)
+        public int clear()
         {
-            // Only the rows of mac_no are deleted. The returned int comes straight from the data
-            // layer.
-            return dal.clear(mac_no);
+            // This deletes every row in the table, not a filtered set. The returned int comes
+            // straight from the data layer.
+            return dal.clear();
         }
 
         /// <summary>

@@ -19,19 +19,15 @@ namespace SQLServerDAL
         #region
 
         /// <summary>
-        /// 清空某机器的数据
+        /// 清空所有数据
         /// </summary>
         /// <returns>int</returns>
-        public int clear(int mac_no)
+        public int clear()
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from kq_mac_emp");
-            strSql.Append(" where mac_no=@mac_no");
-            SqlParameter[] parameters = {
-					new SqlParameter("@mac_no", SqlDbType.Int,4)};
-            parameters[0].Value = mac_no;
 
-            return DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
+            return DbHelperSQL.ExecuteSql(strSql.ToString());
         }
         /// <summary> 
         /// 批量增加数据  

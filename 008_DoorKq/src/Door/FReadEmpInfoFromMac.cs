@@ -370,13 +370,13 @@ namespace DoorKq.Door
                             }
                         }
                 }
-                //读取的人员存入kq_mac_emp（机器设置）：先清除该机器原有的人员
-                IList<Model.kq_mac_emp> lstMacEmp = new List<Model.kq_mac_emp>();
+                //读取的人员存入kq_mac_emp（机器设置）：clear 清空全表，其他机器的人员一并存回
+                List<Model.kq_mac_emp> lstMacEmp = CommonLib.DbHelperSQL.CreateObject<Model.kq_mac_emp>(bllMacEmp.getList("")).FindAll(m => m.mac_no != mMac.mac_no);
                 foreach (view_mac_employee m in macEmpList)
                 {
                     lstMacEmp.Add(new Model.kq_mac_emp { mac_no = m.mac_no, emp_no = m.emp_no, ipaddr = mMac.ipaddr, emp_name = m.emp_name, card_no = m.card_no, pwd = m.pwd, emp_type = m.emp_typename, timegroup = m.timegroup, mactime = m.mactime });
                 }
-                bllMacEmp.clear(mMac.mac_no);
+                bllMacEmp.clear();
                 bllMacEmp.AddList(lstMacEmp);
             }
             finally

@@ -10,9 +10,9 @@ namespace IDAL
 	{
 		#region  成员方法
 		/// <summary>
-		/// 清空某机器的数据
+		/// 清空所有数据
 		/// </summary>
-		int clear(int mac_no);
+		int clear();
 		/// <summary>
 		/// 批量增加数据
 		/// </summary>
