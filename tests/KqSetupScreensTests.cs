@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -18,13 +17,6 @@ namespace DoorKq.Tests
     [Collection("SqlServer")]
     public class KqSetupScreensTests : UiJobs
     {
-        static KqSetupScreensTests()
-        {
-            // 程序目录以分隔符结尾（UIHelper.AppPath() + "Config.ini"），测试的应用程序域的没有
-            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            if (!setup.ApplicationBase.EndsWith("/")) setup.ApplicationBase += "/";
-        }
-
         public KqSetupScreensTests(SqlServerFixture db)
         {
         }
@@ -237,12 +229,6 @@ namespace DoorKq.Tests
             Assert.Equal(new[] { "2026-04-01/2026-04-30/周期员工" }, added);
             Assert.Single(messages, x => x.Contains(LangConsts.ExistsTurnShift));
             Assert.Empty(new BLL.kq_emp_schedule().GetModelList("emp_no=17101"));
-        }
-
-        /// <summary>排班功能只在 Config.ini 的 isUseShift=1 时进菜单：功能表在找到 Config.ini 之前已建好时重建</summary>
-        private static void ScheduleMenu()
-        {
-            if (Config.Sys_Func.GetFuncByID("DoorKq.KQ.Schedule.UCGroupSchedule") == null) Config.Sys_Func.funcList.Clear();
         }
 
         /// <summary>一周一轮的周期：周一至周五 D17，周六 X17，周日无班</summary>

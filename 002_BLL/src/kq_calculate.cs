@@ -1,11 +1,12 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Data;
 using System.Linq;
 namespace BLL
 {
 	/// <summary>
-	/// 考勤计算：按班表(kq_emp_shift)、班次时段(kq_shift_detail)、刷卡(mj_swipetime)、
+	/// 考勤计算：按班表(kq_emp_shift，未排的日子按周期班表)、班次时段(kq_shift_detail)、刷卡(mj_swipetime)、
 	/// 考勤规则(kq_rule)、请假(kq_leave)、节假日(kq_holiday)生成日报表(kq_dailyreport)。
 	/// 时间列为小时，旷工、休息、出勤天数为天，迟到早退为分钟。
 	/// </summary>
@@ -22,8 +23,9 @@ namespace BLL
 		/// </summary>
 		/// <param name="startDate">开始日期 yyyy-MM-dd</param>
 		/// <param name="endDate">结束日期 yyyy-MM-dd</param>
+		/// <param name="isUseShift">启用排班(Config.ini isUseShift)：班表未排的日子按个人、小组、部门的周期班表</param>
 		/// <returns>生成的日报条数</returns>
-		public int Calculate(string startDate, string endDate)
+		public int Calculate(string startDate, string endDate, bool isUseShift = false)
 		{
 			DateTime start = DateTime.Parse(startDate).Date;
 			DateTime end = DateTime.Parse(endDate).Date;
@@ -60,6 +62,14 @@ namespace BLL
 			List<Model.kq_holiday> holidays = new BLL.kq_holiday().GetModelList("");
 			IList<Model.kq_leave> leaves = new BLL.kq_leave().GetCustomList(" a.emp_no in (select emp_no from dic_emp_tmp) ");
 			BLL.kq_emp_shift bllEmpShift = new BLL.kq_emp_shift();
+			//周期班表（部门、小组、个人）与小组的员工
+			BLL.kq_dept_schedule bllDeptSchedule = new BLL.kq_dept_schedule();
+			List<Model.kq_dept_schedule> deptSchedules = bllDeptSchedule.DataTableToList(bllDeptSchedule.GetList(""));
+			List<Model.kq_group_schedule> groupSchedules = new BLL.kq_group_schedule().GetModelList("");
+			List<Model.kq_emp_schedule> empSchedules = new BLL.kq_emp_schedule().GetModelList("");
+			List<DataRow> groupEmps = new BLL.kq_group_emp().GetList("").Rows.Cast<DataRow>().ToList();
+			//启用排班时，与计算日期有交叉的周期班表
+			Func<string, string, bool> isCross = (s, e) => isUseShift && string.Compare(s, end.ToString("yyyy-MM-dd")) <= 0 && string.Compare(e, start.ToString("yyyy-MM-dd")) >= 0;
 
 			int count = 0;
 			foreach (Model.dic_employee emp in emps)
@@ -69,11 +79,30 @@ namespace BLL
 				List<Model.kq_emp_shift> shifts = bllEmpShift.GetModelList(emp.emp_no.ToString(), start.ToString("yyyy-MM"), end.ToString("yyyy-MM"));
 				List<DateTime> swipes = swipeDict.ContainsKey(emp.emp_no) ? swipeDict[emp.emp_no].OrderBy(t => t).ToList() : new List<DateTime>();
 				List<Model.kq_leave> empLeaves = leaves.Where(l => l.emp_no == emp.emp_no).ToList();
+				//周期班表每天的班次：部门、员工所在小组、员工本人的依次覆盖
+				Dictionary<string, string> cycleShifts = new Dictionary<string, string>();
+				foreach (Model.kq_dept_schedule s in deptSchedules.Where(s => s.dept_sn == emp.dept_sn && isCross(s.start_date, s.end_date)))
+				{
+					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+				}
+				foreach (Model.kq_group_schedule s in groupSchedules.Where(s => isCross(s.start_date, s.end_date) && groupEmps.Exists(g => Convert.ToInt32(g["emp_no"]) == emp.emp_no && Convert.ToInt32(g["pid"]) == s.group_id)))
+				{
+					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+				}
+				foreach (Model.kq_emp_schedule s in empSchedules.Where(s => s.emp_no == emp.emp_no && isCross(s.start_date, s.end_date)))
+				{
+					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+				}
 				for (DateTime day = start; day <= end; day = day.AddDays(1))
 				{
 					string shiftid = GetShiftID(shifts, day);
-					List<Model.kq_shift_detail> secs = details.Where(d => !string.IsNullOrEmpty(shiftid) && d.shiftid == shiftid).Take(4).ToList();
 					string kq_date = day.ToString("yyyy-MM-dd");
+					//班表未排的日子按周期班表
+					if (string.IsNullOrEmpty(shiftid) && cycleShifts.ContainsKey(kq_date))
+					{
+						shiftid = cycleShifts[kq_date];
+					}
+					List<Model.kq_shift_detail> secs = details.Where(d => !string.IsNullOrEmpty(shiftid) && d.shiftid == shiftid).Take(4).ToList();
 					bool isHoliday = holidays.Exists(h => string.Compare(h.startdate, kq_date) <= 0 && string.Compare(h.enddate, kq_date) >= 0);
 					bllReport.Add(CalcDay(emp.emp_no, day, shiftid, secs, rule, isHoliday, empLeaves, swipes));
 					count++;
@@ -93,6 +122,32 @@ namespace BLL
 				return string.Empty;
 			}
 			return Convert.ToString(typeof(Model.kq_emp_shift).GetProperty("shift" + day.Day).GetValue(m, null));
+		}
+
+		/// <summary>
+		/// 周期班表在其日期范围内每天的班次（与班表预览相同，见 ScheduleHelper）
+		/// </summary>
+		private static void SetCycleShifts(Dictionary<string, string> cycleShifts, string startdate, string enddate, int cycleid, string cycletype, int cyclenum)
+		{
+			DataTable dtDetail = new DataTable();
+			dtDetail.Columns.Add("label");
+			dtDetail.Columns.Add("shiftid");
+			if (cycletype == "week")
+			{
+				ScheduleHelper.setWeekDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_week());
+			}
+			else if (cycletype == "day")
+			{
+				ScheduleHelper.setDayDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_day());
+			}
+			else if (cycletype == "month")
+			{
+				ScheduleHelper.setMonthDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_month());
+			}
+			foreach (DataRow row in dtDetail.Rows)
+			{
+				cycleShifts[row["label"].ToString()] = row["shiftid"].ToString();
+			}
 		}
 
 		/// <summary>

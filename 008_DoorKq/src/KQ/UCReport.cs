@@ -108,12 +108,13 @@ namespace DoorKq.KQ
         }
 
         /// <summary>
-        /// 计算所选员工在日期范围内的日报，然后显示
+        /// 计算所选员工在日期范围内的日报，然后显示；启用排班时班表未排的日子按周期班表
         /// </summary>
         private void btnCalc_Click(object sender, EventArgs e)
         {
             if (!CheckInput()) return;
-            bllCalc.Calculate(StartDate.ToString("yyyy-MM-dd"), EndDate.ToString("yyyy-MM-dd"));
+            bool isUseShift = new INIFile(UIHelper.AppPath() + "Config.ini").IniReadValue("system", "isUseShift") == "1";
+            bllCalc.Calculate(StartDate.ToString("yyyy-MM-dd"), EndDate.ToString("yyyy-MM-dd"), isUseShift);
             ReloadData();
         }
 

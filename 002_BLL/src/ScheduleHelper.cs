@@ -2,8 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using BLL;
-namespace DoorKq.KQ.Schedule
+namespace BLL
 {
+    /// <summary>
+    /// 周期班表每天的班次：班表预览与考勤计算(kq_calculate)共用
+    /// </summary>
     public class ScheduleHelper
     {
         /// <summary>
