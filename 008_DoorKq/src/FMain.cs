@@ -338,6 +338,10 @@ namespace DoorKq
                 // Tree captions are looked up by row ID, which includes "MJ" and "KQ".
                 r["Name"] = UIHelper.GetResValue(r["ID"].ToString());
             }
+            // The status bar's captions are components, which LangHelper.SetLang does not reach.
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(FMain));
+            foreach (BarItem item in new BarItem[] { barStaticItem2, barStaticItem4, barStaticItem6, barButtonItem1 })
+                resources.ApplyResources(item, item.Name);
             txtStatus.Caption = User.curLoginUser.isstop ? LangConsts.Disabled : LangConsts.Normal;
             AddVersion();
         }
@@ -406,12 +410,13 @@ namespace DoorKq
                     LangHelper.SetLang(func.FuncID, this, typeof(FMain));
                     LangConsts.SetCurrentLanguage(func.FuncID);
                     InitLangConsts();//初始化
+                    // The texts LangConsts keeps are read again before the menus and status bar take them.
+                    UIHelper.FillPropValueListForChangeLang();
                     UpdateMenuLanguage();
                     // The node images are set again after the tree rows are renamed.
                     SetImageIndex(this.tvMenu, null, 1, 0);
 
                     UIHelper.InitGlobalVar();
-                    UIHelper.FillPropValueListForChangeLang();
                     //切换语言清理
                     DoClear();
                 }

@@ -234,7 +234,13 @@ namespace DevExpress.XtraBars.Ribbon
         internal readonly TabPage tab = new TabPage();
         internal readonly FlowLayoutPanel panel = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false };
         internal RibbonControl ribbon;
-        public RibbonPage() { tab.Controls.Add(panel); Groups = new RibbonPageGroupCollection { page = this }; }
+        public RibbonPage()
+        {
+            tab.Controls.Add(panel);
+            Groups = new RibbonPageGroupCollection { page = this };
+            // A group is no wider than the page: the commands that do not fit go to its ToolStrip's overflow button.
+            panel.Resize += (s, e) => { foreach (Control c in panel.Controls) c.MaximumSize = new Size(Math.Max(1, panel.ClientSize.Width - c.Margin.Horizontal), 0); };
+        }
         public string Name { get; set; }
         public string Text { get { return tab.Text; } set { tab.Text = value; } }
         public RibbonPageGroupCollection Groups { get; private set; }

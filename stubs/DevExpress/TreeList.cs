@@ -90,6 +90,7 @@ namespace DevExpress.XtraTreeList
         readonly TreeListNodes nodes = new TreeListNodes();
         readonly TreeListOptionsView optionsView = new TreeListOptionsView();
         object dataSource;
+        IBindingList boundList;
         string keyFieldName, parentFieldName;
         BorderStyles borderStyle;
         ImageCollection stateImageList;
@@ -137,7 +138,26 @@ namespace DevExpress.XtraTreeList
         /// <summary>The auto-filter row's editor while the filter row is shown.</summary>
         public TextEdit ActiveEditor { get { return optionsView.ShowAutoFilterRow ? filter : null; } }
 
-        public object DataSource { get { return dataSource; } set { dataSource = value; Rebuild(); } }
+        public object DataSource
+        {
+            get { return dataSource; }
+            set
+            {
+                // A bound tree follows its rows: a DataTable through its DefaultView, a list through IBindingList.
+                if (boundList != null) boundList.ListChanged -= OnListChanged;
+                dataSource = value;
+                boundList = value as IBindingList ?? (value as DataTable)?.DefaultView;
+                if (boundList != null) boundList.ListChanged += OnListChanged;
+                Rebuild();
+            }
+        }
+
+        /// <summary>A changed row redraws its text; added, deleted or reset rows build the nodes again.</summary>
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged) RefreshView(); else Rebuild();
+        }
+
         public string KeyFieldName { get { return keyFieldName; } set { keyFieldName = value; Rebuild(); } }
         public string ParentFieldName { get { return parentFieldName; } set { parentFieldName = value; Rebuild(); } }
 
@@ -446,7 +466,8 @@ namespace DevExpress.XtraEditors
                 tl.view.NodeMouseClick += (s, e) =>
                 {
                     TreeListNode n = e.Node.Tag as TreeListNode;
-                    if (n == null) return;
+                    // A click on a node's +/- only expands or collapses it
+                    if (n == null || tl.view.HitTest(e.Location).Location == TreeViewHitTestLocations.PlusMinus) return;
                     EditValue = n.GetValue(Properties.ValueMember);
                     popup.Close();
                 };
