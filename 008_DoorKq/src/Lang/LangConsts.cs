@@ -1495,7 +1495,7 @@ namespace DoorKq.Lang
         }
 
         /// <summary>
-        /// 正在上传权限
+        /// 上传权限
         /// </summary>
         public static string UploadDoorPower
         {
@@ -1506,7 +1506,7 @@ namespace DoorKq.Lang
         }
 
         /// <summary>
-        /// 正在删除权限
+        /// 删除权限
         /// </summary>
         public static string DeleteDoorPower
         {
