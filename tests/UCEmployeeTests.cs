@@ -25,7 +25,7 @@ namespace DoorKq.Tests
         {
         }
 
-        private static UCEmployee OpenEmployee(FMain m, string dept_sn)
+        internal static UCEmployee OpenEmployee(FMain m, string dept_sn)
         {
             UCEmployee uc = Open<UCEmployee>(m, "DoorKq.HR.UCEmployee");
             Focus(Get<TreeList>(uc, "tvDept"), "dept_sn", dept_sn);

@@ -42,6 +42,7 @@ namespace DevExpress.XtraGrid
         object dataSource;
         GridView mainView;
         internal const string CheckColumnName = "\u0001check";
+        public const int InvalidRowHandle = -2147483648;
         int focusedRow = -1;
 
         public GridControl()
@@ -518,6 +519,26 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Index in the data source of the row shown at rowHandle (rows may be sorted).</summary>
         public int GetDataSourceRowIndex(int rowHandle) { return grid == null ? -1 : grid.DataSourceIndex(rowHandle); }
+
+        /// <summary>Handle of the focused row; an invalid handle leaves no row focused.</summary>
+        public int FocusedRowHandle
+        {
+            get { return grid == null || grid.CurrentCell == null ? GridControl.InvalidRowHandle : grid.CurrentCell.RowIndex; }
+            set
+            {
+                if (grid == null) return;
+                grid.CurrentCell = value >= 0 && value < grid.Rows.Count ? grid.Rows[value].Cells.Cast<DataGridViewCell>().First(c => c.Visible) : null;
+            }
+        }
+
+        /// <summary>Handle of the first row whose field holds val; InvalidRowHandle when none does.</summary>
+        public int LocateByValue(string fieldName, object val)
+        {
+            if (grid == null) return GridControl.InvalidRowHandle;
+            foreach (DataGridViewRow r in grid.Rows)
+                if (Convert.ToString(grid.CellValue(r.Index, fieldName)) == Convert.ToString(val)) return r.Index;
+            return GridControl.InvalidRowHandle;
+        }
 
         /// <summary>Index of the focused row in the data source; -1 when no row is focused.</summary>
         public int GetFocusedDataSourceRowIndex()

@@ -156,6 +156,24 @@ namespace DevExpress.XtraTreeList
         public TreeListNode FocusedNode
         {
             get { return view.SelectedNode == null ? null : (TreeListNode)view.SelectedNode.Tag; }
+            set { view.SelectedNode = value == null ? null : value.viewNode; }
+        }
+
+        /// <summary>The node whose KeyFieldName value is keyID; null when there is none.</summary>
+        public TreeListNode FindNodeByKeyID(object keyID)
+        {
+            return FindNode(nodes, Convert.ToString(keyID));
+        }
+
+        TreeListNode FindNode(TreeListNodes list, string key)
+        {
+            foreach (TreeListNode n in list)
+            {
+                if (Convert.ToString(FieldValue(n.Row, keyFieldName)) == key) return n;
+                TreeListNode found = FindNode(n.Nodes, key);
+                if (found != null) return found;
+            }
+            return null;
         }
 
         public void ExpandAll() { view.ExpandAll(); }

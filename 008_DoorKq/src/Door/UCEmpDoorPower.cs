@@ -31,18 +31,17 @@ namespace DoorKq.Door
             InitGrid(vEmp, true);
             InitGrid(vPower, true);
             AddDelModMenu();
-            UIHelper.BindDeptList(tvDept, string.Empty, false);
             ReloadData();
             SetBtnPower();
         }
 
         protected override void BindData()
         {
-            // 第一项"请选择"：列出所有设备上的权限
+            // 第一项"请选择"：列出所有设备上的权限；重新绑定时保留所选设备
             isLoadingMac = true;
             try
             {
-                UIHelper.BindMacList(cbMac);
+                UIHelper.BindMacList(cbMac, UIHelper.GetComboxIntValue(cbMac));
             }
             finally
             {
@@ -53,6 +52,9 @@ namespace DoorKq.Door
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 部门与设备可能已在其他界面增减
+            UIHelper.BindDeptList(tvDept, string.Empty, false);
+            BindData();
             grdEmp.DataSource = bllEmp.GetBaseList();
             string deptId = tvDept.EditValue == null ? string.Empty : tvDept.EditValue.ToString();
             powerList = bllPower.GetCustomList(txtEmpInfo.Text.Trim(), deptId, UIHelper.GetComboxIntValue(cbMac));

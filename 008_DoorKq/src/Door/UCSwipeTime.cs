@@ -32,14 +32,23 @@ namespace DoorKq.Door
             // 默认为本月1日至今天
             dtStart.DateTime = DateTime.Today.AddDays(1 - DateTime.Today.Day);
             dtEnd.DateTime = DateTime.Today;
-            UIHelper.BindDeptList(tvDept, string.Empty, false);
-            UIHelper.BindMacList(cbMac);
+            ReloadData();
             // 月度表的日期列：1-31日
             for (int i = 1; i <= 31; i++)
             {
                 vMonth.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn { FieldName = "date" + i, Name = "coldate" + i, Caption = i.ToString(), Visible = true, VisibleIndex = 3 + i });
             }
             SetBtnPower();
+        }
+
+        /// <summary>
+        /// 部门与设备列表（可能已在其他界面增减），保留所选项
+        /// </summary>
+        protected override void ReloadData()
+        {
+            base.ReloadData();
+            UIHelper.BindDeptList(tvDept, string.Empty, false);
+            UIHelper.BindMacList(cbMac, UIHelper.GetComboxIntValue(cbMac));
         }
 
         private void btnTopSearch_Click(object sender, EventArgs e)

@@ -87,6 +87,10 @@ namespace DoorKq.HR
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 部门可能已在部门管理或同步中增减：重新绑定，仍选原来的部门
+            string dept_sn = GetCurDeptID();
+            BindDept();
+            tvDept.FocusedNode = tvDept.FindNodeByKeyID(dept_sn);
             dtEmp = bllEmp.GetCustomList("");
             ShowEmp();
         }
@@ -190,10 +194,8 @@ namespace DoorKq.HR
             txtremark.Text = mEmp.remark;
             picPhoto.Image = null;
             isPhotoChanged = false;
-            if (!string.IsNullOrEmpty(mEmp.photopath))
-            {
-                UIHelper.LoadEmployeePhoto(picPhoto, mEmp.photopath);
-            }
+            // 照片存为 photo\工号.jpg（编辑栏、导入照片、数据同步都如此保存）
+            UIHelper.LoadEmployeePhoto(picPhoto, mEmp.emp_no.ToString());
         }
 
         protected override bool CheckInput()
@@ -271,6 +273,8 @@ namespace DoorKq.HR
             bllEmp.Add(mEmp);
             ReloadData();
             ID = mEmp.emp_no.ToString();
+            // 焦点移到新员工，删除等操作作用于他
+            vEmp.FocusedRowHandle = vEmp.LocateByValue("emp_no", mEmp.emp_no);
             txtemp_no.Properties.ReadOnly = true;
             return true;
         }
@@ -280,6 +284,7 @@ namespace DoorKq.HR
             SetModel(mEmp);
             bllEmp.Update(mEmp);
             ReloadData();
+            vEmp.FocusedRowHandle = vEmp.LocateByValue("emp_no", mEmp.emp_no);
             return true;
         }
 
@@ -346,7 +351,6 @@ namespace DoorKq.HR
             {
                 frm.ShowDialog();
             }
-            BindDept();
             ReloadData();
         }
         #endregion

@@ -75,6 +75,9 @@ namespace DoorKq.KQ
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 部门与员工可能已在其他界面增减：重建列表，保留勾选与所选部门
+            tvEmpHelper = TreeHelper.BuildDeptAndEmpTree(tvEmp, "", string.Join(",", tvEmpHelper.GetCheckedNodeList()));
+            UIHelper.BindDeptList(tvDept, string.Empty, false);
             string emps = GetSearchEmpList();
             if (emps == null)
             {

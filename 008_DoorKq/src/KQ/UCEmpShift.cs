@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using BLL;
 using CommonLib;
 using DevExpress.XtraGrid.Views.Base;
@@ -43,16 +44,16 @@ namespace DoorKq.KQ
             DateTime month = new DateTime(DateTime.Now.Year, DateTime.Now.Month, 1);
             dtstartmonth.EditValue = month.ToString("yyyy-MM-dd");
             dtendmonth.EditValue = month.ToString("yyyy-MM-dd");
-            BindShiftList();
             ReloadData();
             SetBtnPower();
         }
 
         /// <summary>
-        /// 班次列表，如 "A1=白班"
+        /// 班次列表，如 "A1=白班"；重新绑定时保留所选班次
         /// </summary>
         private void BindShiftList()
         {
+            string shiftid = UIHelper.GetComboboxStrValue(cbShift);
             cbShift.Properties.Items.Clear();
             foreach (Model.kq_shift_head m in new BLL.kq_shift_head().GetModelList(string.Empty))
             {
@@ -60,7 +61,7 @@ namespace DoorKq.KQ
             }
             if (cbShift.Properties.Items.Count > 0)
             {
-                cbShift.SelectedIndex = 0;
+                cbShift.SelectedIndex = Math.Max(0, cbShift.Properties.Items.Cast<ComboxData>().ToList().FindIndex(c => c.Value == shiftid));
             }
         }
         #endregion
@@ -77,6 +78,9 @@ namespace DoorKq.KQ
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 员工与班次可能已在其他界面增减：重建列表，保留勾选与所选班次
+            tvEmpHelper = TreeHelper.BuildDeptAndEmpTree(tvEmp, "", string.Join(",", tvEmpHelper.GetCheckedNodeList()));
+            BindShiftList();
             DateTime start = GetMonth(dtstartmonth);
             DateTime end = GetMonth(dtendmonth);
             IDictionary<string, string> names = new Dictionary<string, string>();

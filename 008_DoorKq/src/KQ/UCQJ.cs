@@ -34,7 +34,6 @@ namespace DoorKq.KQ
             InitGrid(vLeave, true);
             AddDelSaveMenu();
             tvEmpHelper = TreeHelper.BuildDeptAndEmpTree(tvEmp, "", "");
-            UIHelper.BindDeptList(tvDept, string.Empty, false);
             UIHelper.SetDateFormat(dtstartdate);
             UIHelper.SetDateFormat(dtenddate);
             UIHelper.SetDateFormat(dtsearchstart);
@@ -66,6 +65,9 @@ namespace DoorKq.KQ
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 部门与员工可能已在其他界面增减：重建列表，保留勾选与所选部门
+            tvEmpHelper = TreeHelper.BuildDeptAndEmpTree(tvEmp, "", string.Join(",", tvEmpHelper.GetCheckedNodeList()));
+            UIHelper.BindDeptList(tvDept, string.Empty, false);
             string start = dtsearchstart.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             string end = dtsearchend.DateTime.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
             string dept_sn = tvDept.EditValue == null ? string.Empty : tvDept.EditValue.ToString();

@@ -129,6 +129,8 @@ namespace DoorKq.KQ
         protected override void ReloadData()
         {
             base.ReloadData();
+            // 部门与员工可能已在其他界面增减：重建树，保留勾选
+            empTreeHelper = TreeHelper.BuildDeptAndEmpTree(tlEmp, string.Empty, string.Join(",", empTreeHelper.GetCheckedNodeList()));
             string strWhere = string.Format(" a.kq_date >= '{0}' and a.kq_date <= '{1}' ", StartDate.ToString("yyyy-MM-dd"), EndDate.ToString("yyyy-MM-dd"));
             grdDaily.DataSource = bllReport.GetList(strWhere);
             grdMonth.DataSource = bllReport.GetMonthList(strWhere);

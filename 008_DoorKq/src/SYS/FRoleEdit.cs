@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using DevExpress.XtraEditors;
 using DoorKq.Common;
 using DoorKq.Config;
@@ -48,7 +49,8 @@ namespace DoorKq.SYS
             pnlPower.Controls.Clear();
             dictFuncCheck.Clear();
             int y = 8;
-            foreach (Sys_Func func in Sys_Func.GetFuncList())
+            // 菜单的两组功能（GetFuncList2 为机器、部门、员工、监控、签到与考勤界面）
+            foreach (Sys_Func func in Sys_Func.GetFuncList().Concat(Sys_Func.GetFuncList2()))
             {
                 // 语言切换不是需要授权的功能
                 if (func.ModuleID == "LANG")

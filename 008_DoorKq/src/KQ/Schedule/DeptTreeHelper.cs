@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraTreeList;
 
@@ -13,6 +14,8 @@ namespace DoorKq.KQ.Schedule
 
         protected DeptTreeHelper(TreeList tree)
         {
+            // 再次建树时（部门、人员可能已增减）换下先前建的树
+            foreach (TreeView old in tree.Controls.OfType<TreeView>().Where(v => v.CheckBoxes).ToList()) old.Dispose();
             view.CheckBoxes = true;
             view.Dock = DockStyle.Fill;
             view.AfterCheck += (s, e) =>
