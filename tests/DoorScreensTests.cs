@@ -6,6 +6,7 @@ using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid;
@@ -54,7 +55,7 @@ namespace DoorKq.Tests
             string dept = AddDept("权限部");
             AddEmp(15011, "甲一", dept);
             AddEmp(15012, "乙二", dept);
-            List<string> shown = null, uploaded = new List<string>(), deleted = new List<string>();
+            List<string> shown = null, uploaded = new List<string>(), deleted = new List<string>(), commands = new List<string>(), buttons = new List<string>();
             IList<string> progress = new List<string>();
             Main(m =>
             {
@@ -67,6 +68,8 @@ namespace DoorKq.Tests
                 shown = grid.Rows.Cast<DataGridViewRow>().Select(r => ((Model.mj_emp_power)r.DataBoundItem)).Select(p => p.emp_no + p.emp_name + ":" + p.mjtime + "/" + p.timegroup).ToList();
                 Check(grid, "emp_no", 15011);
                 Check(grid, "emp_no", 15012);
+                commands.Add(Get<BarButtonItem>(uc, "btnUpload").Caption);
+                commands.Add(Get<BarButtonItem>(uc, "btnDelPower").Caption);
                 Call(uc, "btnUpload_ItemClick", null, null);
                 uploaded.Add(DeviceValue(1501, "userpass.15011"));
                 uploaded.Add(DeviceValue(1501, "userpass.15012"));
@@ -76,7 +79,7 @@ namespace DoorKq.Tests
             }, f =>
             {
                 if (f is FEmpDoorPower) return () => SetPower(f, new[] { 1, 2 }, 1);
-                if (f is FMacSelect) return () => { Check(Find<GridControl>(f, "grdMac"), "mac_no", 1501); Confirm(f); };
+                if (f is FMacSelect) return () => { buttons.Add(Find<Button>(f, "btnConfirm").Text); Check(Find<GridControl>(f, "grdMac"), "mac_no", 1501); Confirm(f); };
                 if (f is FMacProgress && Find<Button>(f, "btnCancel").Enabled) return () =>
                 {
                     foreach (object o in Find<ListBox>(f, "lbResult").Items) progress.Add(o.ToString());
@@ -86,6 +89,9 @@ namespace DoorKq.Tests
             });
 
             Assert.Equal(new[] { "15011甲一:1,2/1", "15012乙二:1,2/1" }, shown);
+            // FMacSelect 的确定按钮与打开它的命令同名
+            Assert.Equal(new[] { "上传权限", "删除权限" }, commands);
+            Assert.Equal(commands, buttons);
             Assert.Equal(new[] { "1:010200", "1:010200" }, uploaded);
             Assert.Equal(new[] { "0:000000", "0:000000" }, deleted);
             Assert.Contains(string.Format(UIHelper.ResultMsg(), 1501, LangConsts.UploadUserDoorPower), progress);

@@ -134,6 +134,7 @@ namespace DoorKq.Tests
             string cwd = Directory.GetCurrentDirectory();
             Directory.SetCurrentDirectory(AppDomain.CurrentDomain.BaseDirectory);
             string[] shown = null;
+            List<Color> pixels = new List<Color>();
             try
             {
                 Main(m =>
@@ -149,6 +150,9 @@ namespace DoorKq.Tests
                     return new BLL.mj_fpdata().GetModel(16061, 0) != null ? () =>
                     {
                         shown = new[] { Find<TextEdit>(f, "txtemp_no").Text, Find<TextEdit>(f, "txtemp_name").Text };
+                        // 按压的图像经随程序发布的 1.bmp（24位位图头）显示为灰度图
+                        Bitmap image = (Bitmap)Find<PictureBox>(f, "fpImage").Image;
+                        for (int y = 0; y < image.Height; y += 5) for (int x = 0; x < image.Width; x += 5) pixels.Add(image.GetPixel(x, y));
                         Find<Button>(f, "btnCancel").PerformClick();
                     } : (Action)null;
                 });
@@ -157,6 +161,7 @@ namespace DoorKq.Tests
 
             Assert.Equal(new[] { "16061", "吴六" }, shown);
             Assert.NotEmpty(new BLL.mj_fpdata().GetModel(16061, 0).fpdata);
+            Assert.Equal(new[] { 40, 210 }, pixels.Select(c => c.R == c.G && c.G == c.B ? c.R : -1).Distinct().OrderBy(v => v));
         }
 
         [Fact]

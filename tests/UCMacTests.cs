@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -200,13 +201,27 @@ namespace DoorKq.Tests
             Assert.Null(Setting(1422, "clock"));
         }
 
+        /// <summary>控件中点处点击时点到的控件（窗口客户区外为 null）</summary>
+        private static Control At(Form f, Control c)
+        {
+            Point p = c.PointToScreen(new Point(c.Width / 2, c.Height / 2));
+            Control hit = f.ClientRectangle.Contains(f.PointToClient(p)) ? f : null, next;
+            while (hit != null && (next = hit.GetChildAtPoint(hit.PointToClient(p), GetChildAtPointSkip.Invisible)) != null) hit = next;
+            return hit;
+        }
+
         [Fact]
         public void Collect_records_by_date_range_then_new_records_saves_each_swipe_once()
         {
             AddMac(1431);
             Sim(1431, glog: new[] { "14301\t1\t0\t2026-03-01 08:00:00", "14301\t1\t1\t2026-03-02 18:00:00", "14302\t2\t0\t2026-03-03 08:30:00", "14302\t2\t0\t2026-03-03 08:30:00" });
+            string[] hidden = null;
             Func<Form, Action> byDate = f => f is FDateCondition ? () =>
             {
+                // 两个选项、勾选框与两个日期框都点得到（resx 的布局值）
+                Control[] choices = Find<RadioGroup>(f, "rgReadType").Controls[0].Controls.Cast<Control>().ToArray();
+                hidden = choices.Concat(new Control[] { Find<CheckEdit>(f, "ckStartAndEndDate"), Find<DateEdit>(f, "dtstartdate"), Find<DateEdit>(f, "dtenddate") })
+                    .Where(c => At(f, c) != c).Select(c => c.Name + c.Text).ToArray();
                 Find<RadioGroup>(f, "rgReadType").SelectedIndex = 1;
                 Find<CheckEdit>(f, "ckStartAndEndDate").Checked = true;
                 Find<DateEdit>(f, "dtstartdate").EditValue = "2026-03-02";
@@ -224,6 +239,7 @@ namespace DoorKq.Tests
             Oper("btnGetRecord", new[] { 1431 }, newOnly);
             Oper("btnGetRecord", new[] { 1431 }, newOnly);
 
+            Assert.Empty(hidden);
             Assert.Equal(new[] { "14301 2026-03-02 18:00:00", "14302 2026-03-03 08:30:00" }, inRange.Select(r => r["emp_no"] + " " + r["swipetime"]));
             Assert.Equal(new[] { "14301 2026-03-01 08:00:00 0 1", "14301 2026-03-02 18:00:00 1 1", "14302 2026-03-03 08:30:00 0 2" },
                 Swipes(1431).Select(r => r["emp_no"] + " " + r["swipetime"] + " " + r["iomode"] + " " + r["verifymode"]));
