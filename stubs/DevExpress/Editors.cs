@@ -348,6 +348,13 @@ namespace DevExpress.XtraEditors
             get { return properties.IsFloatValue ? Value : decimal.Truncate(Value); }
             set { decimal d = value == null ? 0 : Convert.ToDecimal(value, CultureInfo.InvariantCulture); Value = Math.Max(Minimum, Math.Min(Maximum, d)); }
         }
+
+        // Mono 写回相同文字时没有 TextChanged，ChangingText 留着，下一次键入便不算用户输入（Value 不取键入的文字）
+        protected override void UpdateEditText()
+        {
+            base.UpdateEditText();
+            ChangingText = false;
+        }
     }
 
     /// <summary>Set of radio buttons made from Properties.Items; EditValue is the chosen item's Value.</summary>
