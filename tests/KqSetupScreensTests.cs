@@ -38,12 +38,13 @@ namespace DoorKq.Tests
             }, f => f is FRule ? () =>
             {
                 if (round++ == 0) Find<TextEdit>(f, "txtrulename").Text = "白班规则" + id;
-                else Find<SpinEdit>(f, "selatelimit").Value = 25;
+                // 像键入一样改微调框里的文字框：一位数也要存下
+                else Find<SpinEdit>(f, "selatelimit").Controls.OfType<TextBox>().Single().Text = "5";
                 Confirm(f);
             } : (Action)null);
 
             Model.kq_rule rule = new BLL.kq_rule().GetModel(id);
-            Assert.Equal(new object[] { "白班规则" + id, 25 }, new object[] { rule.rulename, rule.latelimit });
+            Assert.Equal(new object[] { "白班规则" + id, 5 }, new object[] { rule.rulename, rule.latelimit });
         }
 
         [Fact]
