@@ -70,6 +70,8 @@ namespace BLL
 			List<DataRow> groupEmps = new BLL.kq_group_emp().GetList("").Rows.Cast<DataRow>().ToList();
 			//启用排班时，与计算日期有交叉的周期班表
 			Func<string, string, bool> isCross = (s, e) => isUseShift && string.Compare(s, end.ToString("yyyy-MM-dd")) <= 0 && string.Compare(e, start.ToString("yyyy-MM-dd")) >= 0;
+			//每个周期班表的每天班次只排一次（部门、小组的班表为其每个员工共用）
+			Dictionary<string, DataTable> cycleDays = new Dictionary<string, DataTable>();
 
 			int count = 0;
 			foreach (Model.dic_employee emp in emps)
@@ -83,15 +85,15 @@ namespace BLL
 				Dictionary<string, string> cycleShifts = new Dictionary<string, string>();
 				foreach (Model.kq_dept_schedule s in deptSchedules.Where(s => s.dept_sn == emp.dept_sn && isCross(s.start_date, s.end_date)))
 				{
-					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+					SetCycleShifts(cycleShifts, cycleDays, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
 				}
 				foreach (Model.kq_group_schedule s in groupSchedules.Where(s => isCross(s.start_date, s.end_date) && groupEmps.Exists(g => Convert.ToInt32(g["emp_no"]) == emp.emp_no && Convert.ToInt32(g["pid"]) == s.group_id)))
 				{
-					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+					SetCycleShifts(cycleShifts, cycleDays, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
 				}
 				foreach (Model.kq_emp_schedule s in empSchedules.Where(s => s.emp_no == emp.emp_no && isCross(s.start_date, s.end_date)))
 				{
-					SetCycleShifts(cycleShifts, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
+					SetCycleShifts(cycleShifts, cycleDays, s.start_date, s.end_date, s.cycleid, s.cycletype, s.cyclenum);
 				}
 				for (DateTime day = start; day <= end; day = day.AddDays(1))
 				{
@@ -127,22 +129,27 @@ namespace BLL
 		/// <summary>
 		/// 周期班表在其日期范围内每天的班次（与班表预览相同，见 ScheduleHelper）
 		/// </summary>
-		private static void SetCycleShifts(Dictionary<string, string> cycleShifts, string startdate, string enddate, int cycleid, string cycletype, int cyclenum)
+		private static void SetCycleShifts(Dictionary<string, string> cycleShifts, Dictionary<string, DataTable> cycleDays, string startdate, string enddate, int cycleid, string cycletype, int cyclenum)
 		{
-			DataTable dtDetail = new DataTable();
-			dtDetail.Columns.Add("label");
-			dtDetail.Columns.Add("shiftid");
-			if (cycletype == "week")
+			string key = string.Join("|", startdate, enddate, cycleid, cycletype, cyclenum);
+			DataTable dtDetail;
+			if (!cycleDays.TryGetValue(key, out dtDetail))
 			{
-				ScheduleHelper.setWeekDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_week());
-			}
-			else if (cycletype == "day")
-			{
-				ScheduleHelper.setDayDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_day());
-			}
-			else if (cycletype == "month")
-			{
-				ScheduleHelper.setMonthDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_month());
+				dtDetail = cycleDays[key] = new DataTable();
+				dtDetail.Columns.Add("label");
+				dtDetail.Columns.Add("shiftid");
+				if (cycletype == "week")
+				{
+					ScheduleHelper.setWeekDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_week());
+				}
+				else if (cycletype == "day")
+				{
+					ScheduleHelper.setDayDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_day());
+				}
+				else if (cycletype == "month")
+				{
+					ScheduleHelper.setMonthDetail(startdate, enddate, cycleid, cyclenum, dtDetail, new BLL.kq_shift_cycle_month());
+				}
 			}
 			foreach (DataRow row in dtDetail.Rows)
 			{
