@@ -55,7 +55,7 @@ namespace DoorKq.Tests
             string dept = AddDept("权限部");
             AddEmp(15011, "甲一", dept);
             AddEmp(15012, "乙二", dept);
-            List<string> shown = null, uploaded = new List<string>(), deleted = new List<string>(), commands = new List<string>(), buttons = new List<string>();
+            List<string> shown = null, texts = new List<string>(), uploaded = new List<string>(), deleted = new List<string>(), commands = new List<string>(), buttons = new List<string>();
             IList<string> progress = new List<string>();
             Main(m =>
             {
@@ -66,6 +66,8 @@ namespace DoorKq.Tests
                 Call(uc, "OnAdd");
                 GridControl grid = Get<GridControl>(uc, "grdPower");
                 shown = grid.Rows.Cast<DataGridViewRow>().Select(r => ((Model.mj_emp_power)r.DataBoundItem)).Select(p => p.emp_no + p.emp_name + ":" + p.mjtime + "/" + p.timegroup).ToList();
+                Check(grid, "emp_no", 15011);
+                Call(uc, "OnEdit");
                 Check(grid, "emp_no", 15011);
                 Check(grid, "emp_no", 15012);
                 commands.Add(Get<BarButtonItem>(uc, "btnUpload").Caption);
@@ -78,7 +80,17 @@ namespace DoorKq.Tests
                 deleted.Add(DeviceValue(1501, "userpass.15012"));
             }, f =>
             {
-                if (f is FEmpDoorPower) return () => SetPower(f, new[] { 1, 2 }, 1);
+                if (f is FEmpDoorPower && shown == null) return () => SetPower(f, new[] { 1, 2 }, 1);
+                // 修改时框中列出已勾选的各时区；点一项取消其勾选
+                if (f is FEmpDoorPower) return () =>
+                {
+                    CheckedComboBoxEdit ck = Find<CheckedComboBoxEdit>(f, "ckcbMacTime");
+                    texts.Add(ck.Text);
+                    ck.SelectedIndex = 0;
+                    Call(ck, "OnSelectionChangeCommitted", EventArgs.Empty);
+                    texts.Add(ck.Text);
+                    f.Close();
+                };
                 if (f is FMacSelect) return () => { buttons.Add(Find<Button>(f, "btnConfirm").Text); Check(Find<GridControl>(f, "grdMac"), "mac_no", 1501); Confirm(f); };
                 if (f is FMacProgress && Find<Button>(f, "btnCancel").Enabled) return () =>
                 {
@@ -89,6 +101,7 @@ namespace DoorKq.Tests
             });
 
             Assert.Equal(new[] { "15011甲一:1,2/1", "15012乙二:1,2/1" }, shown);
+            Assert.Equal(new[] { "早, 晚", "晚" }, texts);
             // FMacSelect 的确定按钮与打开它的命令同名
             Assert.Equal(new[] { "上传权限", "删除权限" }, commands);
             Assert.Equal(commands, buttons);

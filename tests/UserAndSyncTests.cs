@@ -114,6 +114,23 @@ namespace DoorKq.Tests
                 Assert.Equal(new[] { "赵一", "16201", Convert.ToInt64("1A2B3C", 16).ToString() }, new[] { zhao.emp_name, zhao.dept_sn, zhao.card_no });
                 Assert.True(File.Exists(photo));
 
+                // 同步来的人在职（isleave 默认 0）：签到时间不填条件时列出其记录，离职者不列
+                BLL.mj_swipetime swipes = new BLL.mj_swipetime();
+                foreach (int emp in new[] { 16211, 16212 }) swipes.Add(new Model.mj_swipetime { emp_no = emp, mac_no = 1621, swipetime = "2025-06-16 08:00:00" });
+                Model.dic_employee left = new BLL.dic_employee().GetModel(16212);
+                left.isleave = true;
+                new BLL.dic_employee().Update(left);
+                string[] listed = null;
+                Main(m =>
+                {
+                    Door.UCSwipeTime uc = Open<Door.UCSwipeTime>(m, "DoorKq.Door.UCSwipeTime");
+                    Get<DateEdit>(uc, "dtStart").DateTime = Get<DateEdit>(uc, "dtEnd").DateTime = new DateTime(2025, 6, 16);
+                    Click(uc, "btnTopSearch_Click");
+                    listed = Rows((DataTable)Get<GridControl>(uc, "grdSwipe").DataSource).Select(r => r["emp_no"].ToString()).ToArray();
+                });
+                Assert.Contains("16211", listed);
+                Assert.DoesNotContain("16212", listed);
+
                 // 钱二换了部门与卡（版本升高）：增量同步只带来他
                 File.WriteAllText(Path.Combine(campus, "custinfo.txt"), first + "1620003\tC16212\t16212\t钱二\t16201\t0\t4D5E\t0\t\t\n");
                 Sync(false, new[] { "rgemp" }, "人员总数为：1");

@@ -13,7 +13,7 @@ CREATE TABLE dic_dept (dept_sn varchar(32) not null,name varchar(64),p_dept_sn v
 GO
 CREATE TABLE dic_emp_tmp (emp_no int)
 GO
-CREATE TABLE dic_employee (emp_no int not null,card_no varchar(16),emp_name varchar(32),sex varchar(4),dept_sn varchar(32),emp_macpower int,isfxp bit,pwd varchar(16),isusemj bit,isregcard bit,isregpwd bit,remark varchar(128),mac_no int,mjtime varchar(64),timegroup varchar(64),shiftid varchar(16),photopath varchar(256),isleave bit,leavedate varchar(10),enterdate varchar(10),telephone varchar(32),pycode varchar(64),status varchar(8),createtime varchar(20),ruleid int, PRIMARY KEY (emp_no))
+CREATE TABLE dic_employee (emp_no int not null,card_no varchar(16),emp_name varchar(32),sex varchar(4),dept_sn varchar(32),emp_macpower int,isfxp bit,pwd varchar(16),isusemj bit,isregcard bit,isregpwd bit,remark varchar(128),mac_no int,mjtime varchar(64),timegroup varchar(64),shiftid varchar(16),photopath varchar(256),isleave bit default 0,leavedate varchar(10),enterdate varchar(10),telephone varchar(32),pycode varchar(64),status varchar(8),createtime varchar(20),ruleid int, PRIMARY KEY (emp_no))
 GO
 CREATE TABLE dic_floor (floor_sn varchar(32) not null,name varchar(64),remark varchar(128),p_floor_sn varchar(32),pycode varchar(64), PRIMARY KEY (floor_sn))
 GO

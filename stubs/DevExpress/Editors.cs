@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Controls;
@@ -213,6 +214,7 @@ namespace DevExpress.XtraEditors
         public CheckedComboBoxEdit()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            DrawMode = DrawMode.OwnerDrawFixed;
             properties.Changed += (s, e) =>
             {
                 Items.Clear();
@@ -229,6 +231,22 @@ namespace DevExpress.XtraEditors
             if (item != null) item.CheckState = item.CheckState == CheckState.Checked ? CheckState.Unchecked : CheckState.Checked;
             RefreshItems();
             base.OnSelectionChangeCommitted(e);
+        }
+
+        /// <summary>The checked items' texts, separated by ", ".</summary>
+        public override string Text
+        {
+            get { return string.Join(", ", properties.Items.Where(i => i.CheckState == CheckState.Checked).Select(i => Convert.ToString(i.Value))); }
+            set { base.Text = value; }
+        }
+
+        /// <summary>The box shows Text, the list each item with its check mark.</summary>
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            string text = (e.State & DrawItemState.ComboBoxEdit) != 0 || e.Index < 0 ? Text : Convert.ToString(Items[e.Index]);
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            base.OnDrawItem(e);
         }
     }
 
