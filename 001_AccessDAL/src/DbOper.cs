@@ -33,9 +33,9 @@ namespace AccessDAL
             }
             Microsoft.VisualBasic.Devices.Computer pc = new Microsoft.VisualBasic.Devices.Computer();
             //先复制到当前文件目录
-            pc.FileSystem.CopyFile(srcDbName, "DbBak"+"\\" + destDbName);
+            pc.FileSystem.CopyFile(System.IO.Path.Combine(AppDomain.CurrentDomain.SetupInformation.ApplicationBase, srcDbName), str + destDbName);
             //重命名，增加日期时间
-            pc.FileSystem.RenameFile("DbBak"+"\\" + destDbName, "data" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".mdb");//yyyyMMddHHmmss
+            pc.FileSystem.RenameFile(str + destDbName, "data" + System.DateTime.Now.ToString("yyyyMMddHHmmss") + ".mdb");//yyyyMMddHHmmss
             return true;
 
         }
@@ -116,10 +116,8 @@ namespace AccessDAL
         /// <returns></returns>
         public bool CreateTable(string strSql)
         {
-            if (DbHelper.DbHelperOleDb.ExecuteSql(strSql) > 0)
-            { return true; }
-            else
-            { return false; }
+            DbHelper.DbHelperOleDb.ExecuteSql(strSql);
+            return true;
         }
 
         /// <summary>
@@ -166,7 +164,8 @@ namespace AccessDAL
                 }
                 if (!string.IsNullOrEmpty(sqlStr))
                 {
-                    flag = DbHelper.DbHelperOleDb.ExecuteSql(sqlStr) > 0;
+                    DbHelper.DbHelperOleDb.ExecuteSql(sqlStr);
+                    flag = DbHelper.DbHelperOleDb.IsExistsFieldInTable(tableName, fieldName);
                 }
             }
             return flag;
