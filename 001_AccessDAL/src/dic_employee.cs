@@ -19,7 +19,7 @@ namespace AccessDAL
         /// </summary>
         public int GetMaxId()
         {
-            return DbHelper.DbHelperOleDb.GetMaxID("emp_no", "dic_employee_extend");
+            return DbHelper.DbHelperOleDb.GetMaxID("emp_no", "dic_employee");
         }
 
         /// <summary>
