@@ -72,7 +72,7 @@ namespace AccessDAL
 			parameters[11].Value = model.pwd;
 			parameters[12].Value = model.server_port;
 
-			object obj = DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+			object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (obj == null)
 			{
 				return 0;
@@ -186,7 +186,7 @@ namespace AccessDAL
 				}
 				names.Append("@id" + i);
 			}
-			strSql.Append(" where ID in (" + names.ToString() + ")  ");
+			strSql.Append(" where mac_no in (" + names.ToString() + ")  ");
 			int rows=DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
 			{
