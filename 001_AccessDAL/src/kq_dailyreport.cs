@@ -130,7 +130,8 @@ namespace AccessDAL
 			parameters[42].Value = model.real_kq;
 			parameters[43].Value = model.real_ot;
 
-			object obj = DbHelper.DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+			DbHelper.DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
+			object obj = DbHelper.DbHelperOleDb.GetSingle("select max(sysid) from kq_dailyreport");
 			if (obj == null)
 			{
 				return 0;
@@ -392,6 +393,13 @@ namespace AccessDAL
 				{
 					model.day_earlytimes=int.Parse(ds.Rows[0]["day_earlytimes"].ToString());
 				}
+				foreach(string col in new string[]{"day_kq","day_absence","day_rest","day_ot","extend_ot","weekend_ot","holiday_ot","day_leave1","day_leave2","day_leave3","day_leave4","day_leave5","day_leave6","day_leave7","day_leave8","day_leave9","day_leave10","day_leave11","day_leave12","day_leave13","day_leave14","day_leave15"})
+				{
+					if(ds.Rows[0][col].ToString()!="")
+					{
+						SetField(model,col,ds.Rows[0][col]);
+					}
+				}
 				if(ds.Rows[0]["day_leak"].ToString()!="")
 				{
 					model.day_leak=int.Parse(ds.Rows[0]["day_leak"].ToString());
@@ -507,6 +515,13 @@ namespace AccessDAL
 			parameters[0].Value = startDate;
 			parameters[1].Value = endDate;
 			return DbHelper.DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
+		}
+
+		private static void SetField(object model,string name,object value)
+		{
+			System.Reflection.PropertyInfo prop=model.GetType().GetProperty(name);
+			Type t=Nullable.GetUnderlyingType(prop.PropertyType) ?? prop.PropertyType;
+			prop.SetValue(model,Convert.ChangeType(value,t),null);
 		}
 
 		#endregion  BasicMethod
