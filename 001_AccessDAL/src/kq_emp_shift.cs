@@ -277,6 +277,7 @@ namespace AccessDAL
             strSql.Append("select emp_no, shiftmonth, shift1, shift2, shift3, shift4, shift5, shift6, shift7, shift8, shift9, shift10, shift11, shift12, shift13, shift14, shift15, shift16, shift17, shift18, shift19, shift20, shift21, shift22, shift23, shift24, shift25, shift26, shift27, shift28, shift29, shift30, shift31  ");
             strSql.Append("  from kq_emp_shift ");
             strSql.Append(" where emp_no=@emp_no ");
+            strSql.Append(" order by shiftmonth desc ");
 
             OleDbParameter[] parameters = {
 					new OleDbParameter("@emp_no", OleDbType.Integer,4)			};
@@ -379,7 +380,7 @@ namespace AccessDAL
             {
                 strSql.Append(" where " + strWhere);
             }
-            strSql.Append(" order by shiftmonth");
+            strSql.Append(" order by " + (string.IsNullOrEmpty(filedOrder) || filedOrder.Trim() == "" ? "shiftmonth" : filedOrder));
             return DbHelperOleDb.GetDataTable(strSql.ToString());
         }
 
