@@ -68,8 +68,13 @@ namespace AccessDAL
             parameters[7].Value = model.creator;
             parameters[8].Value = model.createtime;
 
-            object obj = DbHelperOleDb.GetSingle(strSql.ToString(), parameters);
-            if (obj == null)
+            int rows = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
+            if (rows <= 0)
+            {
+                return 0;
+            }
+            object obj = DbHelperOleDb.GetSingle("select max(sysid) from kq_leave", new OleDbParameter[0]);
+            if (obj == null || obj == DBNull.Value)
             {
                 return 0;
             }
@@ -166,9 +171,13 @@ namespace AccessDAL
                     ids.Append(value);
                 }
             }
+            if (ids.Length == 0)
+            {
+                return false;
+            }
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from kq_leave ");
-            strSql.Append(" where ID in (" + ids.ToString() + ")  ");
+            strSql.Append(" where sysid in (" + ids.ToString() + ")  ");
             int rows = DbHelperOleDb.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {
