@@ -85,7 +85,7 @@ namespace AccessDAL
             parameters[16].Value = model.nextDateTime;
             parameters[17].Value = model.minHours;
 
-            object obj = DbHelperOleDb.GetSingle(strSql.ToString(), parameters);
+            object obj = DbHelperOleDb.ExecuteSql(strSql.ToString(), parameters);
             if (obj == null)
             {
                 return 0;
@@ -207,9 +207,13 @@ namespace AccessDAL
 					ids.Append(value);
 				}
 			}
+			if (ids.Length == 0)
+			{
+				return false;
+			}
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from kq_rule ");
-			strSql.Append(" where ID in ("+ids.ToString() + ")  ");
+			strSql.Append(" where ruleid in ("+ids.ToString() + ")  ");
 			int rows=DbHelperOleDb.ExecuteSql(strSql.ToString());
 			if (rows > 0)
 			{
