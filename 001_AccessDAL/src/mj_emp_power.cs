@@ -50,7 +50,7 @@ namespace AccessDAL
 
     
 
-             object obj = DbHelper.DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+             object obj = DbHelper.DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
             if (obj == null)
             {
                 return 0;
@@ -126,7 +126,7 @@ namespace AccessDAL
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append("delete from mj_emp_power ");
-            strSql.Append(" where ID in ("+mac_nolist + ")  ");
+            strSql.Append(" where mac_no in ("+mac_nolist + ")  ");
             int rows=DbHelper.DbHelperOleDb.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {

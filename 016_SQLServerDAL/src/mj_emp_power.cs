@@ -50,7 +50,7 @@ namespace SQLServerDAL
 
     
 
-             object obj = DbHelper.DbHelperSQL.GetSingle(strSql.ToString(),parameters);
+             object obj = DbHelper.DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
             if (obj == null)
             {
                 return 0;
@@ -126,7 +126,7 @@ namespace SQLServerDAL
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append("delete from mj_emp_power ");
-            strSql.Append(" where ID in ("+mac_nolist + ")  ");
+            strSql.Append(" where mac_no in ("+mac_nolist + ")  ");
             int rows=DbHelper.DbHelperSQL.ExecuteSql(strSql.ToString());
             if (rows > 0)
             {
