@@ -61,7 +61,8 @@ namespace AccessDAL
 			parameters[5].Value = model.mac_no;
 			parameters[6].Value = model.group_sn;
 
-			object obj = DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+			DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
+			object obj = DbHelperOleDb.GetSingle("select max(sysid) from mj_mactimegroup");
 			if (obj == null)
 			{
 				return 0;
@@ -157,7 +158,7 @@ namespace AccessDAL
 			}
 			StringBuilder strSql=new StringBuilder();
 			strSql.Append("delete from mj_mactimegroup ");
-			strSql.Append(" where ID in ("+idList.ToString() + ")  ");
+			strSql.Append(" where sysid in ("+idList.ToString() + ")  ");
 			int rows=DbHelperOleDb.ExecuteSql(strSql.ToString());
 			if (rows > 0)
 			{
