@@ -86,7 +86,8 @@ namespace AccessDAL
 			parameters[9].Value = model.remark;
 			parameters[10].Value = model.createtime;
 
-			object obj = DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
+			DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
+			object obj = DbHelperOleDb.GetSingle("select max(sysid) from mj_swipetime");
 			if (obj == null)
 			{
 				return 0;
@@ -240,7 +241,7 @@ namespace AccessDAL
 				}
 				names.Append("@id" + i);
 			}
-			strSql.Append(" where ID in (" + names.ToString() + ")  ");
+			strSql.Append(" where sysid in (" + names.ToString() + ")  ");
 			int rows=DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
 			{

@@ -241,7 +241,7 @@ namespace SQLServerDAL
 				}
 				names.Append("@id" + i);
 			}
-			strSql.Append(" where ID in (" + names.ToString() + ")  ");
+			strSql.Append(" where sysid in (" + names.ToString() + ")  ");
 			int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
 			if (rows > 0)
 			{
