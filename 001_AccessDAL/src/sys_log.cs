@@ -54,8 +54,13 @@ namespace AccessDAL
 			parameters[3].Value = model.createtime;
 			parameters[4].Value = model.operuser;
 
-			object obj = DbHelperOleDb.GetSingle(strSql.ToString(),parameters);
-			if (obj == null)
+			int rows = DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
+			if (rows <= 0)
+			{
+				return 0;
+			}
+			object obj = DbHelperOleDb.GetSingle("select max(sysid) from sys_log");
+			if (obj == null || obj == DBNull.Value)
 			{
 				return 0;
 			}
