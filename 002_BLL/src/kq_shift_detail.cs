@@ -62,9 +62,8 @@ namespace BLL
 		public Model.kq_shift_detail GetModelByCache(string shiftid,string secid)
 		{
 			
-			// The key holds only secid, not shiftid, so the same section id under two shifts
-			// shares one cache entry and may return the other shift's section.
-			string CacheKey = "kq_shift_detailModel-" + secid;
+			// The key holds both shiftid and secid, so each shift's section has its own cache entry.
+			string CacheKey = "kq_shift_detailModel-" + shiftid + "-" + secid;
 			object objModel = Common.DataCache.GetCache(CacheKey);
 			if (objModel == null)
 			{
