@@ -426,7 +426,7 @@ namespace CommonLib
         public virtual DataTable GetPageList(int pageSize, int pageIndex, string strWhere, string strOrder)
         {
             StringBuilder strSql = new StringBuilder();
-            strSql.Append("select top " + pageSize.ToString() + " * from " + tableName + " where " + KeyFieldName + " not in (select top " + (pageIndex - 1) * pageSize + " (" + KeyFieldName + ") from " + tableName + " where " + (string.IsNullOrEmpty(strWhere) ? "1=1" : strWhere) + ") and " + (string.IsNullOrEmpty(strWhere) ? "1=1" : strWhere) + (string.IsNullOrEmpty(strOrder) ? "" : " order by " + strOrder));
+            strSql.Append("select top " + pageSize.ToString() + " * from " + tableName + " where " + KeyFieldName + " not in (select top " + (pageIndex - 1) * pageSize + " (" + KeyFieldName + ") from " + tableName + " where " + (string.IsNullOrEmpty(strWhere) ? "1=1" : strWhere) + (string.IsNullOrEmpty(strOrder) ? "" : " order by " + strOrder) + ") and " + (string.IsNullOrEmpty(strWhere) ? "1=1" : strWhere) + (string.IsNullOrEmpty(strOrder) ? "" : " order by " + strOrder));
 
             return DbHelperSQL.GetDataTable(strSql.ToString(), "conn");
         }
