@@ -48,9 +48,9 @@ namespace CommonLib
             this.childKeyFieldName = childKeyFieldName;
             this.childFieldAndType = childFieldAndType;
             bool d = this.GenDAL();
-            d = this.GenBLL();
-            d = this.GenAshx();
-            d = this.GenAshxCs();
+            d &= this.GenBLL();
+            d &= this.GenAshx();
+            d &= this.GenAshxCs();
             return d;
         }
 
