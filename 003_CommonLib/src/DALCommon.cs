@@ -56,6 +56,7 @@ namespace CommonLib
                     flag = false;
                     errorMessage = ex.Message;
                     log.Error(ex.Message, ex);
+                    dbContext.Entry<TEntity>(m).State = EntityState.Detached;
                 }
             }
             return Utils.SetOpResult(flag, errorMessage);
@@ -87,6 +88,7 @@ namespace CommonLib
                     flag = false;
                     errorMessage = ex.Message;
                     log.Error(ex.Message, ex);
+                    dbContext.Entry<TEntity>(m).State = EntityState.Detached;
                 }
             }
             return Utils.SetOpResult(flag, errorMessage);
@@ -117,6 +119,7 @@ namespace CommonLib
                     flag = false;
                     errorMessage=ex.Message;
                     log.Error(ex.Message, ex);
+                    dbContext.Entry<TEntity>(m).State = EntityState.Detached;
                 }
             }
             return Utils.SetOpResult(flag, errorMessage);
@@ -163,6 +166,7 @@ namespace CommonLib
             }
             catch (Exception e)
             {
+                flag = false;
                 errorMessage = e.Message;
                 log.Error("SQL:" + strSql, e);
             }
