@@ -547,8 +547,11 @@ namespace CommonLib
             }
             finally
             {
-                cmd.Parameters.Clear();
-                cmd.Dispose();
+                if (outcmd == null)
+                {
+                    cmd.Parameters.Clear();
+                    cmd.Dispose();
+                }
                 conn.Close();
                 conn.Dispose();
             }
