@@ -138,8 +138,8 @@ namespace DoorDAL
                                 on a.dept_sn=b.dept_sn
                               join mj_empdoorpower c
                                 on a.emp_sid=c.emp_sid
-                              where c.mac_sn='{0}'
-                              order by a.door_sn";
+                              where c.door_sn='{0}'
+                              order by a.emp_sid";
             sql = string.Format(sql, SqlSafe(door_sn));
 
             return GetSqlList<dic_employee_doorpowerview>(sql);
@@ -161,7 +161,7 @@ namespace DoorDAL
             }
             strWhere = strWhere + " order by a.emp_sid";
 
-            string sql = @"Select a.card_no,a.emp_sid,a.emp_no,a.emp_name,b.name as dept_name,a.pycode,c.group_sn,c.mac_time
+            string sql = @"Select a.card_no,a.emp_sid,a.emp_no,a.emp_name,b.name as dept_name,a.pycode,c.group_sn,c.mactime
                               from dic_employee a
                               join dic_dept b
                                 on a.dept_sn=b.dept_sn
@@ -290,7 +290,7 @@ namespace DoorDAL
                         Join dic_machine e
                           on a.mac_sn=e.mac_sn
                         Join mj_doorinfo c
-                          on c.mac_sn=e.mac_sn";
+                          on c.door_sn=a.door_sn";
             sql = sql + strWhere;
 
             return GetSqlList<mj_empdoorpower_view>(sql);
