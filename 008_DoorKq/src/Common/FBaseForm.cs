@@ -97,14 +97,13 @@ namespace DoorKq.Common
                 }
             }
 
-            // The map is rebuilt from the flipped entries alone. A field stays only if the second
-            // call also returns true for its new state.
-            dictFieldCheckStatus.Clear();
+            // Flipped entries are written back only if the second call also returns true for
+            // their new state. All other fields keep their current state.
             foreach (KeyValuePair<string, bool> kvp in dictReverse)
             {
                 if (DevControlHelper.ClickGridCheckBox((GridView)sender, kvp.Key, kvp.Value))
                 {
-                    dictFieldCheckStatus.Add(kvp.Key, kvp.Value);
+                    dictFieldCheckStatus[kvp.Key] = kvp.Value;
                 }
             }
             dictReverse.Clear();
