@@ -52,9 +52,8 @@ namespace DoorKq.Common
             string tempName;
             foreach (TreeListColumn column in node.TreeList.Columns)
             {
-                // GetValue is called through ToString with no null check, so every column value of
-                // every node must be non-null here.
-                tempName = node.GetValue(column).ToString().ToUpper();
+                // A null column value is read as an empty string, so it only matches an empty pattern.
+                tempName = Convert.ToString(node.GetValue(column)).ToUpper();
                 if (tempName.Contains(pattern.ToUpper()))
                     return true;
             }
