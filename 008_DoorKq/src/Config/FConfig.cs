@@ -84,7 +84,7 @@ namespace DoorKq.Config
             {
                 // The title image is kept per language folder, so each language has its own login
                 // picture.
-                imgTitle.Image.Save(UIHelper.DefaultImagePath() + LangConsts.CurrentLanguage() + @"\login.png");
+                imgTitle.Image.Save(UIHelper.DefaultImagePath() + LangConsts.CurrentLanguage() + @"\login.jpg");
             }
 
             bool isUseShift = Encode.ConvertBoolean(rgUseShift.EditValue);
