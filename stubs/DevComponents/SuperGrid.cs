@@ -31,11 +31,13 @@ namespace DevComponents.DotNetBar.SuperGrid
     public class GridCell
     {
         public object Value { get; set; }
+        public GridRow GridRow { get; set; }
     }
 
     public class GridRow
     {
         public int FullIndex { get; set; }
+        public object DataItem { get; set; }
     }
 
     public class GridColumn

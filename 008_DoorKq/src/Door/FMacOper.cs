@@ -87,9 +87,8 @@ namespace DoorKq.Door
                 {
                     return;
                 }
-                // FullIndex is used directly as an index into list, which assumes the grid rows
-                // are in the same order as the bound list.
-                int index = grid.ActiveRow.FullIndex;
+                // The device bound to the active row is looked up in list.
+                int index = list.IndexOf(((GridRow)grid.ActiveRow).DataItem as dic_machine);
                 if (index >= 0 && list.Count > index)
                 {
                     if (list[index] != null)
@@ -102,14 +101,15 @@ namespace DoorKq.Door
             {
                 for (int i = 0; i < count; i++)
                 {
-                    // Column 0 is the checkbox column, and row i is matched to list[i] under the
-                    // same ordering rule.
+                    // Column 0 is the checkbox column, and the device is taken from the data item
+                    // bound to the same row.
                     GridCell cell = grid.PrimaryGrid.GetCell(i, 0);
                     if (Encode.ConvertBoolean(cell.Value))
                     {
-                        if (list[i] != null)
+                        dic_machine rowMac = cell.GridRow.DataItem as dic_machine;
+                        if (rowMac != null)
                         {
-                            BWorker.CurMacList.Add(list[i]);
+                            BWorker.CurMacList.Add(rowMac);
                         }
                     }
                 }
@@ -211,7 +211,11 @@ namespace DoorKq.Door
                     {
                         FKAttendHelper.EnableDevice(1);
                         FKAttendHelper.Disconnect();
-                        return;
+                        log.OperCmd = "取消管理员权限";
+                        log.OperObj = "取消管理员权限";
+                        log.OperResult = "取消管理员权限<" + mac.mac_no + ">失败";
+                        logList.Add(log);
+                        continue;
                     }
                     // Reads records one by one until the call returns something other than
                     // RUN_SUCCESS. Users with privilege 1 are set to 0; all other users are left
@@ -252,7 +256,14 @@ namespace DoorKq.Door
                             if (mFpData != null)
                             {
                                 mFpData.power = iPrivilege;
-                                mFpData.fpdata = fp;
+                                if (iPIN2 == 10 || iPIN2 == 11)
+                                {
+                                    mFpData.pwd = fp;
+                                }
+                                else
+                                {
+                                    mFpData.fpdata = fp;
+                                }
                                 bllFpData.UpdateEntity(mFpData);
                             }
                             else
