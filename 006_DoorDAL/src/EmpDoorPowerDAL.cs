@@ -215,7 +215,7 @@ namespace DoorDAL
             }
             strWhere = strWhere + " order by a.door_sn";
 
-            string sql = @" Select a.door_sn,a.name,0 as group_sn
+            string sql = @" Select a.door_sn,a.name,0 as group_sn,a.mac_sn
                                From mj_doorinfo a
                                where a.door_sn not in (Select distinct door_sn From mj_empdoorpower where emp_sid='{0}')";
             sql = string.Format(sql, SqlSafe(emp_sid));

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.ComponentModel;
 using DevComponents.DotNetBar;
+using DevComponents.DotNetBar.SuperGrid;
 using DoorKq.Common;
 using DoorKq.Helper;
 using CommonLib;
@@ -542,9 +543,9 @@ namespace DoorKq.Door
             {
                 return;
             }
-            int i = gridDoor1.ActiveRow.FullIndex;
-            // FullIndex is checked against the bound list because the grid row and list entry
-            // share the same index. An out-of-range index keeps the previous selection.
+            int i = doorList.IndexOf(((GridRow)gridDoor1.ActiveRow).DataItem as mj_doorinfo);
+            // The row's bound door is looked up in the list. A row not found keeps the previous
+            // selection.
             if (i >= 0 && doorList.Count > i)
             {
                 if (doorList[i] != null)
@@ -646,7 +647,7 @@ namespace DoorKq.Door
             {
                 return;
             }
-            int i = gridEmp1.ActiveRow.FullIndex;
+            int i = empList.IndexOf(((GridRow)gridEmp1.ActiveRow).DataItem as dic_employee_doorpowerview);
             if (i >= 0 && empList.Count > i)
             {
                 if (empList[i] != null)
@@ -682,7 +683,7 @@ namespace DoorKq.Door
             }
             string emp_sid = string.Empty;
             string emp_no = string.Empty;
-            int i = gridEmp2.ActiveRow.FullIndex;
+            int i = empNoPower.IndexOf(((GridRow)gridEmp2.ActiveRow).DataItem as dic_employee_doorpowerview);
             if (i >= 0 && empNoPower.Count > i)
             {
                 if (empNoPower[i] != null)
@@ -691,7 +692,7 @@ namespace DoorKq.Door
                     emp_no = empNoPower[i].emp_no;
                 }
             }
-            // If the row index is out of range, emp_sid and emp_no stay empty and are still
+            // If the row is not found, emp_sid and emp_no stay empty and are still
             // inserted as they are.
             mj_empdoorpower p = new mj_empdoorpower();
             p.door_sn = curDoorInfo.door_sn;
@@ -724,7 +725,7 @@ namespace DoorKq.Door
                 return;
             }
             string emp_sid = string.Empty;
-            int i = gridEmp3.ActiveRow.FullIndex;
+            int i = empHasPower.IndexOf(((GridRow)gridEmp3.ActiveRow).DataItem as dic_employee_doorpowerview);
             if (i >= 0 && empHasPower.Count > i)
             {
                 if (empHasPower[i] != null)
@@ -751,17 +752,21 @@ namespace DoorKq.Door
                 return;
             }
             string door_sn = string.Empty;
-            int i = gridDoor2.ActiveRow.FullIndex;
+            string mac_sn = string.Empty;
+            int i = doorNoPowerList.IndexOf(((GridRow)gridDoor2.ActiveRow).DataItem as mj_doorpower_view);
             if (i >= 0 && doorNoPowerList.Count > i)
             {
                 if (doorNoPowerList[i] != null)
                 {
                     door_sn = doorNoPowerList[i].door_sn;
+                    mac_sn = doorNoPowerList[i].mac_sn;
                 }
             }
 
             mj_empdoorpower p = new mj_empdoorpower();
             p.door_sn = door_sn;
+            p.emp_no = curEmpInfo.emp_no;
+            p.mac_sn = mac_sn;
             p.emp_sid = curEmpInfo.emp_sid;
             p.group_sn = Encode.ConvertInt(cbgroup_sn.SelectedValue);
             p.mactime = GetMacTime();
@@ -786,7 +791,7 @@ namespace DoorKq.Door
                 return;
             }
             string door_sn = string.Empty;
-            int i = gridDoor3.ActiveRow.FullIndex;
+            int i = doorHasPowerList.IndexOf(((GridRow)gridDoor3.ActiveRow).DataItem as mj_doorpower_view);
             if (i >= 0 && doorHasPowerList.Count > i)
             {
                 if (doorHasPowerList[i] != null)
