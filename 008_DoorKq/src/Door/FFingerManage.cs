@@ -404,8 +404,10 @@ namespace DoorKq.Door
                                 FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 1);
                                 FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 2);
                                 FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 3);
+                                for (int k = 4; k <= 9; k++) FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), k);
                                 FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 10);
                                 FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 11);
+                                FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 12);
                             }
                             else if (BWorker.TaskCode == "setusername") //只上传姓名
                             {
@@ -568,6 +570,7 @@ namespace DoorKq.Door
                             oMac = (dic_machine)oItem.Tag;
                             BWorker.CurMacList.Add(oMac);
 
+                            if (BWorker.CurMacList.Count == 1)
                             foreach (object treeItem in CheckedEmp)
                             {
                                 if (treeItem is dic_employee_treelistview)
