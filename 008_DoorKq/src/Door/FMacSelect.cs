@@ -127,6 +127,7 @@ namespace DoorKq.Door
                     if (i >= 0)
                     {
                         lMacs.Add(macList[i]);
+                        DoCopyDoorSetting(MacNo, macList[i].mac_no);
                     }
                 }
                 else
