@@ -256,7 +256,7 @@ namespace DoorKq.Door
                 FileInfo[] files = subDir.GetFiles("*.dat");
                 foreach (FileInfo file in files)
                 {
-                    LoadFpTemplate(lsUserDir, file.Name);
+                    LoadFpTemplate(subDir.FullName + Path.DirectorySeparatorChar, file.Name);
                 }
             }
         }
@@ -822,11 +822,11 @@ namespace DoorKq.Door
                     {
                         promptPressFinger(-1);
                     }
-                }
-                else
-                {
-                    vCapFpStatus = CapFp_WaitPressFinger;
-                    vnContinuosFpPressCount = 0;
+                    else
+                    {
+                        vCapFpStatus = CapFp_WaitPressFinger;
+                        vnContinuosFpPressCount = 0;
+                    }
                 }
 
                 if (vCapFpStatus == CapFp_WaitPressFinger)
@@ -909,7 +909,10 @@ namespace DoorKq.Door
 
         private void FReadFinger_FormClosing(object sender, FormClosingEventArgs e)
         {
-        
+            if (!isStop)
+            {
+                btnQuit_Click(sender, e);
+            }
         }
 
         private int fFingerIndex = 0;
