@@ -81,6 +81,7 @@ namespace DoorKq.Door
         private void DoWork(object sender, DoWorkEventArgs e)
         {
             mLog = new DoorEF.sys_log();
+            int logStart = logList.Count;
             if (!Intf.FKAttendHelper.Connect(BWorker.CurMacList[BWorker.CurMacIndex]))
             {
                 mLog.OperCmd = "连接考勤机";
@@ -106,17 +107,29 @@ namespace DoorKq.Door
                 {
                     // Only "clear" takes this branch. Any other task code, including "upload",
                     // sends the stored data.
-                    if (BWorker.TaskCode == "clear")
+                    try
                     {
-                        ClearMacTime();
-                        ClearMacTimeGroup();
-                        ClearMacTimeGroupMatch();
+                        if (BWorker.TaskCode == "clear")
+                        {
+                            ClearMacTime();
+                            ClearMacTimeGroup();
+                            ClearMacTimeGroupMatch();
+                        }
+                        else
+                        {
+                            SendMacTime();
+                            SendMacTimeGroup();
+                            SendMacTimeGroupMatch();
+                        }
                     }
-                    else
+                    catch (Exception ex)
                     {
-                        SendMacTime();
-                        SendMacTimeGroup();
-                        SendMacTimeGroupMatch();
+                        mLog = new DoorEF.sys_log();
+                        mLog.OperCmd = BWorker.TaskCode == "clear" ? "清除时间组" : "上传时间组";
+                        mLog.OperObj = mLog.OperCmd;
+                        mLog.OperResult = ex.Message;
+                        mLog.CreateTime = CommonLib.Utils.GetCurDateTime();
+                        logList.Add(mLog);
                     }
 
                     Intf.FKAttendHelper.EnableDevice(1);
@@ -124,7 +137,7 @@ namespace DoorKq.Door
 
                     // Writing to the system log happens only when connect and disable both
                     // succeeded. A failed connect shows in the grid but is not saved here.
-                    bllLog.InsertEntities(logList);
+                    bllLog.InsertEntities(logList.Skip(logStart).ToList());
                 }
             }
         }
@@ -592,14 +605,13 @@ namespace DoorKq.Door
             int count = grid.PrimaryGrid.VisibleRowCount;
             string curMacCode = string.Empty;
 
-            // Relies on visible row i matching list[i]. If the grid is sorted or filtered, a
-            // different terminal would be picked than the one ticked.
+            // Each ticked row's terminal is the data item bound to that row.
             for (int i = 0; i < count; i++)
             {
                 GridCell gc = (GridCell)grid.PrimaryGrid.GetCell(i, 0);
                 if (CommonLib.Encode.ConvertBoolean(gc.Value))
                 {
-                    info = list[i];
+                    info = (DoorEF.dic_machine)gc.GridRow.DataItem;
                     BWorker.CurMacList.Add(info);
                 }
             }
