@@ -92,12 +92,11 @@ namespace DoorKq.Door
                 
                 for (int i = 0; i < size; i++)
                 {
-                    // The check box is column 0. Row i is matched to list[i], so this assumes the
-                    // grid rows keep the same order as the bound list.
+                    // The check box is column 0, and the device is the data item bound to the row.
                     GridCell cell = ((GridContainer)grid.PrimaryGrid).GetCell(i, 0);
                     if (Encode.ConvertBoolean(cell.Value) == true)
                     {
-                        BWorker.CurMacList.Add(list[i]);
+                        BWorker.CurMacList.Add((DoorEF.dic_machine)cell.GridRow.DataItem);
                     }
                 }
             }
@@ -120,6 +119,7 @@ namespace DoorKq.Door
             if (BWorker.CurMacList.Count > 0)
             {
                 isStop = false;
+                logList = new List<DoorEF.sys_log>();
                 SetButtonStatus(false);
                 cBar.Visible = true;
                 cBar.IsRunning = true;
@@ -412,7 +412,7 @@ namespace DoorKq.Door
                 GridCell cell = ((GridContainer)grid.PrimaryGrid).GetCell(i, 0);
                 if (Encode.ConvertBoolean(cell.Value) == true)
                 {
-                    mac_no = Encode.ConvertInt(list[i].mac_no);
+                    mac_no = Encode.ConvertInt(((DoorEF.dic_machine)cell.GridRow.DataItem).mac_no);
                     break;
                 }
             }
