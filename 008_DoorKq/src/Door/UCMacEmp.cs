@@ -234,15 +234,23 @@ namespace DoorKq.Door
         }
 
         /// <summary>
-        /// Creates the task only when stopped. Repeated calls while running do nothing.
+        /// Creates the task on the first start and releases the existing loop after Stop. Repeated
+        /// calls while running do nothing.
         /// </summary>
         public void Start()
         {
             if (isStop)
             {
                 isStop = false;
-                task = new Task(Execute);
-                task.Start();
+                if (task == null)
+                {
+                    task = new Task(Execute);
+                    task.Start();
+                }
+                else
+                {
+                    Reset();
+                }
             }
         }
 
