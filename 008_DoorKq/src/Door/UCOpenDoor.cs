@@ -95,6 +95,7 @@ namespace DoorKq.Door
                 cBar.Visible = true;
                 cBar.IsRunning = true;
                 cBar.Value = 0;
+                logList = new List<sys_log>();
                 BWorker.RunWorkerAsync();//调用RunWorkerAsync启动DoWork事件      
             }
         }
