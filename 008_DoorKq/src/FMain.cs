@@ -499,7 +499,7 @@ namespace DoorKq
 
         private void DoClear()
         {
-            for (int i = 0; i < pnlOwner.Controls.Count; i++)
+            for (int i = pnlOwner.Controls.Count - 1; i >= 0; i--)
             {
                 if (pnlOwner.Controls[i] is UserControl)
                 {
