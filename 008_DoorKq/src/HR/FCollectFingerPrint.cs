@@ -470,7 +470,7 @@ namespace DoorKq.HR
                 System.IO.FileInfo[] fpFi = subDi.GetFiles("*.dat");
                 foreach (System.IO.FileInfo fp in fpFi)
                 {
-                    LoadFpTemplate(fpdbDir, fp.Name);
+                    LoadFpTemplate(subDi.FullName + System.IO.Path.DirectorySeparatorChar, fp.Name);
                 }
             }
         }
@@ -529,7 +529,7 @@ namespace DoorKq.HR
             }
             catch
             {
-
+                result = false;
             }
             return result;
         }
