@@ -231,9 +231,9 @@ namespace DoorKq.HR
                             continue;
                         }
 
-                        // Key is the lowercased file name without its extension, e.g. "1024.JPG"
+                        // Key is the file name without its extension, case kept, e.g. "1024.JPG"
                         // gives "1024".
-                        var key = fileName.Substring(0, fileName.Length - extensionName.Length);
+                        var key = Path.GetFileNameWithoutExtension(photoFile);
                         Model.dic_employee model = null;
                         if (fileIndex == 0)
                         {
