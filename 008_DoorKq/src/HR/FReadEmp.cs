@@ -110,6 +110,8 @@ namespace DoorKq.HR
                 macEmpList.Clear();
                 string vtBeInitialCardCode = string.Empty;
                 string vsCardNumber = string.Empty;
+                try
+                {
                 while (true)
                 {
                     // Each successful call yields one enrolled record (user number plus backup
@@ -239,8 +241,12 @@ namespace DoorKq.HR
                         }
                     }
                 }
-                FKAttendHelper.EnableDevice(1);
-                FKAttendHelper.Disconnect();
+                }
+                finally
+                {
+                    FKAttendHelper.EnableDevice(1);
+                    FKAttendHelper.Disconnect();
+                }
             }
         }
         private void DoWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
@@ -351,8 +357,8 @@ namespace DoorKq.HR
                         if (!string.IsNullOrEmpty(macEmpList[i].emp_sid))
                         {
                             // Existing employees are reloaded by key before changes are applied.
-                            // Their stored department is kept unless it is empty, but their entry
-                            // date is reset to the current date on every save.
+                            // Their stored department is kept unless it is empty, and so is their entry
+                            // date, which is set to the current date only when none is stored.
                             emp = bllEmpl.GetEntity(macEmpList[i].emp_sid);
                             emp.emp_no = macEmpList[i].emp_no;
                             emp.emp_name = macEmpList[i].emp_name;
@@ -360,7 +366,10 @@ namespace DoorKq.HR
                             {
                                 emp.dept_sn = id;
                             }
-                            emp.enterdate = Utils.GetCurDate();
+                            if (emp.enterdate == null)
+                            {
+                                emp.enterdate = Utils.GetCurDate();
+                            }
                             emp.open_password = macEmpList[i].pwd;
                             emp.card_no = macEmpList[i].card_no;
                             emp.status = "y";
