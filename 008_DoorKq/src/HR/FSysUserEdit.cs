@@ -56,7 +56,9 @@ namespace DoorKq.HR
         {
             bool result = base.CheckInput();           
 
-            // This overwrites the base result, so only the password match decides the outcome.
+            if (!result) return result;
+
+            // Once the base checks pass, only the password match decides the outcome.
             // Both fields are trimmed, so "abc " and "abc" count as equal.
             result = txtpwd.Text.Trim() == this.txtpwd2.Text.Trim();
             if (!result)
