@@ -365,7 +365,7 @@ namespace DoorKq.HR
             int i = 0;
             foreach (ComboxData op in this.cbParentDept.Properties.Items)
             {
-                if (op.Value == mDept.p_dept_sn)
+                if (op.Value == (mDept != null ? mDept.p_dept_sn : string.Empty))
                 {
                     break;
                 }
