@@ -73,9 +73,9 @@ namespace DoorKq.HR
             ID = string.Empty;
             if (grid.ActiveRow == null)
                 return;
-            // FullIndex is taken as a position in list. If it is out of range, ID stays empty and
+            // The row's bound user is looked up in list. If it is not found, ID stays empty and
             // the dialog still opens.
-            int pos = grid.ActiveRow.FullIndex;
+            int pos = list.IndexOf(((GridRow)grid.ActiveRow).DataItem as sys_users);
             if (pos >= 0 && list.Count > pos)
             {
                 if (list[pos] != null)
@@ -101,8 +101,8 @@ namespace DoorKq.HR
         //删除
         protected override void OnDel()
         {
-            // Column 0 holds the check box. Row i is read from list[i], which assumes the grid
-            // rows stay in list order.
+            // Column 0 holds the check box. Each checked row's user is read from the row's
+            // bound data item, so the grid's sort order does not matter.
             int count = grid.PrimaryGrid.VisibleRowCount;
             string ids = string.Empty;
 
@@ -111,15 +111,16 @@ namespace DoorKq.HR
                 GridCell cell = grid.PrimaryGrid.GetCell(i, 0);
                 if (Encode.ConvertBoolean(cell.Value))
                 {
+                    sys_users user = (sys_users)cell.GridRow.DataItem;
                     // The built-in "admin" account is skipped silently, even if checked.
-                    if (list[i].userid != "admin")
+                    if (user.userid != "admin")
                     {
                         // This builds a comma-joined key list, e.g. "u1,u2". It is passed to
                         // DelUserList even when nothing is checked.
                         if (ids == string.Empty)
-                            ids = list[i].userid;
+                            ids = user.userid;
                         else
-                            ids = ids + "," + list[i].userid;
+                            ids = ids + "," + user.userid;
                     }
 
                 }
@@ -144,7 +145,7 @@ namespace DoorKq.HR
             ID = string.Empty;
             if (grid.ActiveRow == null)
                 return;
-            int pos = grid.ActiveRow.FullIndex;
+            int pos = list.IndexOf(((GridRow)grid.ActiveRow).DataItem as sys_users);
             if (pos >= 0 && list.Count > pos)
             {
                 if (list[pos] != null)
