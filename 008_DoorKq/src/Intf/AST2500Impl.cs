@@ -102,7 +102,7 @@ namespace DoorKq.Intf
         /// <summary>
         /// 指纹验证模式
         /// </summary>
-        public int pisVerify(int contextId, byte queryFeatureData, byte enrollTemplateData, byte updatedTemplateData, ref long updatedFlag)
+        public int pisVerify(int contextId, byte[] queryFeatureData, byte[] enrollTemplateData, byte[] updatedTemplateData, ref long updatedFlag)
         {
             return AST2500.pisVerify(contextId,queryFeatureData,enrollTemplateData,updatedTemplateData,ref updatedFlag);
         }
@@ -178,9 +178,12 @@ namespace DoorKq.Intf
         /// <summary>
         /// 设备控制
         /// </summary>
-        public int pisDeviceControl(int contextId, string strCmd, string strResult)
+        public int pisDeviceControl(int contextId, string strCmd, ref string strResult)
         {
-            return AST2500.pisDeviceControl(contextId,strCmd,strResult);
+            System.Text.StringBuilder result = new System.Text.StringBuilder(1024);
+            int ret = AST2500.pisDeviceControl(contextId, strCmd, result);
+            strResult = result.ToString();
+            return ret;
         }
         /// <summary>
         /// Forwards the enrollment buffer and returns the result as is.
@@ -189,7 +192,7 @@ namespace DoorKq.Intf
         {
             return AST2500.AST2500_ToFK(pEnrollData);
         }
-        public int AST2500_FromFK(byte pEnrollData)
+        public int AST2500_FromFK(byte[] pEnrollData)
         {
             return AST2500.AST2500_FromFK(pEnrollData);
         }

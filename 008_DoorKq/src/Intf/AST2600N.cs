@@ -22,7 +22,7 @@ namespace DoorKq.AST.SafeClockInf
         [DllImport(Dll)] public static extern int pisProcessImport(int contextId, ref byte[] importedImaBuffer, long imaWidth, long imaHeight, long imaRes, ref byte[] featureData);
         [DllImport(Dll)] public static extern int pisCreateTemplate(int contextId, byte[] featureData1, byte[] featureData2, byte[] featureData3, byte[] templateData);
         [DllImport(Dll)] public static extern int pisSetMatchParameter(int contextId, int rotationRange, int threshold);
-        [DllImport(Dll)] public static extern int pisVerify(int contextId, byte queryFeatureData, byte enrollTemplateData, byte updatedTemplateData, ref long updatedFlag);
+        [DllImport(Dll)] public static extern int pisVerify(int contextId, byte[] queryFeatureData, byte[] enrollTemplateData, byte[] updatedTemplateData, ref long updatedFlag);
         [DllImport(Dll)] public static extern int pisIdentify(int contextId, byte[] queryFeatureData, ref int identifiedTID, byte[] updatedTemplateData, ref int updatedFlag);
         [DllImport(Dll)] public static extern int pisVerifyTpl(int contextId, ref byte[] queryTemplateData, ref byte[] enrollTemplateData);
         [DllImport(Dll)] public static extern int pisIdentifyTpl(int contextId, ref byte[] queryTemplateData, ref long identifiedTID);
@@ -32,8 +32,8 @@ namespace DoorKq.AST.SafeClockInf
         [DllImport(Dll)] public static extern int pisGetAtTptArray(int contextId, int templateID, byte[] templateData);
         [DllImport(Dll)] public static extern int pisSetAtTptArray(int contextId, int templateID, byte[] templateData);
         [DllImport(Dll)] public static extern int pisClearTptArray(int contextId);
-        [DllImport(Dll)] public static extern int pisDeviceControl(int contextId, string strCmd, string strResult);
+        [DllImport(Dll)] public static extern int pisDeviceControl(int contextId, string strCmd, System.Text.StringBuilder strResult);
         [DllImport(Dll)] public static extern int AST2500_ToFK(byte[] pEnrollData);
-        [DllImport(Dll)] public static extern int AST2500_FromFK(byte pEnrollData);
+        [DllImport(Dll)] public static extern int AST2500_FromFK(byte[] pEnrollData);
     }
 }

@@ -85,11 +85,7 @@ namespace DoorKq.Intf
             return AST2600N.pisSetMatchParameter(contextId, rotationRange, threshold);
         }
 
-        /// <summary>
-        /// Unlike pisIdentify, the feature and template arguments here are single bytes rather than
-        /// arrays, and updatedFlag is a long; they are passed through exactly as declared.
-        /// </summary>
-        public int pisVerify(int contextId, byte queryFeatureData, byte enrollTemplateData, byte updatedTemplateData, ref long updatedFlag)
+        public int pisVerify(int contextId, byte[] queryFeatureData, byte[] enrollTemplateData, byte[] updatedTemplateData, ref long updatedFlag)
         {
             return AST2600N.pisVerify(contextId, queryFeatureData, enrollTemplateData, updatedTemplateData, ref  updatedFlag);
         }
@@ -134,13 +130,12 @@ namespace DoorKq.Intf
         {
             return AST2600N.pisClearTptArray(contextId);
         }
-        /// <summary>
-        /// strResult is a string passed by value, so anything the callee writes into it cannot
-        /// reach the caller through this signature.
-        /// </summary>
-        public int pisDeviceControl(int contextId, string strCmd, string strResult)
+        public int pisDeviceControl(int contextId, string strCmd, ref string strResult)
         {
-            return AST2600N.pisDeviceControl(contextId, strCmd, strResult);
+            System.Text.StringBuilder result = new System.Text.StringBuilder(1024);
+            int ret = AST2600N.pisDeviceControl(contextId, strCmd, result);
+            strResult = result.ToString();
+            return ret;
         }
 
         public int AST2500_ToFK(byte[] pEnrollData)
@@ -148,10 +143,7 @@ namespace DoorKq.Intf
             return AST2600N.AST2500_ToFK(pEnrollData);
         }
 
-        /// <summary>
-        /// Takes a single byte, while AST2500_ToFK takes an array.
-        /// </summary>
-        public int AST2500_FromFK(byte pEnrollData)
+        public int AST2500_FromFK(byte[] pEnrollData)
         {
          
             return AST2600N.AST2500_FromFK(pEnrollData);

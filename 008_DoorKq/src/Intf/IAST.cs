@@ -164,7 +164,7 @@ namespace DoorKq.Intf
         //[out] updateFlag: [0]: No update required.
         //                  [1]: The verified template is updated.
         // 
-        int pisVerify(int contextId, byte queryFeatureData, byte enrollTemplateData, byte updatedTemplateData, ref long updatedFlag);
+        int pisVerify(int contextId, byte[] queryFeatureData, byte[] enrollTemplateData, byte[] updatedTemplateData, ref long updatedFlag);
 
 
         //
@@ -279,7 +279,7 @@ namespace DoorKq.Intf
         //[in] idContext : device control context
         //[in] strCmd : input of a function.
         //[out] strResult : output of a function.
-        int pisDeviceControl(int contextId, string strCmd, string strResult);
+        int pisDeviceControl(int contextId, string strCmd, ref string strResult);
 
 
 
@@ -287,7 +287,7 @@ namespace DoorKq.Intf
         /// The array parameter must be allocated by the caller.
         /// </summary>
         int AST2500_ToFK(byte[] pEnrollData);
-        int AST2500_FromFK(byte pEnrollData);
+        int AST2500_FromFK(byte[] pEnrollData);
     }
 
 
