@@ -122,14 +122,6 @@ namespace DoorKq.KQ
             gridColumn8.Name = "dept_name";
             gridColumn8.ReadOnly = true;
             gridColumn8.Width = 150;
-            this.grid.PrimaryGrid.Columns.Add(gridColumn1);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn2);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn3);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn4);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn5);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn6);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn7);
-            this.grid.PrimaryGrid.Columns.Add(gridColumn8);
             this.grid.PrimaryGrid.DefaultVisualStyles.CellStyles.Default.Alignment = DevComponents.DotNetBar.SuperGrid.Style.Alignment.MiddleLeft;
             this.grid.PrimaryGrid.ShowRowGridIndex = true;
             // 
