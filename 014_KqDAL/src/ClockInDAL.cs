@@ -26,11 +26,13 @@ namespace KqDAL
 
         public string InsertEntities(IList<kq_clockin> list)
         {
+            string res = Utils.SetOpResult(true, string.Empty);
             foreach (kq_clockin entity in list)
             {
-                InsertEntity(entity);
+                res = InsertEntity(entity);
+                if (!flag) break;
             }
-            return string.Empty;
+            return res;
         }
 
 

@@ -132,7 +132,7 @@ namespace DoorKq.KQ
             }
             if(clockInList.Count>0)
             {
-                bll.InsertEntities(clockInList);
+                return ParseResult(bll.InsertEntities(clockInList));
             }
             return true;
         }
