@@ -178,11 +178,13 @@ namespace DoorKq.KQ
             if(mRule ==null)
             {
                 worker.ExecResult ="考勤规则未定义";
+                e.Result = worker.ExecResult;
                 return;
             }
             if (mShiftDef ==null)
             {
                 worker.ExecResult ="班次未定义";
+                e.Result = worker.ExecResult;
                 return;
             }
             
@@ -433,11 +435,11 @@ namespace DoorKq.KQ
             //先根据请假数据把相应班次进行修改
            InitCurShiftDef();
 
-           // A missing in- or out-punch counts the whole scheduled first period (inOutMin1) as
-           // late minutes.
+           // A missing in- or out-punch counts the day's first period left after leave (inOutMin21)
+           // as late minutes.
            if (inOutTimeInt[0] == 0 || inOutTimeInt[1] == 0)
            {
-               mReport.late_min = inOutMin1;
+               mReport.late_min = inOutMin21;
            }
            else
            {
@@ -458,7 +460,7 @@ namespace DoorKq.KQ
            {
                if (inOutTimeInt[2] == 0 || inOutTimeInt[3] == 0)
                {
-                   mReport.late_min += inOutMin2;
+                   mReport.late_min += inOutMin22;
                }
                else
                {
@@ -485,10 +487,10 @@ namespace DoorKq.KQ
             {
                 ot_int = inOutTimeInt[1] - shiftTimeInt[1];
             }
-            //如果第三次刷卡时间  >= 班次时间 + 弹性时间 ,说明有加班
-            if (inOutTimeInt[2] >= (shiftTimeInt[2] + mRule.overtime_limit))
+            //如果第四次刷卡时间  >= 班次时间 + 弹性时间 ,说明有加班
+            if (inOutTimeInt[3] >= (shiftTimeInt[3] + mRule.overtime_limit))
             {
-                ot_int += inOutTimeInt[2] - shiftTimeInt[2];
+                ot_int += inOutTimeInt[3] - shiftTimeInt[3];
             }
             mReport.ot_hour = CommonLib.Encode.ConvertDecimal(ot_int / 60m, 2);
             
@@ -511,6 +513,7 @@ namespace DoorKq.KQ
              int curLeaveMin = 0;
              foreach (kq_leave mLeave in curLeaveList)
              {
+                 curLeaveMin = 0;
                  // A leave whose begin time sorts after its end time is skipped. The "HH:mm"
                  // strings are zero-padded, so string order matches time order.
                  if (string.Compare(mLeave.begintime, mLeave.endtime) == 1)
@@ -541,7 +544,7 @@ namespace DoorKq.KQ
                      SetReportLeave(mReport, mLeave.leavetypeid, curLeaveMin);
                  }//请假开始时间在第一次上班时间后，结束时间在第一次下班时间后
                  else if (string.Compare(mLeave.begintime, curShiftDef.in_time1) > 0 &&
-           string.Compare(mLeave.endtime, curShiftDef.out_time1) > 0)
+           string.Compare(mLeave.endtime, curShiftDef.out_time1) > 0 && string.Compare(mLeave.begintime, curShiftDef.out_time1) < 0)
                  {
                      curLeaveMin += GetLeaveMin(mLeave.begintime, curShiftDef.out_time1);
                      sumLeaveMin += curLeaveMin;
@@ -702,7 +705,7 @@ namespace DoorKq.KQ
             }
             if (mRule.early_absence_limit>0)
             {
-                absDays += CommonLib.Encode.ConvertDecimal(earlyMin / CommonLib.Encode.ConvertInt(mRule.early_absence_limit), 2) * CommonLib.Encode.ConvertDecimal(mRule.early_absence_limit);
+                absDays += CommonLib.Encode.ConvertDecimal(earlyMin / CommonLib.Encode.ConvertInt(mRule.early_absence_limit), 2) * CommonLib.Encode.ConvertDecimal(mRule.early_absence_days);
             }
             // Absence is capped at one day per daily report.
             if (absDays > 1)
@@ -780,7 +783,11 @@ namespace DoorKq.KQ
                     }
                     else if (inOutTimeStr[2] == string.Empty)
                     {
-                        if (string.Compare(curTime, beginTime2) >= 0 && string.Compare(curTime, curShiftDef.out_time2) == -1)
+                        if (string.Compare(curTime, curShiftDef.in_time1) == 1 && string.Compare(curTime, endTime1) <= 0 && string.Compare(curTime, beginTime2) < 0)
+                        {
+                            inOutTimeStr[1] = curTime;
+                        }
+                        else if (string.Compare(curTime, beginTime2) >= 0 && string.Compare(curTime, curShiftDef.out_time2) == -1)
                         {
                             inOutTimeStr[2] = curTime;
                         }
@@ -824,7 +831,18 @@ namespace DoorKq.KQ
 
         private void DoWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            lblMsg.Text = "数据分析完成";
+            if (e.Error != null)
+            {
+                lblMsg.Text = e.Error.Message;
+            }
+            else if (e.Result != null)
+            {
+                lblMsg.Text = e.Result.ToString();
+            }
+            else
+            {
+                lblMsg.Text = "数据分析完成";
+            }
         }
         private void DoProgressChanged(object sender, ProgressChangedEventArgs e)
         {
