@@ -40,11 +40,13 @@ namespace KqDAL
 
         public string InsertEntities(IList<kq_leave> list)
         {
+            string res = Utils.SetOpResult(true, string.Empty);
             foreach (kq_leave entity in list)
             {
-                InsertEntity(entity);
+                res = InsertEntity(entity);
+                if (!flag) break;
             }
-            return string.Empty;
+            return res;
         }
 
         public IList<kq_leave_view> GetSqlList(string begindate,  string dept_sn, string emp_sid,string billID)

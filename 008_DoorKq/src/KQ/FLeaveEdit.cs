@@ -170,10 +170,9 @@ namespace DoorKq.KQ
                 }
             }
 
-            // All rows go in a single InsertEntities call; the method returns true regardless of
-            // its outcome.
+            // All rows go in a single InsertEntities call, and its outcome is returned.
             if (leaveList.Count > 0)
-                bll.InsertEntities(leaveList);
+                return ParseResult(bll.InsertEntities(leaveList));
 
             
 
