@@ -10,6 +10,7 @@ using Model;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using System.Collections;
+using System.Globalization;
 
 namespace DoorKq.KQ.Schedule
 {
@@ -176,8 +177,8 @@ namespace DoorKq.KQ.Schedule
                     kq_dept_schedule deptSchedule = new kq_dept_schedule();
                     deptSchedule.cycleid = cycleId;
                     deptSchedule.dept_sn = deptId;
-                    deptSchedule.start_date = this.dtstartdate.EditValue.ToString();
-                    deptSchedule.end_date = this.dtenddate.EditValue.ToString();
+                    deptSchedule.start_date = DateText(this.dtstartdate.EditValue);
+                    deptSchedule.end_date = DateText(this.dtenddate.EditValue);
 
                     deptScheduleList.Add(deptSchedule);
                 }
@@ -197,8 +198,8 @@ namespace DoorKq.KQ.Schedule
                     kq_emp_schedule empSchedule = new kq_emp_schedule();
                     empSchedule.cycleid = cycleId;
                     empSchedule.emp_no = Encode.ConvertInt(empId);
-                    empSchedule.start_date = this.dtstartdate.EditValue.ToString();
-                    empSchedule.end_date = this.dtenddate.EditValue.ToString();
+                    empSchedule.start_date = DateText(this.dtstartdate.EditValue);
+                    empSchedule.end_date = DateText(this.dtenddate.EditValue);
 
                     empScheduleList.Add(empSchedule);
                 }
@@ -223,8 +224,8 @@ namespace DoorKq.KQ.Schedule
                     kq_group_schedule groupSchedule = new kq_group_schedule();
                     groupSchedule.cycleid = cycleId;
                     groupSchedule.group_id = Encode.ConvertInt(this.vGroup.GetRowCellValue(i, "id"));
-                    groupSchedule.start_date = this.dtstartdate.EditValue.ToString();
-                    groupSchedule.end_date = this.dtenddate.EditValue.ToString();
+                    groupSchedule.start_date = DateText(this.dtstartdate.EditValue);
+                    groupSchedule.end_date = DateText(this.dtenddate.EditValue);
 
                     groupScheduleList.Add(groupSchedule);
                 }
@@ -243,8 +244,8 @@ namespace DoorKq.KQ.Schedule
         {
             // This keeps the "yyyy-MM-dd" part of the editor text. It throws if the value's text
             // is shorter than 10 characters.
-            string strStartDate = this.dtstartdate.EditValue.ToString().Substring(0, 10);
-            string strEndDate = this.dtenddate.EditValue.ToString().Substring(0, 10);
+            string strStartDate = DateText(this.dtstartdate.EditValue).Substring(0, 10);
+            string strEndDate = DateText(this.dtenddate.EditValue).Substring(0, 10);
 
             if (ScheduleType == "emp")
             {
@@ -360,6 +361,15 @@ namespace DoorKq.KQ.Schedule
             }
 
             return true;
+        }
+
+        private static string DateText(object value)
+        {
+            if (value is DateTime)
+            {
+                return ((DateTime)value).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+            }
+            return value.ToString();
         }
 
 
