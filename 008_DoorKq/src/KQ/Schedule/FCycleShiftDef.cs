@@ -533,7 +533,7 @@ namespace DoorKq.KQ.Schedule
 
         private void txtCycleNum_Properties_EditValueChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
         {
-            setCycleDetail();
+            this.BeginInvoke(new MethodInvoker(setCycleDetail));
         }
 
         private void vWeek_MouseUp(object sender, MouseEventArgs e)
