@@ -38,6 +38,7 @@ namespace DevComponents.DotNetBar.SuperGrid
     {
         public int FullIndex { get; set; }
         public object DataItem { get; set; }
+        public int DataItemIndex { get; set; }
     }
 
     public class GridColumn

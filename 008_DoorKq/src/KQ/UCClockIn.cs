@@ -94,10 +94,11 @@ namespace DoorKq.KQ
             // dialog when no row matches.
             ID = string.Empty;
             if (grid.ActiveRow == null) return;
-            int intRow = grid.ActiveRow.FullIndex;
-            // FullIndex is used directly as a position in list, so this only picks the right
-            // record while grid rows stay in the order ListToDataTable produced; the bounds check
-            // leaves ID empty when they differ.
+            GridRow activeRow = grid.ActiveRow as GridRow;
+            int intRow = activeRow != null ? activeRow.DataItemIndex : -1;
+            // DataItemIndex is the row's position in the bound table, which ListToDataTable built
+            // in list order, so it stays valid when the grid is sorted; the bounds check leaves
+            // ID empty when no record matches.
             if (intRow >= 0 && list.Count > intRow && list[intRow] != null)
             {
                 ID = list[intRow].sysid;
