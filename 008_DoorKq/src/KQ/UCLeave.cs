@@ -108,9 +108,8 @@ namespace DoorKq.KQ
             if (grid.ActiveRow == null)
                 return;
 
-            // FullIndex is used as an index into list, so grid rows must stay in the same order as
-            // list.
-            int iRowIndex = grid.ActiveRow.FullIndex;
+            // DataItemIndex is the row's position in the bound table, which was built in list order.
+            int iRowIndex = ((GridRow)grid.ActiveRow).DataItemIndex;
             if (iRowIndex >= 0 && list.Count > iRowIndex)
 	         {
                  if(list[iRowIndex] != null)
@@ -121,7 +120,7 @@ namespace DoorKq.KQ
             try
             {
                 dlg.ID = ID;
-                if(list[iRowIndex] != null)
+                if (iRowIndex >= 0 && list.Count > iRowIndex && list[iRowIndex] != null)
                     dlg.SetSelectedEmployee(list[iRowIndex].emp_sid, list[iRowIndex].emp_no, list[iRowIndex].emp_name, list[iRowIndex].dept_name);
                 if (dlg.ShowDialog() == DialogResult.OK)
                 {
