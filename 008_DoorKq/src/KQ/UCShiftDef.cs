@@ -17,6 +17,7 @@ namespace DoorKq.KQ
 
         private kq_shift_def mShiftDef = new kq_shift_def();
         private kq_rule mRule = new kq_rule();
+        private bool mShiftExists = false;
 
         public UCShiftDef()
         {
@@ -30,6 +31,7 @@ namespace DoorKq.KQ
         protected override void FormOnLoad()
         {
             mShiftDef = bll.GetEntity("1");
+            mShiftExists = mShiftDef != null;
             mRule = bllRule.GetEntity("1");
 
             if (mShiftDef == null)
@@ -116,7 +118,10 @@ namespace DoorKq.KQ
             bool b = true;
 
             UIHelper.SetEntityValue<kq_shift_def>(mShiftDef, gpShift);
-            b = UIHelper.ParseResult(bll.UpdateEntity(mShiftDef));
+            if (mShiftExists)
+                b = UIHelper.ParseResult(bll.UpdateEntity(mShiftDef));
+            else
+                b = mShiftExists = UIHelper.ParseResult(bll.InsertEntity(mShiftDef));
 
             UIHelper.SetEntityValue<kq_rule>(mRule, gpRule);
             // This runs after SetEntityValue so the radio choice decides day_swipe_times. If
@@ -130,8 +135,8 @@ namespace DoorKq.KQ
                 mRule.day_swipe_times = 4;
             }
 
-            // This overwrites b, so the method's result is the rule save's result alone.
-            b = UIHelper.ParseResult(bllRule.UpdateEntity(mRule));
+            // The method's result combines the rule save's result with the shift save's result.
+            b = UIHelper.ParseResult(bllRule.UpdateEntity(mRule)) && b;
 
             return b;
         }
@@ -141,7 +146,10 @@ namespace DoorKq.KQ
             bool b = true;
 
             UIHelper.SetEntityValue<kq_shift_def>(mShiftDef, gpShift);
-            b = UIHelper.ParseResult(bll.InsertEntity(mShiftDef));
+            if (mShiftExists)
+                b = UIHelper.ParseResult(bll.UpdateEntity(mShiftDef));
+            else
+                b = mShiftExists = UIHelper.ParseResult(bll.InsertEntity(mShiftDef));
 
             UIHelper.SetEntityValue<kq_rule>(mRule, gpRule);
             if (rbTwo.Checked)
@@ -153,7 +161,7 @@ namespace DoorKq.KQ
                 mRule.day_swipe_times = 4;
             }
 
-            b = UIHelper.ParseResult(bllRule.InsertEntity(mRule));
+            b = UIHelper.ParseResult(bllRule.InsertEntity(mRule)) && b;
 
             return b;
         }
