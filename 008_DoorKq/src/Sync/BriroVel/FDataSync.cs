@@ -291,7 +291,7 @@ namespace DoorKq.Sync.BriroVel
                     {
                         // The hex card number is converted to decimal text here too, the same way
                         // as in ImportEmployee.
-                        string cardNo = Convert.ToInt64(c.cardno, 16).ToString();
+                        string cardNo = String.IsNullOrEmpty(c.cardno) ? "" : Convert.ToInt64(c.cardno, 16).ToString();
                         bll_employee.UpdateCard(c.custcode, cardNo, c.cardstatus);
                     }
                 }
@@ -349,15 +349,26 @@ namespace DoorKq.Sync.BriroVel
 
             LogHelper.log(request.function + "--【请求参数：】" + JsonParams);
 
-            HttpHelper http = new HttpHelper(URL);
-            // Both the request body and the response are Base64 text wrapping UTF-8 JSON.
-            string txtparams = Convert.ToBase64String(Encoding.GetEncoding("UTF-8").GetBytes(JsonParams));
-            Stopwatch watch = new Stopwatch();
-            watch.Start();
-            string responseString = http.Post(txtparams);
-            watch.Stop();
-            LogHelper.log(request.function + "--响应时间为:【" + watch.ElapsedMilliseconds.ToString() + "】毫秒");
-            string response = Encoding.UTF8.GetString(Convert.FromBase64String(responseString));
+            string response;
+            try
+            {
+                HttpHelper http = new HttpHelper(URL);
+                // Both the request body and the response are Base64 text wrapping UTF-8 JSON.
+                string txtparams = Convert.ToBase64String(Encoding.GetEncoding("UTF-8").GetBytes(JsonParams));
+                Stopwatch watch = new Stopwatch();
+                watch.Start();
+                string responseString = http.Post(txtparams);
+                watch.Stop();
+                LogHelper.log(request.function + "--响应时间为:【" + watch.ElapsedMilliseconds.ToString() + "】毫秒");
+                response = Encoding.UTF8.GetString(Convert.FromBase64String(responseString));
+            }
+            catch (Exception ex)
+            {
+                string txt = request.function + "--【接口调用异常：】" + ex.Message;
+                LogHelper.log(txt);
+                invokeDownloadLog(txt);
+                return new CommonResponse();
+            }
             LogHelper.log(request.function + "--【响应参数：】" + response);
 
             CommonResponse responseVO = JsonConvert.DeserializeObject<CommonResponse>(response, jSetting);
