@@ -27,6 +27,16 @@ namespace HRDAL
                 return Utils.SetOpResult(false, "工号重复");
             }
 
+            if (!String.IsNullOrEmpty(m.card_no))
+            {
+                emp = dbContext.dic_employee.Where(t => t.card_no.Equals(m.card_no) && t.status.Equals("y")).FirstOrDefault();
+
+                if (emp != null)
+                {
+                    return Utils.SetOpResult(false, "卡号重复");
+                }
+            }
+
             return base.InsertEntity(m);
         }
 
