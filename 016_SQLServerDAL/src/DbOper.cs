@@ -212,7 +212,7 @@ namespace SQLServerDAL
         /// </summary>
         public bool CreateTable(string strSql)
         {
-            return (DbHelper.DbHelperSQL.ExecuteSql(strSql) > 0);
+            return (DbHelper.DbHelperSQL.ExecuteSql(strSql) != 0);
         }
 
         /// <summary>
@@ -270,7 +270,12 @@ namespace SQLServerDAL
                 sql = string.Format(sql, tableName, fieldName);
             }
 
-            return (DbHelper.DbHelperSQL.ExecuteSql(sql) > 0);
+            if (string.IsNullOrEmpty(sql))
+            {
+                return false;
+            }
+
+            return (DbHelper.DbHelperSQL.ExecuteSql(sql) != 0);
         }
 
         /// <summary>
