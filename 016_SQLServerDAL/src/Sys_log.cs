@@ -47,6 +47,7 @@ namespace SQLServerDAL
             strSql.Append(") values (");
             strSql.Append("@opercmd,@operobj,@operresult,@createtime,@operuser");
             strSql.Append(") ");
+            strSql.Append(";select SCOPE_IDENTITY()");
 
             SqlParameter[] parameters = {
 					new SqlParameter("@opercmd", SqlDbType.VarChar,32),
