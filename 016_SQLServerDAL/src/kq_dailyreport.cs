@@ -390,6 +390,30 @@ namespace SQLServerDAL
 				{
 					model.day_earlytimes=int.Parse(ds.Rows[0]["day_earlytimes"].ToString());
 				}
+				model.day_kq=ReadField(ds.Rows[0],"day_kq",model.day_kq);
+				model.day_absence=ReadField(ds.Rows[0],"day_absence",model.day_absence);
+				model.day_rest=ReadField(ds.Rows[0],"day_rest",model.day_rest);
+				model.day_ot=ReadField(ds.Rows[0],"day_ot",model.day_ot);
+				model.extend_ot=ReadField(ds.Rows[0],"extend_ot",model.extend_ot);
+				model.weekend_ot=ReadField(ds.Rows[0],"weekend_ot",model.weekend_ot);
+				model.holiday_ot=ReadField(ds.Rows[0],"holiday_ot",model.holiday_ot);
+				model.day_leave1=ReadField(ds.Rows[0],"day_leave1",model.day_leave1);
+				model.day_leave2=ReadField(ds.Rows[0],"day_leave2",model.day_leave2);
+				model.day_leave3=ReadField(ds.Rows[0],"day_leave3",model.day_leave3);
+				model.day_leave4=ReadField(ds.Rows[0],"day_leave4",model.day_leave4);
+				model.day_leave5=ReadField(ds.Rows[0],"day_leave5",model.day_leave5);
+				model.day_leave6=ReadField(ds.Rows[0],"day_leave6",model.day_leave6);
+				model.day_leave7=ReadField(ds.Rows[0],"day_leave7",model.day_leave7);
+				model.day_leave8=ReadField(ds.Rows[0],"day_leave8",model.day_leave8);
+				model.day_leave9=ReadField(ds.Rows[0],"day_leave9",model.day_leave9);
+				model.day_leave10=ReadField(ds.Rows[0],"day_leave10",model.day_leave10);
+				model.day_leave11=ReadField(ds.Rows[0],"day_leave11",model.day_leave11);
+				model.day_leave12=ReadField(ds.Rows[0],"day_leave12",model.day_leave12);
+				model.day_leave13=ReadField(ds.Rows[0],"day_leave13",model.day_leave13);
+				model.day_leave14=ReadField(ds.Rows[0],"day_leave14",model.day_leave14);
+				model.day_leave15=ReadField(ds.Rows[0],"day_leave15",model.day_leave15);
+				model.day_leak=ReadField(ds.Rows[0],"day_leak",model.day_leak);
+				model.status=ReadField(ds.Rows[0],"status",model.status);
 																																																																																							model.remark=ds.Rows[0]["remark"].ToString();
 																						return model;
 			}
@@ -397,6 +421,17 @@ namespace SQLServerDAL
 			{
 				return null;
 			}
+		}
+
+		private static T ReadField<T>(DataRow row, string column, T current)
+		{
+			object value = row[column];
+			if (value == null || value == DBNull.Value || value.ToString() == "")
+			{
+				return current;
+			}
+			Type type = Nullable.GetUnderlyingType(typeof(T)) ?? typeof(T);
+			return (T)Convert.ChangeType(value, type);
 		}
 
 		/// <summary>
