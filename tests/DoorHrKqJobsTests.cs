@@ -80,25 +80,26 @@ namespace DoorKq.Tests
         }
 
         [Fact]
-        public void Copy_door_settings_adds_the_missing_time_slots_to_the_chosen_controllers()
+        public void Copy_door_settings_adds_the_missing_time_slots_to_the_chosen_or_else_the_focused_controllers()
         {
             AddMac(331); AddMac(332); AddMac(333); AddMac(334);
             AddMacTime(331, 1, "早");
             AddMacTime(331, 2, "晚");
             AddMacTime(332, 2, "夜");
             IList<string> progress = null;
-            Ui(host =>
-            {
-                UCMacTime uc = Screen<UCMacTime>(host);
-                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "331");
-                Call(uc, "btnCopy_ItemClick", null, null);
-            }, f =>
+            // 第一次勾选 332、333；第二次不勾选，只有焦点行 334
+            bool focusOnly = false;
+            Func<Form, Action> modal = f =>
             {
                 if (f is FMacSelect) return () =>
                 {
                     GridControl grid = Find<GridControl>(f, "grdMac");
-                    Check(grid, "mac_no", 332);
-                    Check(grid, "mac_no", 333);
+                    if (focusOnly) Focus(grid, "mac_no", 334);
+                    else
+                    {
+                        Check(grid, "mac_no", 332);
+                        Check(grid, "mac_no", 333);
+                    }
                     Confirm(f);
                 };
                 if (f is FMacProgress && Find<Button>(f, "btnCancel").Enabled) return () =>
@@ -107,7 +108,14 @@ namespace DoorKq.Tests
                     Find<Button>(f, "btnCancel").PerformClick();
                 };
                 return null;
-            });
+            };
+            Action<Form> copy = host =>
+            {
+                UCMacTime uc = Screen<UCMacTime>(host);
+                Choose(Get<ComboBoxEdit>(uc, "cbMac"), "331");
+                Call(uc, "btnCopy_ItemClick", null, null);
+            };
+            Ui(copy, modal);
 
             Func<int, string[]> slots = mac => new BLL.mj_mactime().GetModelList(" mac_no=" + mac).OrderBy(m => m.mactime_sn).Select(m => m.mactime_sn + m.name).ToArray();
             Assert.Equal(new[] { "1早", "2夜" }, slots(332));
@@ -116,6 +124,9 @@ namespace DoorKq.Tests
             Assert.Equal(new[] { "1早", "2晚" }, slots(331));
             // 复制后上传到所选设备（模拟目录中没有这两台：连接失败）
             Assert.Contains(string.Format(UIHelper.ResultMsg(), 333, LangConsts.ConnectMacFail), progress);
+            focusOnly = true;
+            Ui(copy, modal);
+            Assert.Equal(new[] { "1早", "2晚" }, slots(334));
         }
 
         [Fact]
@@ -210,13 +221,18 @@ namespace DoorKq.Tests
         }
 
         [Fact]
-        public void ImportEmpPhoto_saves_photos_matched_by_emp_no_resized_and_lists_the_unmatched()
+        public void ImportEmpPhoto_saves_photos_matched_by_emp_no_or_name_resized_and_lists_the_unmatched()
         {
             AddEmp(4901, "郑七", "");
+            AddEmp(4902, "Tom", "");
             string dir = Path.Combine(Path.GetTempPath(), "photos" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             using (Bitmap b = new Bitmap(800, 1000)) b.Save(Path.Combine(dir, "4901.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             using (Bitmap b = new Bitmap(20, 20)) b.Save(Path.Combine(dir, "4999.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+            // 按姓名匹配：文件名的大小写与姓名相同
+            string byName = Path.Combine(dir, "name");
+            Directory.CreateDirectory(byName);
+            using (Bitmap b = new Bitmap(20, 20)) b.Save(Path.Combine(byName, "Tom.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
             string saved = UIHelper.EmployeeImagePath() + "4901.jpg";
             File.Delete(saved);
             List<string> lines = null;
@@ -226,10 +242,14 @@ namespace DoorKq.Tests
                 Find<ComboBoxEdit>(f, "cbPhotoName").SelectedIndex = 0;
                 Confirm(f);
                 lines = Find<ListBoxControl>(f, "txtList").Items.Cast<object>().Select(o => o.ToString()).ToList();
+                Find<ButtonEdit>(f, "photoDir").Text = byName;
+                Find<ComboBoxEdit>(f, "cbPhotoName").SelectedIndex = 2;
+                Confirm(f);
             } : (Action)null);
 
             using (Image img = Image.FromStream(new MemoryStream(File.ReadAllBytes(saved)))) Assert.Equal(new Size(480, 600), img.Size);
             Assert.Equal("4901", new BLL.dic_employee().GetModel(4901).photopath);
+            Assert.Equal("4902", new BLL.dic_employee().GetModel(4902).photopath);
             Assert.Contains("4999.jpg:" + LangConsts.EmpNotFound, lines);
         }
 

@@ -68,12 +68,13 @@ namespace DoorKq.Tests
         }
 
         [Fact]
-        public void BK_screen_adds_a_manual_clock_in_for_the_checked_employees_and_refuses_a_missing_time()
+        public void BK_screen_adds_a_manual_clock_in_for_the_checked_employees_deletes_a_checked_one_and_refuses_a_missing_time()
         {
             string dept = AddDept("补卡部");
             AddEmp(1791, "甲一", dept);
             AddEmp(1792, "乙二", dept);
             int shown = -1;
+            string[] saved = null, left = null;
             Main(m =>
             {
                 UCBK uc = Open<UCBK>(m, "DoorKq.KQ.UCBK");
@@ -89,13 +90,18 @@ namespace DoorKq.Tests
                 Get<DateEdit>(uc, "dtenddate").EditValue = "2026-03-02";
                 Click(uc, "btnTopSearch_Click");
                 shown = Get<GridControl>(uc, "grdBK").Rows.Count;
+                new BLL.dic_emp_tmp().Add("1791,1792");
+                saved = Rows(new BLL.mj_swipetime().GetCustomList("")).Select(r => string.Join(" ", r["emp_no"], r["swipetime"], r["operuser"], r["status"], r["remark"])).ToArray();
+                // 删除勾选的一条补卡记录
+                Check(Get<GridControl>(uc, "grdBK"), "emp_no", 1792);
+                Call(uc, "OnDel");
+                left = Rows(new BLL.mj_swipetime().GetCustomList("")).Select(r => r["emp_no"].ToString()).ToArray();
             });
 
-            new BLL.dic_emp_tmp().Add("1791,1792");
-            Assert.Equal(new[] { "1791 2026-03-02 08:30:00 admin b 忘带卡", "1792 2026-03-02 08:30:00 admin b 忘带卡" },
-                Rows(new BLL.mj_swipetime().GetCustomList("")).Select(r => string.Join(" ", r["emp_no"], r["swipetime"], r["operuser"], r["status"], r["remark"])).ToArray());
+            Assert.Equal(new[] { "1791 2026-03-02 08:30:00 admin b 忘带卡", "1792 2026-03-02 08:30:00 admin b 忘带卡" }, saved);
+            Assert.Equal(new[] { "1791" }, left);
             Assert.Equal(2, shown);
-            Assert.Equal(new[] { LangConsts.PleaseSelectEmployee, LangConsts.PleaseInputClockInTime }, messages);
+            Assert.Equal(new[] { LangConsts.PleaseSelectEmployee, LangConsts.PleaseInputClockInTime, LangConsts.MsgAnswerBeforeDelete }, messages);
         }
 
         [Fact]

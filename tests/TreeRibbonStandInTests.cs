@@ -27,14 +27,18 @@ namespace DoorKq.Tests
         }
 
         [Fact]
-        public void Language_switch_renames_the_function_tree_and_the_status_bar_each_time()
+        public void Language_switch_closes_the_open_screens_and_renames_the_function_tree_and_the_status_bar_each_time()
         {
             string lang = LangConsts.CurrentLanguage();
             string[] en = null, zh = null;
+            UserControl[] screens = null;
             try
             {
                 Main(m =>
                 {
+                    // 切换语言时关闭主面板中打开的每个界面
+                    Open<UserControl>(m, "DoorKq.SYS.UCRole");
+                    screens = Get<Control>(m, "pnlOwner").Controls.OfType<UserControl>().ToArray();
                     TreeView tree = Get<TreeList>(m, "tvMenu").Controls.OfType<TreeView>().First();
                     Func<string[]> shown = () => new[] { Nodes(tree.Nodes).First(n => (string)((TreeListNode)n.Tag).GetValue("ID") == "DoorKq.SYS.UCRole").Text }
                         .Concat(Get<RibbonStatusBar>(m, "ribbonStatusBar1").Items.Cast<ToolStripItem>().Where((item, i) => i % 2 == 0 || i == 5).Select(item => item.Text)).ToArray();
@@ -45,6 +49,8 @@ namespace DoorKq.Tests
                 });
             }
             finally { LangConsts.SetCurrentLanguage(lang); }
+            Assert.Equal(2, screens.Length);
+            Assert.All(screens, c => Assert.True(c.IsDisposed));
             Assert.Equal(new[] { "Roles", "User:", "Role:", "Status:", "Normal", "Database:" }, en);
             Assert.Equal(new[] { "角色管理", "用户:", "角色:", "状态:", "正常", "数据库:" }, zh);
         }

@@ -95,7 +95,7 @@ namespace DoorKq.Tests
 
         #region 校园数据同步
         [Fact]
-        public void DataSync_brings_depts_people_cards_and_photos_from_the_campus_stand_in_and_then_only_what_changed()
+        public void DataSync_brings_depts_people_cards_and_photos_from_the_campus_stand_in_then_only_what_changed_and_logs_a_stopped_service()
         {
             string campus = Path.Combine(Path.GetTempPath(), "campus" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(campus, "photo"));
@@ -141,6 +141,9 @@ namespace DoorKq.Tests
             {
                 server.Kill();
             }
+            // 服务已停：同步记下接口异常，程序不退出
+            server.WaitForExit();
+            Sync(false, new[] { "rgdept" }, "【接口调用异常：】");
         }
 
         /// <summary>在 FDataSync 中选全量或增量与下载项目，按确定，等日志中出现 expected 各句</summary>
