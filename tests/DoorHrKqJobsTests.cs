@@ -40,7 +40,7 @@ namespace DoorKq.Tests
         {
         }
 
-        #region 门禁：设备时段 (#29, #33, #35)
+        #region 门禁：设备时段
         [Fact]
         public void MacTime_screen_adds_edits_and_deletes_a_controllers_time_slot_and_refuses_a_repeated_number()
         {
@@ -155,7 +155,7 @@ namespace DoorKq.Tests
         }
         #endregion
 
-        #region 人事 (#42, #46, #48, #49; #58 in UserAndSyncTests)
+        #region 人事
         [Fact]
         public void Dept_screen_saves_with_pinyin_and_refuses_to_delete_a_dept_with_children_or_employees()
         {
@@ -291,7 +291,7 @@ namespace DoorKq.Tests
         }
         #endregion
 
-        #region 考勤 (#64, #74–#77)
+        #region 考勤
         [Fact]
         public void Rule_dialog_saves_a_new_rule_with_its_weekday_flags()
         {

@@ -15,7 +15,7 @@ using Xunit;
 
 namespace DoorKq.Tests
 {
-    // 为本版写的界面中的错（issue 24）：员工保存后删除、角色可授权的功能、再次打开时的列表、同步的照片
+    // 界面中的错：员工保存后删除、角色可授权的功能、再次打开时的列表、同步的照片
     [Collection("SqlServer")]
     public class ScreenFaultTests : UiJobs
     {

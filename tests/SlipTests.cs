@@ -20,7 +20,7 @@ using Xunit;
 namespace DoorKq.Tests
 {
     /// <summary>
-    /// 界面布局（resx 中的布局值）与已修补的小错：每个测试在修补前失败
+    /// 界面布局（resx 中的布局值）与设备、排班操作中的小错
     /// </summary>
     [Collection("SqlServer")]
     public class SlipTests : UiJobs

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace DoorKq.Tests
 {
-    // 主窗口的功能树与状态栏随语言切换、部门下拉树的 +/-、窗口打开时宽度下功能区的全部命令（issue 23 第 3、4、6 项）
+    // 主窗口的功能树与状态栏随语言切换、部门下拉树的 +/-、窗口打开时宽度下功能区的全部命令
     [Collection("SqlServer")]
     public class TreeRibbonStandInTests : UiJobs
     {
