@@ -40,12 +40,12 @@ namespace KqBLL
         }
 
         /// <summary>
-        /// Returns stored report rows for one emp_sid. The overload below takes emp_no and dept_sn
-        /// and returns view rows.
+        /// Returns stored report rows for one emp_no. The overload below also takes dept_sn and
+        /// returns view rows.
         /// </summary>
-        public IList<kq_dailyreport> GetList(string emp_sid, string begindate, string enddate)
+        public IList<kq_dailyreport> GetList(string emp_no, string begindate, string enddate)
         {
-            return dal.GetList(emp_sid, begindate, enddate);
+            return dal.GetList(emp_no, begindate, enddate);
         }
 
         public IList<Kq_dailyreport_view> GetList(string emp_no, string dept_sn, string begindate, string enddate)

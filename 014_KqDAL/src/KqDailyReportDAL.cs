@@ -24,9 +24,9 @@ namespace KqDAL
             return dbContext.kq_dailyreport.Where(t => t.emp_sid == emp_sid&&t.kq_date==kq_date).FirstOrDefault();
         }
 
-        public IList<kq_dailyreport> GetList(string emp_sid,string begindate,string enddate)
+        public IList<kq_dailyreport> GetList(string emp_no,string begindate,string enddate)
         {
-            return dbContext.kq_dailyreport.Where(t => t.emp_no.CompareTo(emp_sid) == 0
+            return dbContext.kq_dailyreport.Where(t => t.emp_no.CompareTo(emp_no) == 0
                                                   && t.kq_date.CompareTo(begindate) >= 0
                                                   && t.kq_date.CompareTo(enddate) <= 0).ToList();
         }
