@@ -137,10 +137,10 @@ namespace AccessDAL
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>
-		public bool DeleteList(string group_snlist )
+		public bool DeleteList(string sysidlist )
 		{
 			StringBuilder idList=new StringBuilder();
-			foreach (string item in (group_snlist ?? "").Split(','))
+			foreach (string item in (sysidlist ?? "").Split(','))
 			{
 				int id;
 				if (int.TryParse(item.Trim(), out id))

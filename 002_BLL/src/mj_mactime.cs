@@ -53,11 +53,9 @@ namespace BLL
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>
-		public bool DeleteList(string mactime_snlist )
+		public bool DeleteList(string sysidlist )
 		{
-			// The list passed here is named as mactime_sn values and goes to the data layer
-			// unchanged.
-			return dal.DeleteList(mactime_snlist );
+			return dal.DeleteList(sysidlist );
 		}
 
 		/// <summary>

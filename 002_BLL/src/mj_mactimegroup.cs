@@ -48,11 +48,11 @@ namespace BLL
 			return dal.Delete(sysid);
 		}
 		/// <summary>
-		/// The group list string is passed through unchanged to the data layer.
+		/// 批量删除数据
 		/// </summary>
-		public bool DeleteList(string group_snlist)
+		public bool DeleteList(string sysidlist)
 		{
-			return dal.DeleteList(group_snlist);
+			return dal.DeleteList(sysidlist);
 		}
 		/// <summary>
 		/// 得到一个对象实体

@@ -53,11 +53,9 @@ namespace BLL
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>
-		public bool DeleteList(string match_snlist )
+		public bool DeleteList(string sysidlist )
 		{
-			// The list passed here is named as match_sn values, not sysid, and it goes to the data
-			// layer unchanged.
-			return dal.DeleteList(match_snlist );
+			return dal.DeleteList(sysidlist );
 		}
 
 		/// <summary>
