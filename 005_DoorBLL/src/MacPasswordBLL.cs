@@ -5,15 +5,14 @@ using DoorDAL;
 namespace DoorBLL
 {
     /// <summary>
-    /// Keypad password records; despite its name, the GetEntity parameter is this table's integer
-    /// key.
+    /// Keypad password records; GetEntity takes this table's key.
     /// </summary>
     public class MacPasswordBLL
     {
         MacPasswordDAL dal = new MacPasswordDAL();
-        public mj_macpassword GetEntity(int mactime_sn)
+        public mj_macpassword GetEntity(int macpwd_sn)
         {
-            return dal.GetEntity(mactime_sn);
+            return dal.GetEntity(macpwd_sn);
         }
         public IList<mj_macpassword> GetList()
         {

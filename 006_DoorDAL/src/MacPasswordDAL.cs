@@ -9,9 +9,9 @@ namespace DoorDAL
 {
     public class MacPasswordDAL:DALCommon<mj_macpassword,DoorEntities>
     {
-        public mj_macpassword GetEntity(int mactime_sn)
+        public mj_macpassword GetEntity(int macpwd_sn)
         {
-            return dbContext.mj_macpassword.Find(mactime_sn);
+            return dbContext.mj_macpassword.Find(macpwd_sn);
         }
         public IList<mj_macpassword> GetList()
         {
