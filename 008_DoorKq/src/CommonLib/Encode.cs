@@ -316,8 +316,8 @@ namespace CommonLib
         {
             // Code page 936 counts each Chinese character as two bytes and each ASCII character as
             // one, which is the width rule this method relies on.
-            System.Text.Encoding utf8 = System.Text.Encoding.GetEncoding(936);
-            int i = utf8.GetByteCount(str);
+            System.Text.Encoding gbk = System.Text.Encoding.GetEncoding(936);
+            int i = gbk.GetByteCount(str);
 
             if (i > len)
             {
@@ -329,19 +329,17 @@ namespace CommonLib
                 while (i > len)
                 {
                     str = str.Substring(0, str.Length - 1);
-                    i = utf8.GetByteCount(str);
+                    i = gbk.GetByteCount(str);
                 }
                 str += "...";
             }
-            string H = str;
-            return H;
+            return str;
         }
 
         public static int StringLength(string str)
         {
-            System.Text.Encoding utf8 = System.Text.Encoding.GetEncoding(936);
-            int i = utf8.GetByteCount(str);
-            return i;
+            System.Text.Encoding gbk = System.Text.Encoding.GetEncoding(936);
+            return gbk.GetByteCount(str);
         }
 
         ///<summary>
