@@ -97,18 +97,18 @@ namespace DoorKq.Common
             if (MacOperType == TMacOperType.otUploadMacTime)
             {
                 PASSCTRLTIME info = new PASSCTRLTIME();
-                info.mPassCtrlTime = new PASSTIME[7];
+                info.mPassCtrlTime = new PASSTIME[GlobalConstants.MAX_PASSCTRL_COUNT];
                 foreach (Model.mj_mactime m in new BLL.mj_mactime().GetModelList(where))
                 {
                     // 第0项为星期日(第7天)，第1-6项为星期一至六；使用全局时间时七天相同
                     string[] starts = { m.starttime7, m.starttime1, m.starttime2, m.starttime3, m.starttime4, m.starttime5, m.starttime6 };
                     string[] ends = { m.endtime7, m.endtime1, m.endtime2, m.endtime3, m.endtime4, m.endtime5, m.endtime6 };
-                    for (int i = 0; i < 7; i++)
+                    for (int i = 0; i < GlobalConstants.MAX_PASSCTRL_COUNT; i++)
                     {
                         SetPassTime(ref info.mPassCtrlTime[i], m.isuseglobal ? m.gstarttime : starts[i], m.isuseglobal ? m.gendtime : ends[i]);
                     }
                     byte[] arr = StructToBytes(info);
-                    if (FKAttendHelper.SetPassTime(FKAttendHelper.CurHandleIndex, m.mactime_sn, arr, arr.Length) == 1)
+                    if (FKAttendHelper.SetPassTime(FKAttendHelper.CurHandleIndex, m.mactime_sn, arr, arr.Length) == R_S.RUN_SUCCESS)
                     {
                         count++;
                     }
@@ -121,7 +121,7 @@ namespace DoorKq.Common
                 {
                     info.GroupPassID = new byte[] { (byte)m.mactime_sn1, (byte)m.mactime_sn2, (byte)m.mactime_sn3 };
                     byte[] arr = StructToBytes(info);
-                    if (FKAttendHelper.FK_SetGroupPassTime(FKAttendHelper.CurHandleIndex, m.group_sn, arr, arr.Length) == 1)
+                    if (FKAttendHelper.FK_SetGroupPassTime(FKAttendHelper.CurHandleIndex, m.group_sn, arr, arr.Length) == R_S.RUN_SUCCESS)
                     {
                         count++;
                     }
@@ -131,7 +131,7 @@ namespace DoorKq.Common
             {
                 // 设备上只有一张10项的组合表：第 match_sn 项为所含时区组号依次连成的数，如组1、组2为12
                 GROUPMATCHINFO info = new GROUPMATCHINFO();
-                info.GroupMatch = new short[10];
+                info.GroupMatch = new short[GlobalConstants.MAX_GROUPMATCHINFO_COUNT];
                 IList<Model.mj_unlockmatch> list = new BLL.mj_unlockmatch().GetModelList(where);
                 foreach (Model.mj_unlockmatch m in list)
                 {
@@ -146,7 +146,7 @@ namespace DoorKq.Common
                     info.GroupMatch[m.match_sn - 1] = Convert.ToInt16(match);
                 }
                 byte[] arr = StructToBytes(info);
-                if (FKAttendHelper.FK_SetGroupMatch(FKAttendHelper.CurHandleIndex, arr, arr.Length) == 1)
+                if (FKAttendHelper.FK_SetGroupMatch(FKAttendHelper.CurHandleIndex, arr, arr.Length) == R_S.RUN_SUCCESS)
                 {
                     count = list.Count;
                 }
@@ -169,7 +169,7 @@ namespace DoorKq.Common
                     {
                         info.UserPassID[i] = (byte)Encode.ConvertInt(sns[i]);
                     }
-                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), Encode.ConvertInt(p.timegroup), FKAttendHelper.ConvertMarshalStructureToString(info)) == 1)
+                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), Encode.ConvertInt(p.timegroup), FKAttendHelper.ConvertMarshalStructureToString(info)) == R_S.RUN_SUCCESS)
                     {
                         count++;
                     }
@@ -184,7 +184,7 @@ namespace DoorKq.Common
                 string st = FKAttendHelper.ConvertMarshalStructureToString(info);
                 foreach (Model.dic_employee emp in empList)
                 {
-                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), 0, st) == 1)
+                    if (FKAttendHelper.SetUserPassTimeWithString(emp.emp_no.ToString(), 0, st) == R_S.RUN_SUCCESS)
                     {
                         count++;
                     }
@@ -272,7 +272,7 @@ namespace DoorKq.Common
             else if (MacOperType == TMacOperType.otUploadManager || MacOperType == TMacOperType.otClearManager)
             {
                 // 设备权限：0 用户，1 管理员（UIHelper.FillEmpTypeList）；改该员工在设备上的每条登记
-                int power = MacOperType == TMacOperType.otUploadManager ? 1 : 0;
+                int power = MacOperType == TMacOperType.otUploadManager ? (int)enumMachinePrivilege.MP_ALL : (int)enumMachinePrivilege.MP_NONE;
                 foreach (Model.dic_employee emp in empList)
                 {
                     bool isModified = false;
@@ -321,18 +321,18 @@ namespace DoorKq.Common
             else if (MacOperType == TMacOperType.otImportUInoutRecord)
             {
                 // 打不开数据文件时为-1
-                count = FKAttendHelper.USBLoadGeneralLogDataFromFile(FileName) == 1 ? SaveInoutRecord(0) : -1;
+                count = FKAttendHelper.USBLoadGeneralLogDataFromFile(FileName) == R_S.RUN_SUCCESS ? SaveInoutRecord(0) : -1;
             }
             else if (MacOperType == TMacOperType.otImportUTemplate)
             {
                 count = -1;
                 FKAttendHelper.SetUSBModel();
-                if (FKAttendHelper.USBReadAllEnrollDataFromFile(FileName) == 1)
+                if (FKAttendHelper.USBReadAllEnrollDataFromFile(FileName) == R_S.RUN_SUCCESS)
                 {
                     int emp_no = 0, fpindex = 0, power = 0, pwd = 0, enable = 0;
                     string emp_name = string.Empty;
                     count = 0;
-                    while (FKAttendHelper.USBGetOneEnrollData(ref emp_no, ref fpindex, ref power, FKAttendHelper.mbytCurEnrollData, ref pwd, ref enable, ref emp_name) == 1)
+                    while (FKAttendHelper.USBGetOneEnrollData(ref emp_no, ref fpindex, ref power, FKAttendHelper.mbytCurEnrollData, ref pwd, ref enable, ref emp_name) == R_S.RUN_SUCCESS)
                     {
                         SaveFpData(emp_no, fpindex, power, emp_name);
                         count++;
@@ -345,7 +345,7 @@ namespace DoorKq.Common
                 if (FKAttendHelper.ReadAllUserID())
                 {
                     int emp_no = 0, fpindex = 0, power = 0, pwd = 0, enable = 0;
-                    while (FKAttendHelper.GetAllUserID(ref emp_no, ref fpindex, ref power, ref enable) == 1)
+                    while (FKAttendHelper.GetAllUserID(ref emp_no, ref fpindex, ref power, ref enable) == R_S.RUN_SUCCESS)
                     {
                         string emp_name = string.Empty;
                         if (FKAttendHelper.GetEnrollData(emp_no, fpindex, ref power, FKAttendHelper.mbytCurEnrollData, ref pwd))
@@ -378,7 +378,7 @@ namespace DoorKq.Common
         /// </summary>
         private static byte[] FpDataFromDb(byte[] src)
         {
-            byte[] dest = new byte[Math.Max(src.Length / 5 * 4, 1680)];
+            byte[] dest = new byte[Math.Max(src.Length / 5 * 4, FKAttendHelper.FP_DATA_SIZE)];
             byte[] item = new byte[4];
             for (int i = 0; i < src.Length / 5; i++)
             {
@@ -406,7 +406,7 @@ namespace DoorKq.Common
         /// </summary>
         private static byte[] PassCardData(string text, bool isCard)
         {
-            byte[] data = new byte[40];
+            byte[] data = new byte[FKAttendHelper.PWD_DATA_SIZE];
             byte[] buf = new byte[32];
             if (FKAttendHelper.curMac.mac_type == "M9")
             {

@@ -41,7 +41,7 @@ namespace DoorKq.Door
             int count = 0;
             for (int sn = 1; sn <= 50; sn++)
             {
-                if (FKAttendHelper.GetPassTime(sn, arr, size) != 1)
+                if (FKAttendHelper.GetPassTime(sn, arr, size) != R_S.RUN_SUCCESS)
                 {
                     continue;
                 }
@@ -49,9 +49,9 @@ namespace DoorKq.Door
                 IList<string> times = new List<string>();
                 bool isSet = false;
                 // 第0项为星期日，按星期一至日列出
-                for (int i = 1; i <= 7; i++)
+                for (int i = 1; i <= GlobalConstants.MAX_PASSCTRL_COUNT; i++)
                 {
-                    PASSTIME t = info.mPassCtrlTime[i % 7];
+                    PASSTIME t = info.mPassCtrlTime[i % GlobalConstants.MAX_PASSCTRL_COUNT];
                     isSet = isSet || t.StartHour + t.StartMinute + t.EndHour + t.EndMinute > 0;
                     times.Add(string.Format("{0:00}:{1:00}-{2:00}:{3:00}", t.StartHour, t.StartMinute, t.EndHour, t.EndMinute));
                 }
@@ -72,7 +72,7 @@ namespace DoorKq.Door
             int count = 0;
             for (int sn = 1; sn <= 5; sn++)
             {
-                if (FKAttendHelper.GetGroupPassTime(sn, arr, size) != 1 || (arr[0] | arr[1] | arr[2]) == 0)
+                if (FKAttendHelper.GetGroupPassTime(sn, arr, size) != R_S.RUN_SUCCESS || (arr[0] | arr[1] | arr[2]) == 0)
                 {
                     continue;
                 }
@@ -88,7 +88,7 @@ namespace DoorKq.Door
             int size = Marshal.SizeOf(typeof(GROUPMATCHINFO));
             byte[] arr = new byte[size];
             int count = 0;
-            if (FKAttendHelper.GetGroupMatch(arr, size) == 1)
+            if (FKAttendHelper.GetGroupMatch(arr, size) == R_S.RUN_SUCCESS)
             {
                 GROUPMATCHINFO info = (GROUPMATCHINFO)FKAttendHelper.ConvertByteArrayToStructure(arr, typeof(GROUPMATCHINFO));
                 for (int i = 0; i < info.GroupMatch.Length; i++)
