@@ -122,8 +122,8 @@ namespace DoorKq.Door
 
             iReadLen = abytSrc.Length / 5; //每5个字节表示4个字节的数据
             iSaveLen = iReadLen * 4;
-            if (iSaveLen < 1680)
-                iSaveLen = 1680; //获取数据字节长度
+            if (iSaveLen < FKAttendHelper.FP_DATA_SIZE)
+                iSaveLen = FKAttendHelper.FP_DATA_SIZE; //获取数据字节长度
             bytSaveBuf4 = new byte[iSaveLen];
             for (i = 0; i < iReadLen; i++) //转换4字节存储格式
             {
@@ -186,7 +186,7 @@ namespace DoorKq.Door
                     {
                         while (true)
                         {
-                            pszEnrollData = new string(' ', 20080);
+                            pszEnrollData = new string(' ', FKAttendHelper.FACE_DATA_SIZE);
                             pszEmpName = new string(' ', 256);
                             isAdd = false;
                             if (FKAttendHelper.USBGetOneEnrollData(ref iManageNo, ref iEnrollNo, ref iMachinePrivilege, FKAttendHelper.mbytCurEnrollData,
@@ -206,22 +206,22 @@ namespace DoorKq.Door
 
                                         if (iEnrollNo == 10 || iEnrollNo == 11) //读取ID卡数据
                                         {
-                                            byte[] tmpBuffer = new byte[40];
-                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 40);
+                                            byte[] tmpBuffer = new byte[FKAttendHelper.PWD_DATA_SIZE];
+                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.PWD_DATA_SIZE);
                                             mFpData.fpdata = Convert.ToBase64String(tmpBuffer);//将二进制数据转换为base64字符串
                                         }
                                         else if (iEnrollNo >= 0 && iEnrollNo <= 9) //读取原始指纹数据
                                         {
-                                            byte[] tmpBuffer = new byte[1680];
-                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 1680);
+                                            byte[] tmpBuffer = new byte[FKAttendHelper.FP_DATA_SIZE];
+                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.FP_DATA_SIZE);
                                             byte[] tmpSaveBuffer = new byte[1]; //定义保存存数缓存
                                             convFpDataToSaveInDbForCompatibility(tmpBuffer, ref tmpSaveBuffer);
                                             mFpData.fpdata = Convert.ToBase64String(tmpSaveBuffer);//将二进制数据转换为base64字符串
                                         }
                                         else if (iEnrollNo == 12) //通用口令
                                         {
-                                            byte[] tmpBuffer = new byte[20080];
-                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 20080);
+                                            byte[] tmpBuffer = new byte[FKAttendHelper.FACE_DATA_SIZE];
+                                            Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.FACE_DATA_SIZE);
                                             mFpData.fpdata = Convert.ToBase64String(tmpBuffer);//将二进制数据转换为base64字符串
                                         }
                                         mFpData.power = iMachinePrivilege;
@@ -286,13 +286,13 @@ namespace DoorKq.Door
                             while (true)
                             {
                                 isAdd = false;
-                                pszEnrollData = new string(' ', 7354);
-                                int iRet = -7;
+                                pszEnrollData = new string(' ', FKAttendHelper.DATASIZE);
+                                int iRet = R_S.RUN_DATAARRAYEND;
                                 iRet = FKAttendHelper.GetAllUserID(ref iManageNo, ref iEnrollNo, ref iMachinePrivilege, ref iBackupNum);
-                                if (iRet != 1)
+                                if (iRet != R_S.RUN_SUCCESS)
                                 {
-                                    if (iRet == -7)
-                                        iRet = 1;
+                                    if (iRet == R_S.RUN_DATAARRAYEND)
+                                        iRet = R_S.RUN_SUCCESS;
                                     break;
                                 }
                                 if (FKAttendHelper.GetEnrollData(iManageNo, iEnrollNo, ref iMachinePrivilege, FKAttendHelper.mbytCurEnrollData, ref iDataLen))
@@ -310,23 +310,23 @@ namespace DoorKq.Door
                                             }
                                             if (iEnrollNo == 10 || iEnrollNo == 11) //读取ID卡数据
                                             {
-                                                byte[] tmpBuffer = new byte[40];
-                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 40);
+                                                byte[] tmpBuffer = new byte[FKAttendHelper.PWD_DATA_SIZE];
+                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.PWD_DATA_SIZE);
                                                 mFpData.fpdata = Convert.ToBase64String(tmpBuffer);//将二进制数据转换为base64字符串
                                                 Log.Save("ID卡:已读取,人员=" + iManageNo.ToString());
                                             }
                                             else if (iEnrollNo >= 0 && iEnrollNo <= 9) //读取原始指纹数据
                                             {
-                                                byte[] tmpBuffer = new byte[1680];
-                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 1680);
+                                                byte[] tmpBuffer = new byte[FKAttendHelper.FP_DATA_SIZE];
+                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.FP_DATA_SIZE);
                                                 byte[] tmpSaveBuffer = new byte[1]; //定义保存存数缓存
                                                 convFpDataToSaveInDbForCompatibility(tmpBuffer, ref tmpSaveBuffer);
                                                 mFpData.fpdata = Convert.ToBase64String(tmpSaveBuffer);//将二进制数据转换为base64字符串
                                             }
                                             else if (iEnrollNo == 12) //通用口令
                                             {
-                                                byte[] tmpBuffer = new byte[20080];
-                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, 20080);
+                                                byte[] tmpBuffer = new byte[FKAttendHelper.FACE_DATA_SIZE];
+                                                Array.Copy(FKAttendHelper.mbytCurEnrollData, tmpBuffer, FKAttendHelper.FACE_DATA_SIZE);
                                                 mFpData.fpdata = Convert.ToBase64String(tmpBuffer);//将二进制数据转换为base64字符串
                                             }
                                             mFpData.power = iMachinePrivilege;
@@ -363,33 +363,33 @@ namespace DoorKq.Door
                                     if (fp.fpIndex >= 0 && fp.fpIndex <= 9)
                                     {
                                         byte[] tmpBuffer = Convert.FromBase64String(fp.fpdata); //将base64还原成二进制数据
-                                        byte[] tmpDataBuffer = new byte[1680];
-                                        if (tmpBuffer.Length < 1680)
+                                        byte[] tmpDataBuffer = new byte[FKAttendHelper.FP_DATA_SIZE];
+                                        if (tmpBuffer.Length < FKAttendHelper.FP_DATA_SIZE)
                                         {
                                             Array.Clear(FKAttendHelper.mbytCurEnrollData, 0, FKAttendHelper.mbytCurEnrollData.Length);
                                         }
                                         else
                                         {
                                             convFpDataAfterReadFromDbForCompatibility(tmpBuffer, ref tmpDataBuffer);
-                                            Array.Copy(tmpDataBuffer, FKAttendHelper.mbytCurEnrollData, 1680);
+                                            Array.Copy(tmpDataBuffer, FKAttendHelper.mbytCurEnrollData, FKAttendHelper.FP_DATA_SIZE);
                                         }
                                     }
                                     else if (fp.fpIndex == 10 || fp.fpIndex == 11)
                                     {
                                         byte[] tmpBuffer = Convert.FromBase64String(fp.fpdata); //将base64还原成二进制数据
-                                        if (tmpBuffer.Length < 40)
+                                        if (tmpBuffer.Length < FKAttendHelper.PWD_DATA_SIZE)
                                             Array.Clear(FKAttendHelper.mbytCurEnrollData, 0, FKAttendHelper.mbytCurEnrollData.Length);
                                         else
-                                            Array.Copy(tmpBuffer, FKAttendHelper.mbytCurEnrollData, 40);
+                                            Array.Copy(tmpBuffer, FKAttendHelper.mbytCurEnrollData, FKAttendHelper.PWD_DATA_SIZE);
                                        
                                     }
                                     else if (fp.fpIndex == 12)
                                     {
                                         byte[] tmpBuffer = Convert.FromBase64String(fp.fpdata); //将base64还原成二进制数据
-                                        if (tmpBuffer.Length < 20080)
+                                        if (tmpBuffer.Length < FKAttendHelper.FACE_DATA_SIZE)
                                             Array.Clear(FKAttendHelper.mbytCurEnrollData, 0, FKAttendHelper.mbytCurEnrollData.Length);
                                         else
-                                            Array.Copy(tmpBuffer, FKAttendHelper.mbytCurEnrollData, 20080);
+                                            Array.Copy(tmpBuffer, FKAttendHelper.mbytCurEnrollData, FKAttendHelper.FACE_DATA_SIZE);
                                     }
                                     iDataLen = 0;
                                     if (FKAttendHelper.PutEnrollData(Encode.ConvertInt(fp.emp_no), fp.fpIndex, Encode.ConvertInt(fp.power), 
@@ -418,7 +418,7 @@ namespace DoorKq.Door
                                 var card_no = bllDicEmp.GetEntity(oEmpTree.emp_sid).card_no;
                                 if (!string.IsNullOrEmpty(card_no))
                                 {
-                                    byte[] btData = new byte[40];
+                                    byte[] btData = new byte[FKAttendHelper.PWD_DATA_SIZE];
                                     if (oMac.mactype == "M9")
                                     {
                                         //M9注册的是16进制,字母为大写
@@ -463,10 +463,10 @@ namespace DoorKq.Door
                                             btData[n + 8] = EncryptBuf[n];
                                         }
                                     }
-                                    if (btData.Length < 40)
+                                    if (btData.Length < FKAttendHelper.PWD_DATA_SIZE)
                                         Array.Clear(FKAttendHelper.mbytCurEnrollData, 0, FKAttendHelper.mbytCurEnrollData.Length);
                                     else
-                                        Array.Copy(btData, FKAttendHelper.mbytCurEnrollData, 40);
+                                        Array.Copy(btData, FKAttendHelper.mbytCurEnrollData, FKAttendHelper.PWD_DATA_SIZE);
                                     iDataLen = 0;
                                     FKAttendHelper.DeleteEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 11);
                                     if (FKAttendHelper.PutEnrollData(Encode.ConvertInt(oEmpTree.emp_no), 11, 0, FKAttendHelper.mbytCurEnrollData, iDataLen) > 0)
@@ -771,7 +771,7 @@ namespace DoorKq.Door
                 System.Windows.Forms.Application.DoEvents();
                 FKAttendHelper.SetUSBModel();
                 iRet = FKAttendHelper.USBReadAllEnrollDataFromFile(result);//从文件读取指纹到内存
-                if (iRet != 1)
+                if (iRet != R_S.RUN_SUCCESS)
                 {
                     MessageBox.Show("U盘指纹数据导入失败!");
                     return;

@@ -245,7 +245,7 @@ namespace DoorKq.Door
                         // The string is rebuilt for each record so that data from the previous
                         // record is never carried into the next read. GetEnrollDataWithString
                         // fills it by ref, so it must be allocated at this length first.
-                        fp = new string(' ', 7354);
+                        fp = new string(' ', FKAttendHelper.DATASIZE);
 
                         if (FKAttendHelper.GetEnrollDataWithString(iPIN, iPIN2, ref iPrivilege, ref fp))
                         {

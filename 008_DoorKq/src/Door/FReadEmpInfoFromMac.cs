@@ -119,7 +119,7 @@ namespace DoorKq.Door
                 int ipos;
                 while (true)//一个个读取数据
                 {
-                    strInfo = new string(' ', 7354);
+                    strInfo = new string(' ', FKAttendHelper.DATASIZE);
                     // A return of 1 means a record was read. -7 means every record has been read,
                     // and any other value also ends the loop.
                     ipos = FKAttendHelper.GetAllUserID(ref idwEnrollNumber, ref iEnrollNumber, ref iMachinePrivilege, ref iTmpData);
@@ -139,7 +139,7 @@ namespace DoorKq.Door
 
                         // ''从机内取出密码并显示到总记录
                         // ''此段代码只限取出指纹机或两者均有的机器里的密码或卡号
-                        for (int i = 0; i < 20080; i++)
+                        for (int i = 0; i < FKAttendHelper.FACE_DATA_SIZE; i++)
                         {
                             // The 20080-byte buffer is zeroed before each GetEnrollData call, so
                             // bytes left from the previous user cannot be read as this user's card

@@ -373,7 +373,7 @@ namespace DoorKq.Door
                 vnFpExtractCount = 0;
                 vnContinuosFpPressCount = 0;
                 vnFpExtractCount = 0;
-                vCapFpStatus = 0;
+                vCapFpStatus = CapFp_Init;
                 vnMaxFpArea = 0;
                 nEnrollTimer.Enabled = true;
             }
@@ -778,7 +778,7 @@ namespace DoorKq.Door
                         nIdentifyTimer.Interval = 1000;
                         nIdentifyTimer.Enabled = true;
                         vnContinuosFpPressCount = 0;
-                        vCapFpStatus = 0;
+                        vCapFpStatus = CapFp_Init;
                         vnMaxFpArea = 0;
                         mStopFlag = false;
                     }
@@ -788,7 +788,7 @@ namespace DoorKq.Door
                         nIdentifyTimer.Interval = 1000;
                         nIdentifyTimer.Enabled = true;
                         vnContinuosFpPressCount = 0;
-                        vCapFpStatus = 0;
+                        vCapFpStatus = CapFp_Init;
                         vnMaxFpArea = 0;
                         mStopFlag = false;
 

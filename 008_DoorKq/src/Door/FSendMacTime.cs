@@ -322,7 +322,7 @@ namespace DoorKq.Door
                 // A return value of 1 means success. Any other value is turned into readable text
                 // by ReturnResultPrint for the log.
                 result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, index, arr, lenght);
-                if (result == 1)
+                if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "上传时间段";
                     mLog.OperObj = "上传时间段";
@@ -372,7 +372,7 @@ namespace DoorKq.Door
                 }
 
                 result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
-                if (result == 1)
+                if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "清除时间段";
                     mLog.OperObj = "清除时间段";
@@ -437,7 +437,7 @@ namespace DoorKq.Door
 
                 groupSn = item.group_sn;
                 result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
-                if (result == 1)
+                if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "上传时间组";
                     mLog.OperObj = "上传时间组";
@@ -478,7 +478,7 @@ namespace DoorKq.Door
                 int result;
 
                 result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
-                if (result == 1)
+                if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "清除时间组";
                     mLog.OperObj = "清除时间组";
@@ -529,7 +529,7 @@ namespace DoorKq.Door
             int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, lenght);
 
             mLog = new DoorEF.sys_log();
-            if (result == 1)
+            if (result == Intf.R_S.RUN_SUCCESS)
             {
                 mLog.OperCmd = "上传开锁组合";
                 mLog.OperObj = "上传开锁组合";
@@ -565,7 +565,7 @@ namespace DoorKq.Door
             int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, lenght);
 
             mLog = new DoorEF.sys_log();
-            if (result == 1)
+            if (result == Intf.R_S.RUN_SUCCESS)
             {
                 mLog.OperCmd = "清除开锁组合";
                 mLog.OperObj = "清除开锁组合";
