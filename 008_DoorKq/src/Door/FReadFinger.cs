@@ -193,7 +193,7 @@ namespace DoorKq.Door
             for (int i = 0; i < 4; i++)
             {
                 vnRet = AST2500.pisEnumerateDevice(i, lbyteDevId, lbyteDevName);
-                if (vnRet == 0)
+                if (vnRet == (int)EPISResult.PIS_NOERROR)
                 {
                     vDevId = System.Text.Encoding.Default.GetString(lbyteDevId);
                     vDevName = System.Text.Encoding.Default.GetString(lbyteDevName);
@@ -277,7 +277,7 @@ namespace DoorKq.Door
             try
             {
                 vnRet = AST2500.pisCreateContext(ref m_nContextID);
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     ShowErrorMsg(vnRet, "Init", "pisCreateContext");
                     return;
@@ -286,7 +286,7 @@ namespace DoorKq.Door
                 ShowStatusMsg("正在打开设备");
                 // Open Device
                 vnRet = AST2500.pisOpenDevice(m_nContextID, vDevId);
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     AST2500.pisDestroyContext(m_nContextID);
                     ShowErrorMsg(vnRet, "Init", "pisOpenDevice");
@@ -298,7 +298,7 @@ namespace DoorKq.Door
                 vnRet = AST2500.pisGetInfo(m_nContextID, lbyteColorTable,
                 ref m_nImaWidth, ref m_nImaHeight, ref m_nImaRes, ref m_nFeatureSize, ref m_nTemplateSize);
 
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     AST2500.pisDestroyContext(m_nContextID);
                     ShowErrorMsg(vnRet, "Init", "pisGetInfo");
@@ -306,7 +306,7 @@ namespace DoorKq.Door
                 }
 
                 vnRet = AST2500.pisSetMatchParameter(m_nContextID, 180, 44);
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     AST2500.pisDestroyContext(m_nContextID);
                     ShowErrorMsg(vnRet, "Init", "pisGetInfo");
@@ -479,7 +479,7 @@ namespace DoorKq.Door
 
             int vnRet;
             vnRet = AST2500.pisGetAtTptArray(m_nContextID, nEnrollNumber, FK_FingerData);
-            if (vnRet != 0)
+            if (vnRet != (int)EPISResult.PIS_NOERROR)
             {
                 ShowErrorMsg(vnRet, "FKDevice", "SetEnrollData");
                 return;
@@ -541,7 +541,7 @@ namespace DoorKq.Door
                     // The three features must already sit in vMemFeature1..3. vnFpExtractCount
                     // reaches 3 only after pisProcess has filled each of them.
                     vnRet = AST2500.pisCreateTemplate(m_nContextID, vMemFeature1, vMemFeature2, vMemFeature3, vMemTemplate);
-                    if (vnRet != 0)
+                    if (vnRet != (int)EPISResult.PIS_NOERROR)
                     {
                         AST2500.pisDestroyContext(m_nContextID);
                         ShowErrorMsg(vnRet, "Enroll", "pisCreateTemplate");
@@ -553,7 +553,7 @@ namespace DoorKq.Door
                     // Adding the new template to the in-memory array comes first, because
                     // SaveFingerData reads it back from that array by enroll number.
                     vnRet = AST2500.pisAddTptArray(m_nContextID, vnID, vMemTemplate);
-                    if (vnRet != 0)
+                    if (vnRet != (int)EPISResult.PIS_NOERROR)
                     {
                         AST2500.pisDestroyContext(m_nContextID);
                         ShowErrorMsg(vnRet, "Enroll", "pisAddTptArray");
@@ -567,7 +567,7 @@ namespace DoorKq.Door
             else
             {
                 vnRet = AST2500.pisCapture(m_nContextID, vMemImg);
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     ShowErrorMsg(vnRet, "Enroll", "pisCapture");
                     mStopFlag = true;
@@ -663,7 +663,7 @@ namespace DoorKq.Door
                         lMemFeature = vMemFeature3;
 
                     vnRet = AST2500.pisProcess(m_nContextID, vMemMaxAreaFp, m_nImaWidth, m_nImaHeight, m_nImaRes, lMemFeature);
-                    if (vnRet != 0)
+                    if (vnRet != (int)EPISResult.PIS_NOERROR)
                     {
                         ShowErrorMsg(vnRet, "Enroll", "pisProcess");
                         mStopFlag = true;
@@ -677,7 +677,7 @@ namespace DoorKq.Door
                     {
                         int vnID = 0;
                         vnRet = AST2500.pisIdentify(m_nContextID, lMemFeature, ref vnID, vMemTemplateUpdate, ref m_nUpdatedFlag);
-                        if (vnRet == 0)
+                        if (vnRet == (int)EPISResult.PIS_NOERROR)
                         {
                             ShowStatusMsg("指纹重复:" + vnID);
                             mStopFlag = true;
@@ -772,7 +772,7 @@ namespace DoorKq.Door
                 {
                     vnRet = AST2500.pisIdentify(m_nContextID, vMemFeature1, ref nIdentifiedID,
                     				vMemTemplateUpdate, ref m_nUpdatedFlag);
-                    if (vnRet != 0)
+                    if (vnRet != (int)EPISResult.PIS_NOERROR)
                     {
                         ShowErrorMsg(vnRet, "Identify", "pisIdentify");
                         nIdentifyTimer.Interval = 1000;
@@ -805,7 +805,7 @@ namespace DoorKq.Door
             else
             {
                 vnRet = AST2500.pisCapture(m_nContextID, vMemImg);
-                if (vnRet != 0)
+                if (vnRet != (int)EPISResult.PIS_NOERROR)
                 {
                     ShowErrorMsg(vnRet, "Enroll", "pisCapture");
                     mStopFlag = true;
@@ -874,7 +874,7 @@ namespace DoorKq.Door
                 if (vCapFpStatus == CapFp_GoodFpCaptured)
                 {
                     vnRet = AST2500.pisProcess(m_nContextID, vMemMaxAreaFp, m_nImaWidth, m_nImaHeight, m_nImaRes, vMemFeature1);
-                    if (vnRet != 0)
+                    if (vnRet != (int)EPISResult.PIS_NOERROR)
                     {
                         ShowErrorMsg(vnRet, "Enroll", "pisProcess");
                         mStopFlag = true;
