@@ -466,7 +466,7 @@ namespace DoorKq.Door
         {
             // 1680 bytes is the buffer size for the converted record. AST2500_ToFK works on this
             // buffer in place.
-            byte[] FK_FingerData = new byte[1680];
+            byte[] FK_FingerData = new byte[FKAttendHelper.FP_DATA_SIZE];
             int nEnrollNumber = CommonLib.Encode.ConvertInt(this.txtEnrollID.Text);
 
             // An enroll number that does not parse past zero is rejected. btnEnroll_Click has

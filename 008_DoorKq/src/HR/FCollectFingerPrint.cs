@@ -546,7 +546,7 @@ namespace DoorKq.HR
                 // The && short-circuits, so pisDestroyContext runs only after pisCloseDevice
                 // returns 0. There are up to 10 attempts 100 ms apart, about one second, after
                 // which it returns silently.
-                if (ast != null && ast.pisCloseDevice(m_nContextID) == 0 && ast.pisDestroyContext(m_nContextID) == 0)
+                if (ast != null && ast.pisCloseDevice(m_nContextID) == (int)EPISResult.PIS_NOERROR && ast.pisDestroyContext(m_nContextID) == (int)EPISResult.PIS_NOERROR)
                 {
                     break;
                 }
@@ -696,7 +696,7 @@ namespace DoorKq.HR
         private void SaveFingerData(int findex)
         {
             // 720 * 2 + 240 = 1680 bytes, so the stored record is 1680 / 4 * 5 = 2100 bytes.
-            byte[] abarrModel = new byte[720 * 2 + 240];
+            byte[] abarrModel = new byte[TEMPLATE_SIZE * 2 + 240];
 
             int nID = Encode.ConvertInt(this.txtemp_no.Text);
             if (nID < 0) //验证编号是否有效
