@@ -76,12 +76,12 @@ namespace SQLServerDAL
                 strLdf = path + "WfsKqData_Log.LDF";
             }
 
-            string strSqlql = null;
+            string attachSql = null;
 
             try
             {
-                strSqlql = " EXEC sp_attach_db @dbname=@dbname,@filename1=@filename1,@filename2=@filename2";
-                SqlCommand myCommanda = new SqlCommand(strSqlql, sqlConn);
+                attachSql = " EXEC sp_attach_db @dbname=@dbname,@filename1=@filename1,@filename2=@filename2";
+                SqlCommand myCommanda = new SqlCommand(attachSql, sqlConn);
                 myCommanda.Parameters.AddWithValue("@dbname", DataName);
                 myCommanda.Parameters.AddWithValue("@filename1", strMdf);
                 myCommanda.Parameters.AddWithValue("@filename2", strLdf);

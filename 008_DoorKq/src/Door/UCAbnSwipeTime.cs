@@ -194,9 +194,9 @@ namespace DoorKq.Door
             {
                 var doors = bllDoor.GetList();
 
-                var lsit2 = doors.Where(t => t.floor_sn == nodeID);
+                var floorDoors = doors.Where(t => t.floor_sn == nodeID);
 
-                foreach (mj_doorinfo door in lsit2)
+                foreach (mj_doorinfo door in floorDoors)
                 {
                     doorlist.Add(door.door_sn);
                 }

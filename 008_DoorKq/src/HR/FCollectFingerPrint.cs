@@ -462,9 +462,9 @@ namespace DoorKq.HR
                 System.IO.Directory.CreateDirectory(fpdbDir);
             }
             System.IO.DirectoryInfo rootDI = new System.IO.DirectoryInfo(fpdbDir);
-            System.IO.DirectoryInfo[] sudDis = rootDI.GetDirectories();
+            System.IO.DirectoryInfo[] subDirs = rootDI.GetDirectories();
 
-            foreach (System.IO.DirectoryInfo subDi in sudDis)
+            foreach (System.IO.DirectoryInfo subDi in subDirs)
             {
                 // Only .dat files one level below templateDB are loaded.
                 System.IO.FileInfo[] fpFi = subDi.GetFiles("*.dat");
