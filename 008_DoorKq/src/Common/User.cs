@@ -103,38 +103,38 @@ namespace DoorKq.Common
             {
                 string[] powerarray = funcPower.Split(','); string[] subpowerarray=null;
                 string funcid = string.Empty;
-                bool b1 = false, b2 = false;
+                bool canBrowse = false, fullRights = false;
                 foreach (string item in powerarray)
                 {
-                    b1 = false; b2 = false;
+                    canBrowse = false; fullRights = false;
                     if (!string.IsNullOrEmpty(item))
                     {
                         subpowerarray = item.Split('=');
                         if (subpowerarray.Length == 2)
                         {
-                            FuncPowerItem entity1 = new FuncPowerItem();
+                            FuncPowerItem power = new FuncPowerItem();
                             funcid = subpowerarray[0];
                             if (subpowerarray[1].Length == 2)
                             {
                                 
                                 if (subpowerarray[1].Substring(0, 1) == "1")
                                 {
-                                    b1 = true;
+                                    canBrowse = true;
                                 }
                                 if (subpowerarray[1].Substring(1) == "1")
                                 {
-                                    b2 = true;
+                                    fullRights = true;
                                 }
                             }
-                            entity1.FuncID = funcid;            
-                            entity1.isAdd = b2;
-                            entity1.isEdit = b2;
-                            entity1.isDel = b2;
-                            entity1.isBrowse = (b1 ? true : b2);
-                            entity1.isPrint = (b1 ? true : b2);
-                            entity1.isExport = (b1 ? true : b2);
+                            power.FuncID = funcid;            
+                            power.isAdd = fullRights;
+                            power.isEdit = fullRights;
+                            power.isDel = fullRights;
+                            power.isBrowse = (canBrowse ? true : fullRights);
+                            power.isPrint = (canBrowse ? true : fullRights);
+                            power.isExport = (canBrowse ? true : fullRights);
 
-                            curFuncPowerList.Add(entity1);
+                            curFuncPowerList.Add(power);
                         }              
                     }
 
