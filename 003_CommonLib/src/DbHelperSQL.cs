@@ -759,7 +759,7 @@ namespace CommonLib
         public static int GetRecordCount(string tableName, string strWhere, string dbName = "conn")
         {
             string sqlstr = "select count(*) from " + tableName + "  where " + (String.IsNullOrEmpty(strWhere) ? "1=1" : strWhere);
-            return Convert.ToInt32(GetSingle(sqlstr.ToString(), dbName));
+            return Convert.ToInt32(GetSingle(sqlstr, dbName));
         }
 
         #endregion

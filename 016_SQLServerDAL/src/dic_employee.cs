@@ -474,7 +474,7 @@ namespace SQLServerDAL
                     new SqlParameter("@idcardno", (object)model.idcardno ?? string.Empty),
                     new SqlParameter("@card_status", (object)model.card_status),
                     new SqlParameter("@custcode", (object)model.custcode ?? string.Empty),
-                    new SqlParameter("@emp_ver", (object)model.emp_ver ?? string.Empty),
+                    new SqlParameter("@emp_ver", (object)model.emp_ver),
                     new SqlParameter("@emp_no", (object)model.emp_no)
                                          };
             DbHelperSQL.ExecuteSql(sql, parameters);

@@ -897,7 +897,7 @@ namespace DoorKq.Intf
                 // bytes), wrapped in a VariantWrapper so it is passed by reference as a variant.
                 // fpdata is written only when the call succeeds.
                 int[] DataBuffArray = new int[355];
-                object FpData = (object)(new VariantWrapper(DataBuffArray));
+                object FpData = new VariantWrapper(DataBuffArray);
                 bool iValue = THLib.fpClock.GetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, ref power, ref FpData, ref pwd);//pwd
                 if (iValue)
                 {
@@ -992,10 +992,10 @@ namespace DoorKq.Intf
             if (curMac.mac_type.Equals("TH"))
             {
                 int[] DataBuffArray = new int[355];
-                object FpData = (object)(new VariantWrapper(DataBuffArray));
+                object FpData = new VariantWrapper(DataBuffArray);
                 
                 string strPasswordCard = "";
-                object PasswordCard = (object)(new VariantWrapper(strPasswordCard));
+                object PasswordCard = new VariantWrapper(strPasswordCard);
 
                 // The card value returned in PasswordCard is dropped. pnEnableFlag and
                 // pnEnrollName keep the caller's values on this path.
@@ -1035,7 +1035,7 @@ namespace DoorKq.Intf
             // Always goes to the TH library, whatever curMac.mac_type is. The template buffer is
             // fresh and zero-filled, so only privilege and password carry caller data.
             int[] DataBuffArray = new int[355];
-            object FpData = (object)(new VariantWrapper(DataBuffArray));
+            object FpData = new VariantWrapper(DataBuffArray);
             bool iValue = THLib.fpClock.SetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, power, ref FpData, pwd);//pwd
             return iValue;
         }
@@ -1063,7 +1063,7 @@ namespace DoorKq.Intf
                 // is too small for BlockCopy and it throws.
                 int[] tempBuffer1 = new int[apnEnrollData.Length/ 4];
                 System.Buffer.BlockCopy(apnEnrollData, 0, tempBuffer1, 0, apnEnrollData.Length);
-                object FpData = (object)(new VariantWrapper(tempBuffer1));
+                object FpData = new VariantWrapper(tempBuffer1);
 
                 return DoorKq.Intf.THLib.fpClock.SetEnrollData(curMac.mac_no, anEnrollNumber, curMac.mac_no, anBackupNumber, anMachinePrivilege, ref FpData, anPassword) ? 1 : 0;
             }
@@ -1105,7 +1105,7 @@ namespace DoorKq.Intf
         {
             if (curMac.mac_type.Equals("TH"))
             {
-                object Buffer = (object)(new VariantWrapper(emp_name));//emp_name 为指标的字符串
+                object Buffer = new VariantWrapper(emp_name);//emp_name 为指标的字符串
                 return DoorKq.Intf.THLib.fpClock.SetUserName(0, curMac.mac_no, emp_no, curMac.mac_no, ref Buffer);
             }
             return FK_SetUserName(CurHandleIndex, emp_no, emp_name) > 0;
