@@ -130,8 +130,7 @@ namespace BLL
 
 		public DataTable GetEmpShiftData(string emp_no, string startmonth, string endmonth)
 		{
-			DataTable dt = dal.GetList(string.Format(" emp_no={0} and shiftmonth>='{1}' and shiftmonth<='{2}'", ToEmpNo(emp_no), SqlText(startmonth), SqlText(endmonth)));
-			return dt;
+			return dal.GetList(string.Format(" emp_no={0} and shiftmonth>='{1}' and shiftmonth<='{2}'", ToEmpNo(emp_no), SqlText(startmonth), SqlText(endmonth)));
 		}
 
 		/// <summary>

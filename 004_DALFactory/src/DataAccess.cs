@@ -28,8 +28,7 @@ namespace DALFactory
                 // Each call builds a fresh instance with no caching. Any failure, such as a
                 // missing assembly, is swallowed and returned as null, so callers cannot tell a
                 // bad configuration from a missing class.
-                object objType = Assembly.Load(AssemblyPath).CreateInstance(classNamespace);
-                return objType;
+                return Assembly.Load(AssemblyPath).CreateInstance(classNamespace);
             }
             catch
             {

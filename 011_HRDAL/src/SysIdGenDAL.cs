@@ -67,8 +67,7 @@ namespace HRDAL
 
             // For example prefix "EMP", date "240315" and counter 7 give "EMP-240315-0007"; values
             // over 9999 keep all their digits.
-            string ret = headName + "-" + curDate + "-" + idValue.ToString().PadLeft(4, '0');
-            return ret;
+            return headName + "-" + curDate + "-" + idValue.ToString().PadLeft(4, '0');
         }
     }
 }

@@ -111,8 +111,7 @@ namespace SQLServerDAL
             string DataName = "WfsKqData";
             string strMdf = path + "WfsKqData_Data.MDF";
             string strLdf = path + "WfsKqData_Log.LDF";
-            bool b = CreateDataBase(strSql, DataName, strMdf, strLdf, path);
-            return b;
+            return CreateDataBase(strSql, DataName, strMdf, strLdf, path);
         }
 
         /// <summary>

@@ -273,8 +273,7 @@ namespace DoorKq.Door
         /// </summary>
         private int[] GetCurSelectedIdList()
         {
-            int[] rowIndexList = vMacTime.GetSelectedRows();
-            return rowIndexList;
+            return vMacTime.GetSelectedRows();
         }
 
         private void DoDel(string id)

@@ -284,8 +284,7 @@ namespace DoorKq.Door {
         }
 
         private int[] GetCurSelectedIdList() {
-            int[] idList = vMacTimeGroup.GetSelectedRows();
-            return idList;
+            return vMacTimeGroup.GetSelectedRows();
         }
 
         private void DoDel(string id) {

@@ -113,8 +113,7 @@ namespace DoorKq.Door
         {
             // These are view row handles of the checked rows, not sysid values. Callers read sysid
             // from each handle.
-            int[] rows = vUnlockMatch.GetSelectedRows();
-            return rows;
+            return vUnlockMatch.GetSelectedRows();
         }
 
         private void DoDel(string id)

@@ -898,13 +898,13 @@ namespace DoorKq.Intf
                 // fpdata is written only when the call succeeds.
                 int[] DataBuffArray = new int[355];
                 object FpData = new VariantWrapper(DataBuffArray);
-                bool iValue = THLib.fpClock.GetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, ref power, ref FpData, ref pwd);//pwd
-                if (iValue)
+                bool ok = THLib.fpClock.GetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, ref power, ref FpData, ref pwd);//pwd
+                if (ok)
                 {
                     int[] resultArray = (int[])FpData;
                     Buffer.BlockCopy(resultArray, 0, fpdata, 0, Buffer.ByteLength(resultArray));
                 }
-                return iValue;
+                return ok;
             }
             else
             {
@@ -999,8 +999,8 @@ namespace DoorKq.Intf
 
                 // The card value returned in PasswordCard is dropped. pnEnableFlag and
                 // pnEnrollName keep the caller's values on this path.
-                bool iValue = THLib.fpClock.GetUsbEnrollData(ref pnEnrollNumber, ref pnBackupNumber, ref pnMachinePrivilege,ref FpData, ref pwd, ref PasswordCard);//pwd
-                if (iValue)
+                bool ok = THLib.fpClock.GetUsbEnrollData(ref pnEnrollNumber, ref pnBackupNumber, ref pnMachinePrivilege,ref FpData, ref pwd, ref PasswordCard);//pwd
+                if (ok)
                 {
                     int[] resultArray = (int[])FpData;
                     Buffer.BlockCopy(resultArray, 0, apstrEnrollData, 0, Buffer.ByteLength(resultArray));
@@ -1036,8 +1036,7 @@ namespace DoorKq.Intf
             // fresh and zero-filled, so only privilege and password carry caller data.
             int[] DataBuffArray = new int[355];
             object FpData = new VariantWrapper(DataBuffArray);
-            bool iValue = THLib.fpClock.SetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, power, ref FpData, pwd);//pwd
-            return iValue;
+            return THLib.fpClock.SetEnrollData(curMac.mac_no, emp_no, curMac.mac_no, fpindex, power, ref FpData, pwd);//pwd
         }
 
 

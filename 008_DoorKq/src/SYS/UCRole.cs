@@ -51,8 +51,7 @@ namespace DoorKq.SYS {
         }
 
 		private int[] GetCurSelectedIdList(){
-			int[] curRow = vRole.GetSelectedRows();
-			return curRow;
+			return vRole.GetSelectedRows();
 		}
 
         private void DoDel( string id ) {
