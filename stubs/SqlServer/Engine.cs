@@ -17,19 +17,19 @@ namespace SqlServerStub
 
     public class Result { public List<Col> Cols; public List<object[]> Rows; public long Count = -1; public string EnvDb, OldDb; }
 
-    enum K { Word, Ident, Str, Num, Var, Op, LP, RP, Comma, Dot, Semi }
+    enum TokenKind { Word, Ident, Str, Num, Var, Op, LP, RP, Comma, Dot, Semi }
 
     class Tok
     {
-        public K K; public string S;
-        public Tok(K k, string s) { K = k; S = s; }
-        public bool Is(string w) => (K == K.Word) && string.Equals(S, w, StringComparison.OrdinalIgnoreCase);
-        public bool IsName => K == K.Word || K == K.Ident;
-        public override string ToString() => K == K.Ident ? "[" + S + "]" : K == K.Str ? "'" + S.Replace("'", "''") + "'" : S;
+        public TokenKind Kind; public string Text;
+        public Tok(TokenKind k, string s) { Kind = k; Text = s; }
+        public bool Is(string w) => (Kind == TokenKind.Word) && string.Equals(Text, w, StringComparison.OrdinalIgnoreCase);
+        public bool IsName => Kind == TokenKind.Word || Kind == TokenKind.Ident;
+        public override string ToString() => Kind == TokenKind.Ident ? "[" + Text + "]" : Kind == TokenKind.Str ? "'" + Text.Replace("'", "''") + "'" : Text;
     }
 
     abstract class Node { }
-    class Simple : Node { public List<Tok> T; }
+    class Simple : Node { public List<Tok> Tokens; }
     class Block : Node { public List<Node> Items = new List<Node>(); }
     class IfNode : Node { public List<Tok> Cond; public Node Then, Else; }
 
@@ -256,38 +256,38 @@ namespace SqlServerStub
                     char end = c == '[' ? ']' : c; var sb = new System.Text.StringBuilder(); i++;
                     while (i < n) { if (s[i] == end) { if (i + 1 < n && s[i + 1] == end) { sb.Append(end); i += 2; continue; } break; } sb.Append(s[i++]); }
                     i++;
-                    t.Add(new Tok(c == '\'' ? K.Str : K.Ident, sb.ToString()));
+                    t.Add(new Tok(c == '\'' ? TokenKind.Str : TokenKind.Ident, sb.ToString()));
                     continue;
                 }
                 int st = i;
                 if (char.IsLetter(c) || c == '_' || c == '#')
                 {
                     while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '$' || s[i] == '#')) i++;
-                    t.Add(new Tok(K.Word, s.Substring(st, i - st))); continue;
+                    t.Add(new Tok(TokenKind.Word, s.Substring(st, i - st))); continue;
                 }
                 if (char.IsDigit(c) || (c == '.' && i + 1 < n && char.IsDigit(s[i + 1])))
                 {
                     while (i < n && (char.IsDigit(s[i]) || s[i] == '.' || ((s[i] == 'e' || s[i] == 'E') && i + 1 < n && (char.IsDigit(s[i + 1]) || s[i + 1] == '-' || s[i + 1] == '+')))) i += (s[i] == 'e' || s[i] == 'E') ? 2 : 1;
-                    t.Add(new Tok(K.Num, s.Substring(st, i - st))); continue;
+                    t.Add(new Tok(TokenKind.Num, s.Substring(st, i - st))); continue;
                 }
                 if (c == '@')
                 {
                     i++; if (i < n && s[i] == '@') i++;
                     while (i < n && (char.IsLetterOrDigit(s[i]) || s[i] == '_' || s[i] == '#' || s[i] == '$')) i++;
-                    t.Add(new Tok(K.Var, s.Substring(st, i - st).ToLowerInvariant())); continue;
+                    t.Add(new Tok(TokenKind.Var, s.Substring(st, i - st).ToLowerInvariant())); continue;
                 }
                 i++;
                 switch (c)
                 {
-                    case '(': t.Add(new Tok(K.LP, "(")); break;
-                    case ')': t.Add(new Tok(K.RP, ")")); break;
-                    case ',': t.Add(new Tok(K.Comma, ",")); break;
-                    case '.': t.Add(new Tok(K.Dot, ".")); break;
-                    case ';': t.Add(new Tok(K.Semi, ";")); break;
+                    case '(': t.Add(new Tok(TokenKind.LP, "(")); break;
+                    case ')': t.Add(new Tok(TokenKind.RP, ")")); break;
+                    case ',': t.Add(new Tok(TokenKind.Comma, ",")); break;
+                    case '.': t.Add(new Tok(TokenKind.Dot, ".")); break;
+                    case ';': t.Add(new Tok(TokenKind.Semi, ";")); break;
                     default:
                         string op = c.ToString();
                         if (i < n && "=<>|".IndexOf(s[i]) >= 0 && "<>!|".IndexOf(c) >= 0) op += s[i++];
-                        t.Add(new Tok(K.Op, op)); break;
+                        t.Add(new Tok(TokenKind.Op, op)); break;
                 }
             }
             return t;
@@ -300,10 +300,10 @@ namespace SqlServerStub
         /// <summary>Whether token x starts a new statement after the statement s (null: after an IF condition).</summary>
         static bool StartsStmt(Tok x, List<Tok> s)
         {
-            if (x.K != K.Word || !StmtWords.Contains(x.S)) return false;
+            if (x.Kind != TokenKind.Word || !StmtWords.Contains(x.Text)) return false;
             if (s == null) return true;
-            var first = s[0].S.ToUpperInvariant(); var last = s[s.Count - 1];
-            switch (x.S.ToUpperInvariant())
+            var first = s[0].Text.ToUpperInvariant(); var last = s[s.Count - 1];
+            switch (x.Text.ToUpperInvariant())
             {
                 case "SET": return first != "UPDATE";
                 case "DROP": case "ALTER": return first != "ALTER";
@@ -320,7 +320,7 @@ namespace SqlServerStub
             var list = new List<Node>();
             while (i < t.Count)
             {
-                if (t[i].K == K.Semi) { i++; continue; }
+                if (t[i].Kind == TokenKind.Semi) { i++; continue; }
                 if (inBlock && t[i].Is("END")) { i++; break; }
                 list.Add(ParseOne(t, ref i));
             }
@@ -334,7 +334,7 @@ namespace SqlServerStub
                 i++;
                 var cond = ReadUntil(t, ref i, null);
                 var node = new IfNode { Cond = cond, Then = ParseOne(t, ref i) };
-                while (i < t.Count && t[i].K == K.Semi) i++;
+                while (i < t.Count && t[i].Kind == TokenKind.Semi) i++;
                 if (i < t.Count && t[i].Is("ELSE")) { i++; node.Else = ParseOne(t, ref i); }
                 return node;
             }
@@ -345,7 +345,7 @@ namespace SqlServerStub
             }
             var s = new List<Tok> { t[i++] };
             s.AddRange(ReadUntil(t, ref i, s));
-            return new Simple { T = s };
+            return new Simple { Tokens = s };
         }
 
         static List<Tok> ReadUntil(List<Tok> t, ref int i, List<Tok> s)
@@ -356,10 +356,10 @@ namespace SqlServerStub
                 var x = t[i];
                 if (depth == 0 && cases == 0)
                 {
-                    if (x.K == K.Semi || x.Is("END") || x.Is("ELSE")) break;
+                    if (x.Kind == TokenKind.Semi || x.Is("END") || x.Is("ELSE")) break;
                     if (s == null ? r.Count > 0 && StartsStmt(x, null) : StartsStmt(x, s.Concat(r).ToList())) break;
                 }
-                if (x.K == K.LP) depth++; else if (x.K == K.RP) depth--;
+                if (x.Kind == TokenKind.LP) depth++; else if (x.Kind == TokenKind.RP) depth--;
                 else if (x.Is("CASE")) cases++; else if (x.Is("END")) cases--;
                 r.Add(x); i++;
             }
@@ -379,7 +379,7 @@ namespace SqlServerStub
                     bool yes = Convert.ToInt32(r[0].Rows[0][0]) == 1;
                     if (yes) Exec(f.Then, results); else if (f.Else != null) Exec(f.Else, results);
                     break;
-                case Simple s: ExecSimple(s.T, results); break;
+                case Simple s: ExecSimple(s.Tokens, results); break;
             }
         }
 
@@ -389,11 +389,11 @@ namespace SqlServerStub
             string name = null;
             while (i < t.Count)
             {
-                if (t[i].K == K.Dot) { i++; continue; }
-                if (!(t[i].IsName || t[i].K == K.Str || t[i].K == K.Var)) break;
-                name = t[i].K == K.Var ? Convert.ToString(Param(t[i].S)) : t[i].S;
+                if (t[i].Kind == TokenKind.Dot) { i++; continue; }
+                if (!(t[i].IsName || t[i].Kind == TokenKind.Str || t[i].Kind == TokenKind.Var)) break;
+                name = t[i].Kind == TokenKind.Var ? Convert.ToString(Param(t[i].Text)) : t[i].Text;
                 i++;
-                if (i >= t.Count || t[i].K != K.Dot) break;
+                if (i >= t.Count || t[i].Kind != TokenKind.Dot) break;
             }
             return name;
         }
@@ -404,12 +404,12 @@ namespace SqlServerStub
             return o;
         }
 
-        object Literal(Tok x) => x.K == K.Var ? Param(x.S) : x.K == K.Num ? (object)decimal.Parse(x.S, Inv) : x.S;
+        object Literal(Tok x) => x.Kind == TokenKind.Var ? Param(x.Text) : x.Kind == TokenKind.Num ? (object)decimal.Parse(x.Text, Inv) : x.Text;
 
         void ExecSimple(List<Tok> t, List<Result> results)
         {
-            string w0 = t[0].K == K.Word ? t[0].S.ToUpperInvariant() : "";
-            string w1 = t.Count > 1 && t[1].K == K.Word ? t[1].S.ToUpperInvariant() : "";
+            string w0 = t[0].Kind == TokenKind.Word ? t[0].Text.ToUpperInvariant() : "";
+            string w1 = t.Count > 1 && t[1].Kind == TokenKind.Word ? t[1].Text.ToUpperInvariant() : "";
             int i;
             switch (w0)
             {
@@ -426,14 +426,14 @@ namespace SqlServerStub
                 case "ROLLBACK": Rollback(); results.Add(new Result()); return;
                 case "EXEC": case "EXECUTE":
                     i = 1;
-                    if (t.Count > 2 && t[1].K == K.Var && t[2].S == "=") i = 3;
+                    if (t.Count > 2 && t[1].Kind == TokenKind.Var && t[2].Text == "=") i = 3;
                     string proc = NameAt(t, ref i);
                     var args = new List<KeyValuePair<string, object>>();
                     while (i < t.Count)
                     {
-                        if (t[i].K == K.Comma) { i++; continue; }
+                        if (t[i].Kind == TokenKind.Comma) { i++; continue; }
                         string key = "";
-                        if (t[i].K == K.Var && i + 1 < t.Count && t[i + 1].S == "=") { key = t[i].S; i += 2; }
+                        if (t[i].Kind == TokenKind.Var && i + 1 < t.Count && t[i + 1].Text == "=") { key = t[i].Text; i += 2; }
                         args.Add(new KeyValuePair<string, object>(key, Literal(t[i]))); i++;
                     }
                     ExecProc(proc, args, results);
@@ -489,15 +489,15 @@ namespace SqlServerStub
         string CreateTable(List<Tok> t)
         {
             int i = 2; string name = NameAt(t, ref i);
-            int lp = t.FindIndex(i, x => x.K == K.LP);
+            int lp = t.FindIndex(i, x => x.Kind == TokenKind.LP);
             var items = new List<List<Tok>> { new List<Tok>() }; int depth = 0, j;
             for (j = lp + 1; j < t.Count; j++)
             {
-                if (t[j].K == K.LP) depth++;
-                if (t[j].K == K.RP && depth-- == 0) break;
-                if (t[j].K == K.Comma && depth == 0) { items.Add(new List<Tok>()); continue; }
+                if (t[j].Kind == TokenKind.LP) depth++;
+                if (t[j].Kind == TokenKind.RP && depth-- == 0) break;
+                if (t[j].Kind == TokenKind.Comma && depth == 0) { items.Add(new List<Tok>()); continue; }
                 // a table constraint written without a comma before it
-                if (depth == 0 && t[j].Is("PRIMARY") && j + 2 < t.Count && t[j + 2].K == K.LP && items.Last().Count > 0) items.Add(new List<Tok>());
+                if (depth == 0 && t[j].Is("PRIMARY") && j + 2 < t.Count && t[j + 2].Kind == TokenKind.LP && items.Last().Count > 0) items.Add(new List<Tok>());
                 items.Last().Add(t[j]);
             }
             items.RemoveAll(x => x.Count == 0);
@@ -508,15 +508,15 @@ namespace SqlServerStub
                 var item = it.Where(x => !x.Is("CLUSTERED") && !x.Is("NONCLUSTERED")).ToList();
                 if (item[0].Is("CONSTRAINT")) item.RemoveRange(0, 2);
                 if (item[0].Is("PRIMARY") || item[0].Is("UNIQUE") || item[0].Is("FOREIGN") || item[0].Is("CHECK")) { cons.Add(item); continue; }
-                string col = "[" + item[0].S + "]";
+                string col = "[" + item[0].Text + "]";
                 int k = 2;
-                string type = item[1].S;
-                if (k < item.Count && item[k].K == K.LP) { int e = item.FindIndex(k, x => x.K == K.RP); type += "(" + string.Concat(item.Skip(k + 1).Take(e - k - 1).Select(x => x.S)) + ")"; k = e + 1; }
+                string type = item[1].Text;
+                if (k < item.Count && item[k].Kind == TokenKind.LP) { int e = item.FindIndex(k, x => x.Kind == TokenKind.RP); type += "(" + string.Concat(item.Skip(k + 1).Take(e - k - 1).Select(x => x.Text)) + ")"; k = e + 1; }
                 var rest = item.Skip(k).ToList();
                 int id = rest.FindIndex(x => x.Is("IDENTITY"));
                 if (id >= 0)
                 {
-                    identity = item[0].S;
+                    identity = item[0].Text;
                     cols.Add(col + " INTEGER PRIMARY KEY AUTOINCREMENT");
                     continue;
                 }
@@ -526,7 +526,7 @@ namespace SqlServerStub
             }
             foreach (var c in cons)
             {
-                var keys = c.Where(x => x.IsName && !x.Is("PRIMARY") && !x.Is("KEY") && !x.Is("ASC") && !x.Is("DESC")).Select(x => x.S).ToList();
+                var keys = c.Where(x => x.IsName && !x.Is("PRIMARY") && !x.Is("KEY") && !x.Is("ASC") && !x.Is("DESC")).Select(x => x.Text).ToList();
                 if (identity != null && c[0].Is("PRIMARY"))
                 {
                     if (keys.Count == 1 && string.Equals(keys[0], identity, StringComparison.OrdinalIgnoreCase)) continue;
@@ -547,22 +547,22 @@ namespace SqlServerStub
                 var defs = new List<List<Tok>> { new List<Tok>() }; int depth = 0;
                 for (; i < t.Count; i++)
                 {
-                    if (t[i].K == K.LP) depth++; else if (t[i].K == K.RP) depth--;
-                    if (t[i].K == K.Comma && depth == 0) defs.Add(new List<Tok>()); else defs.Last().Add(t[i]);
+                    if (t[i].Kind == TokenKind.LP) depth++; else if (t[i].Kind == TokenKind.RP) depth--;
+                    if (t[i].Kind == TokenKind.Comma && depth == 0) defs.Add(new List<Tok>()); else defs.Last().Add(t[i]);
                 }
                 foreach (var d in defs)
                 {
                     if (d[0].Is("COLUMN")) d.RemoveAt(0);
-                    string type = string.Concat(d.Skip(1).TakeWhile(x => x.K != K.Word || d.IndexOf(x) == 1).Select(x => x.S));
-                    Run("ALTER TABLE [" + name + "] ADD COLUMN [" + d[0].S + "] " + Translate(d.Skip(1).ToList()) + (IsStringType(type) ? " COLLATE NOCASE" : ""), new List<Result>());
+                    string type = string.Concat(d.Skip(1).TakeWhile(x => x.Kind != TokenKind.Word || d.IndexOf(x) == 1).Select(x => x.Text));
+                    Run("ALTER TABLE [" + name + "] ADD COLUMN [" + d[0].Text + "] " + Translate(d.Skip(1).ToList()) + (IsStringType(type) ? " COLLATE NOCASE" : ""), new List<Result>());
                 }
                 results.Add(new Result());
                 return;
             }
             if (t[i].Is("ALTER") && t[i + 1].Is("COLUMN"))
             {
-                string col = t[i + 2].S;
-                string type = t[i + 3].S + (t.Count > i + 4 && t[i + 4].K == K.LP ? "(" + string.Concat(t.Skip(i + 5).TakeWhile(x => x.K != K.RP).Select(x => x.S)) + ")" : "");
+                string col = t[i + 2].Text;
+                string type = t[i + 3].Text + (t.Count > i + 4 && t[i + 4].Kind == TokenKind.LP ? "(" + string.Concat(t.Skip(i + 5).TakeWhile(x => x.Kind != TokenKind.RP).Select(x => x.Text)) + ")" : "");
                 string sql;
                 using (var c = Cmd(""))
                 {
@@ -600,82 +600,82 @@ namespace SqlServerStub
             for (int i = 0; i < t.Count; i++)
             {
                 var x = t[i];
-                if (x.IsName && x.S.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < t.Count && t[i + 1].K == K.Dot) { i++; continue; }
-                if (x.IsName && i + 2 < t.Count && t[i + 1].K == K.Dot && t[i + 2].K == K.Dot) { i += 2; continue; }
-                if (x.K == K.LP) depth++;
-                if (x.K == K.RP)
+                if (x.IsName && x.Text.Equals("dbo", StringComparison.OrdinalIgnoreCase) && i + 1 < t.Count && t[i + 1].Kind == TokenKind.Dot) { i++; continue; }
+                if (x.IsName && i + 2 < t.Count && t[i + 1].Kind == TokenKind.Dot && t[i + 2].Kind == TokenKind.Dot) { i += 2; continue; }
+                if (x.Kind == TokenKind.LP) depth++;
+                if (x.Kind == TokenKind.RP)
                 {
-                    while (limits.Count > 0 && limits.Peek().depth == depth) o.Add(new Tok(K.Word, "LIMIT " + limits.Pop().n));
+                    while (limits.Count > 0 && limits.Peek().depth == depth) o.Add(new Tok(TokenKind.Word, "LIMIT " + limits.Pop().n));
                     depth--;
                 }
                 if (x.Is("TOP") && o.Count > 0 && (o.Last().Is("SELECT") || o.Last().Is("DISTINCT")))
                 {
                     string n;
-                    if (t[i + 1].K == K.LP) { n = t[i + 2].K == K.Var ? t[i + 2].S : t[i + 2].S; i += 3; }
-                    else { n = t[i + 1].S; i += 1; }
+                    if (t[i + 1].Kind == TokenKind.LP) { n = t[i + 2].Kind == TokenKind.Var ? t[i + 2].Text : t[i + 2].Text; i += 3; }
+                    else { n = t[i + 1].Text; i += 1; }
                     if (i + 1 < t.Count && t[i + 1].Is("PERCENT")) throw new SqlError(102, "TOP PERCENT is not supported");
                     limits.Push((depth, n));
                     continue;
                 }
-                if (x.K == K.Var && x.S.StartsWith("@@"))
+                if (x.Kind == TokenKind.Var && x.Text.StartsWith("@@"))
                 {
-                    switch (x.S)
+                    switch (x.Text)
                     {
-                        case "@@identity": o.Add(new Tok(K.Word, "last_insert_rowid()")); break;
-                        case "@@rowcount": o.Add(new Tok(K.Word, "changes()")); break;
-                        case "@@trancount": o.Add(new Tok(K.Num, tran == null ? "0" : "1")); break;
-                        case "@@version": o.Add(new Tok(K.Str, "Microsoft SQL Server 2008 R2 (stand-in)")); break;
-                        case "@@spid": o.Add(new Tok(K.Num, "51")); break;
-                        default: o.Add(new Tok(K.Num, "0")); break;
+                        case "@@identity": o.Add(new Tok(TokenKind.Word, "last_insert_rowid()")); break;
+                        case "@@rowcount": o.Add(new Tok(TokenKind.Word, "changes()")); break;
+                        case "@@trancount": o.Add(new Tok(TokenKind.Num, tran == null ? "0" : "1")); break;
+                        case "@@version": o.Add(new Tok(TokenKind.Str, "Microsoft SQL Server 2008 R2 (stand-in)")); break;
+                        case "@@spid": o.Add(new Tok(TokenKind.Num, "51")); break;
+                        default: o.Add(new Tok(TokenKind.Num, "0")); break;
                     }
                     continue;
                 }
-                if (x.K == K.Word && i + 1 < t.Count && t[i + 1].K == K.LP)
+                if (x.Kind == TokenKind.Word && i + 1 < t.Count && t[i + 1].Kind == TokenKind.LP)
                 {
-                    switch (x.S.ToUpperInvariant())
+                    switch (x.Text.ToUpperInvariant())
                     {
-                        case "SCOPE_IDENTITY": o.Add(new Tok(K.Word, "last_insert_rowid()")); i += 2; continue;
-                        case "ISNULL": o.Add(new Tok(K.Word, "ifnull")); continue;
-                        case "LEN": case "DATALENGTH": o.Add(new Tok(K.Word, "length")); continue;
-                        case "SUBSTRING": o.Add(new Tok(K.Word, "substr")); continue;
+                        case "SCOPE_IDENTITY": o.Add(new Tok(TokenKind.Word, "last_insert_rowid()")); i += 2; continue;
+                        case "ISNULL": o.Add(new Tok(TokenKind.Word, "ifnull")); continue;
+                        case "LEN": case "DATALENGTH": o.Add(new Tok(TokenKind.Word, "length")); continue;
+                        case "SUBSTRING": o.Add(new Tok(TokenKind.Word, "substr")); continue;
                         case "CONVERT":
                             // CONVERT(type, expr [, style]) -> CAST(expr AS type), char types cut to their length
                             int e = i + 2, d = 0, comma = -1, comma2 = -1;
                             for (; e < t.Count; e++)
                             {
-                                if (t[e].K == K.LP) d++;
-                                else if (t[e].K == K.RP) { if (d-- == 0) break; }
-                                else if (t[e].K == K.Comma && d == 0) { if (comma < 0) comma = e; else comma2 = e; }
+                                if (t[e].Kind == TokenKind.LP) d++;
+                                else if (t[e].Kind == TokenKind.RP) { if (d-- == 0) break; }
+                                else if (t[e].Kind == TokenKind.Comma && d == 0) { if (comma < 0) comma = e; else comma2 = e; }
                             }
                             var typeToks = t.GetRange(i + 2, comma - i - 2);
                             var expr = Translate(t.GetRange(comma + 1, (comma2 < 0 ? e : comma2) - comma - 1));
-                            string ty = string.Concat(typeToks.Select(q => q.S));
+                            string ty = string.Concat(typeToks.Select(q => q.Text));
                             var len = Regex.Match(ty, @"char\((\d+)\)", RegexOptions.IgnoreCase);
-                            o.Add(new Tok(K.Word, len.Success ? "substr(CAST(" + expr + " AS TEXT),1," + len.Groups[1].Value + ")" : "CAST(" + expr + " AS " + ty + ")"));
+                            o.Add(new Tok(TokenKind.Word, len.Success ? "substr(CAST(" + expr + " AS TEXT),1," + len.Groups[1].Value + ")" : "CAST(" + expr + " AS " + ty + ")"));
                             i = e; continue;
                     }
                 }
                 o.Add(x);
             }
-            while (limits.Count > 0) o.Add(new Tok(K.Word, "LIMIT " + limits.Pop().n));
+            while (limits.Count > 0) o.Add(new Tok(TokenKind.Word, "LIMIT " + limits.Pop().n));
             // string concatenation: a '+' next to a string literal or a string parameter joins strings
-            bool IsStr(Tok q) => q.K == K.Str || (q.K == K.Var && pars.TryGetValue(q.S.TrimStart('@'), out var v) && v is string);
+            bool IsStr(Tok q) => q.Kind == TokenKind.Str || (q.Kind == TokenKind.Var && pars.TryGetValue(q.Text.TrimStart('@'), out var v) && v is string);
             int segStart = 0;
             for (int i = 0; i <= o.Count; i++)
             {
-                bool end = i == o.Count || o[i].K == K.Comma || o[i].K == K.Semi || (o[i].K == K.Op && o[i].S != "+" && o[i].S != "*" && o[i].S != "/" && o[i].S != "-")
-                    || (o[i].K == K.Word && Regex.IsMatch(o[i].S, "^(FROM|WHERE|AND|OR|AS|ON|SELECT|SET|VALUES|LIKE|ORDER|GROUP|THEN|ELSE|WHEN|END|BETWEEN|IN|HAVING|UNION|JOIN)$", RegexOptions.IgnoreCase));
+                bool end = i == o.Count || o[i].Kind == TokenKind.Comma || o[i].Kind == TokenKind.Semi || (o[i].Kind == TokenKind.Op && o[i].Text != "+" && o[i].Text != "*" && o[i].Text != "/" && o[i].Text != "-")
+                    || (o[i].Kind == TokenKind.Word && Regex.IsMatch(o[i].Text, "^(FROM|WHERE|AND|OR|AS|ON|SELECT|SET|VALUES|LIKE|ORDER|GROUP|THEN|ELSE|WHEN|END|BETWEEN|IN|HAVING|UNION|JOIN)$", RegexOptions.IgnoreCase));
                 if (!end) continue;
                 bool concat = false;
                 for (int k = segStart; k < i; k++)
-                    if (o[k].S == "+" && o[k].K == K.Op && ((k > 0 && IsStr(o[k - 1])) || (k + 1 < o.Count && IsStr(o[k + 1])))) concat = true;
-                if (concat) for (int k = segStart; k < i; k++) if (o[k].K == K.Op && o[k].S == "+") o[k] = new Tok(K.Op, "||");
+                    if (o[k].Text == "+" && o[k].Kind == TokenKind.Op && ((k > 0 && IsStr(o[k - 1])) || (k + 1 < o.Count && IsStr(o[k + 1])))) concat = true;
+                if (concat) for (int k = segStart; k < i; k++) if (o[k].Kind == TokenKind.Op && o[k].Text == "+") o[k] = new Tok(TokenKind.Op, "||");
                 segStart = i + 1;
             }
             var sb = new System.Text.StringBuilder();
             for (int i = 0; i < o.Count; i++)
             {
-                if (i > 0 && o[i].K != K.RP && o[i].K != K.Comma && o[i].K != K.Dot && o[i - 1].K != K.LP && o[i - 1].K != K.Dot && !(o[i].K == K.LP && o[i - 1].K == K.Word)) sb.Append(' ');
+                if (i > 0 && o[i].Kind != TokenKind.RP && o[i].Kind != TokenKind.Comma && o[i].Kind != TokenKind.Dot && o[i - 1].Kind != TokenKind.LP && o[i - 1].Kind != TokenKind.Dot && !(o[i].Kind == TokenKind.LP && o[i - 1].Kind == TokenKind.Word)) sb.Append(' ');
                 sb.Append(o[i]);
             }
             return sb.ToString();
