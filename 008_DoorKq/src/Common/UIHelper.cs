@@ -919,7 +919,7 @@ namespace DoorKq.Common
             {
                 if (isOnlyKq(list[0].mac_type).Equals("y"))
                 {
-                    MsgOk(LangConsts.isOnlyKq);
+                    MsgOk(LangConsts.OnlyKqMachine);
                     result = true;
                 }
             }

@@ -1819,9 +1819,8 @@ namespace DoorKq.Lang
         /// <summary>
         /// 考勤机
         /// </summary>
-        public static string isOnlyKq
+        public static string OnlyKqMachine
         {
-            // Despite the "is" prefix, this returns caption text, not a flag.
             get
             {
                 return UIHelper.GetResValueEx("isOnlyKq");
