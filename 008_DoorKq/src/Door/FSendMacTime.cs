@@ -248,8 +248,8 @@ namespace DoorKq.Door
         /// </summary>
         private void SendMacTime()
         {
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PASSCTRLTIME));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PASSCTRLTIME));
+            byte[] arr = new byte[length];
 
             int index, result;
             foreach (var item in macTimeList)
@@ -321,7 +321,7 @@ namespace DoorKq.Door
                     index = 1;
                 // A return value of 1 means success. Any other value is turned into readable text
                 // by ReturnResultPrint for the log.
-                result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, index, arr, lenght);
+                result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, index, arr, length);
                 if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "上传时间段";
@@ -349,8 +349,8 @@ namespace DoorKq.Door
         {
             int groupSn;
             int result;
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PASSCTRLTIME));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(PASSCTRLTIME));
+            byte[] arr = new byte[length];
             for (int i = 1; i <= 50; i++)
             {
                 mLog = new DoorEF.sys_log();
@@ -371,7 +371,7 @@ namespace DoorKq.Door
                     groupSn = 1;
                 }
 
-                result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
+                result = Intf.FKAttendHelper.FK_SetPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, length);
                 if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "清除时间段";
@@ -403,8 +403,8 @@ namespace DoorKq.Door
             int i = 0;
             int groupSn;
             int result;
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPPASSINFO));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPPASSINFO));
+            byte[] arr = new byte[length];
 
             // The device is disabled again even though DoWork already did so, which leaves it
             // disabled for the group writes.
@@ -436,7 +436,7 @@ namespace DoorKq.Door
                 ConvertStructureToByteArray(mGroupPassInfo, arr);
 
                 groupSn = item.group_sn;
-                result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
+                result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, length);
                 if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "上传时间组";
@@ -461,8 +461,8 @@ namespace DoorKq.Door
         /// </summary>
         private void ClearMacTimeGroup()
         {
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPPASSINFO));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPPASSINFO));
+            byte[] arr = new byte[length];
 
             Intf.FKAttendHelper.EnableDevice(0);
             for (int i = 1; i <= 5; i++)
@@ -477,7 +477,7 @@ namespace DoorKq.Door
                 int groupSn = i;
                 int result;
 
-                result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, lenght);
+                result = Intf.FKAttendHelper.FK_SetGroupPassTime(Intf.FKAttendHelper.CurHandleIndex, groupSn, arr, length);
                 if (result == Intf.R_S.RUN_SUCCESS)
                 {
                     mLog.OperCmd = "清除时间组";
@@ -506,8 +506,8 @@ namespace DoorKq.Door
         private void SendMacTimeGroupMatch()
         {
             int i = 0;
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPMATCHINFO));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPMATCHINFO));
+            byte[] arr = new byte[length];
             for (int j = 0; j < 10; j++)
             {
                 mGroupMatchInfo.GroupMatch[j] = 0;
@@ -526,7 +526,7 @@ namespace DoorKq.Door
 
             ConvertStructureToByteArray(mGroupMatchInfo, arr);
 
-            int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, lenght);
+            int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, length);
 
             mLog = new DoorEF.sys_log();
             if (result == Intf.R_S.RUN_SUCCESS)
@@ -552,8 +552,8 @@ namespace DoorKq.Door
         /// </summary>
         private void ClearMacTimeGroupMatch()
         {
-            int lenght = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPMATCHINFO));
-            byte[] arr = new byte[lenght];
+            int length = System.Runtime.InteropServices.Marshal.SizeOf(typeof(GROUPMATCHINFO));
+            byte[] arr = new byte[length];
 
             for (int j = 0; j < 10; j++)
             {
@@ -562,7 +562,7 @@ namespace DoorKq.Door
 
             ConvertStructureToByteArray(mGroupMatchInfo, arr);
 
-            int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, lenght);
+            int result = Intf.FKAttendHelper.FK_SetGroupMatch(Intf.FKAttendHelper.CurHandleIndex, arr, length);
 
             mLog = new DoorEF.sys_log();
             if (result == Intf.R_S.RUN_SUCCESS)

@@ -147,16 +147,16 @@ namespace DoorKq.KQ.Schedule
              
               // The detail grid is filled on click rather than on focus change, so moving focus
               // with the keyboard leaves the previous pattern's days shown.
-              int focuedIndex= vHead.GetFocusedDataSourceRowIndex();
+              int focusedIndex= vHead.GetFocusedDataSourceRowIndex();
 
               if (dtHead != null && dtHead.Rows.Count > 0)
               {
-                  if (focuedIndex >= 0 && focuedIndex < dtHead.Rows.Count)
+                  if (focusedIndex >= 0 && focusedIndex < dtHead.Rows.Count)
                   {
-                      int pid = Encode.ConvertInt(dtHead.Rows[focuedIndex]["id"]);
-                      string cycletype = dtHead.Rows[focuedIndex]["cycletype"].ToString();
+                      int pid = Encode.ConvertInt(dtHead.Rows[focusedIndex]["id"]);
+                      string cycletype = dtHead.Rows[focusedIndex]["cycletype"].ToString();
 
-                      this.labelCycleName.Text = dtHead.Rows[focuedIndex]["cyclename"].ToString();
+                      this.labelCycleName.Text = dtHead.Rows[focusedIndex]["cyclename"].ToString();
                       dtDetail.Rows.Clear();
 
                       // Only the exact strings "week", "day" and "month" are handled; any other
