@@ -380,7 +380,7 @@ namespace AccessDAL
             {
                 strSql.Append(" where " + strWhere);
             }
-            strSql.Append(" order by " + (string.IsNullOrEmpty(filedOrder) || filedOrder.Trim() == "" ? "shiftmonth" : filedOrder));
+            strSql.Append(" order by " + (string.IsNullOrWhiteSpace(filedOrder) ? "shiftmonth" : filedOrder));
             return DbHelperOleDb.GetDataTable(strSql.ToString());
         }
 
