@@ -127,6 +127,13 @@ namespace DoorKq.Tests
             DataRow row = dt.Select("emp_no = 91").Single();
             Assert.Equal("003", row["shift1"]);
             Assert.Equal(System.DBNull.Value, row["shift2"]);
+            // 一个人一个月出现两次时插入失败，删除随之回滚，原有班次不丢
+            Assert.ThrowsAny<System.Exception>(() => bll.AddList(new List<Model.kq_emp_shift>
+            {
+                new Model.kq_emp_shift { emp_no = 91, shiftmonth = "2024-05", shift1 = "004" },
+                new Model.kq_emp_shift { emp_no = 91, shiftmonth = "2024-05", shift1 = "005" }
+            }));
+            Assert.Equal("003", bll.GetList("shiftmonth = '2024-05' and emp_no = 91").Rows[0]["shift1"]);
         }
 
         [Fact]

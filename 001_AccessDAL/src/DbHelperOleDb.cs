@@ -104,10 +104,10 @@ namespace DbHelper
         }
 
         /// <summary>
-        /// 批量执行插入语句（原为DAO批量写入），在一个事务中执行
+        /// 批量执行插入语句（原为DAO批量写入），在一个事务中执行；给出几组时按组的先后执行（如先删除、再插入）
         /// </summary>
-        /// <param name="SQLStringList">SQL语句的哈希表（key为sql语句，value是该语句的OleDbParameter[]）</param>
-        public static void ExecuteDao(Hashtable SQLStringList)
+        /// <param name="SQLStringLists">SQL语句的哈希表（key为sql语句，value是该语句的OleDbParameter[]）</param>
+        public static void ExecuteDao(params Hashtable[] SQLStringLists)
         {
             using (OleDbConnection conn = new OleDbConnection(connectionString))
             {
@@ -117,6 +117,7 @@ namespace DbHelper
                     OleDbCommand cmd = new OleDbCommand();
                     try
                     {
+                        foreach (Hashtable SQLStringList in SQLStringLists)
                         foreach (DictionaryEntry myDE in SQLStringList)
                         {
                             PrepareCommand(cmd, conn, trans, myDE.Key.ToString(), (OleDbParameter[])myDE.Value);

@@ -391,6 +391,7 @@ namespace AccessDAL
         {
             StringBuilder strSql = new StringBuilder();
             List<OleDbParameter> delParams = new List<OleDbParameter>();
+            Hashtable delSql = new Hashtable();
             int i = 0;
             int j = 100;
             foreach (Model.kq_emp_shift model in list)
@@ -400,7 +401,7 @@ namespace AccessDAL
                 {
                     if (i > 1)
                     {
-                        DbHelperOleDb.ExecuteSql(strSql.ToString(), delParams.ToArray());
+                        delSql.Add(strSql.ToString(), delParams.ToArray());
                         strSql.Clear();
                         delParams.Clear();
                     }
@@ -417,7 +418,7 @@ namespace AccessDAL
             }
             if (!string.IsNullOrEmpty(strSql.ToString()))
             {
-                DbHelperOleDb.ExecuteSql(strSql.ToString(), delParams.ToArray());
+                delSql.Add(strSql.ToString(), delParams.ToArray());
             }
             Hashtable ht = new Hashtable();
             foreach (Model.kq_emp_shift model in list)
@@ -498,7 +499,7 @@ namespace AccessDAL
                 parameters[32].Value = model.shift31;
                 ht.Add(spSql, parameters);
             }
-            DbHelperOleDb.ExecuteDao(ht, "kq_emp_shift");
+            DbHelperOleDb.ExecuteDao(delSql, ht);
             return 1;
         }
 

@@ -150,18 +150,42 @@ namespace DbHelper
         }
 
         /// <summary>
-        /// 用SqlBulkCopy把DataTable批量写入表
+        /// 用SqlBulkCopy把DataTable批量写入表；SQLStringList 中的语句（如删除旧行）在同一事务中先执行
         /// </summary>
-        public static void InsertSqlBulkCopy(DataTable dt, string tableName)
+        public static void InsertSqlBulkCopy(DataTable dt, string tableName, Hashtable SQLStringList)
         {
-            using (SqlBulkCopy bulkCopy = new SqlBulkCopy(connectionString))
+            using (SqlConnection conn = new SqlConnection(connectionString))
             {
-                bulkCopy.DestinationTableName = tableName;
-                foreach (DataColumn col in dt.Columns)
+                conn.Open();
+                using (SqlTransaction trans = conn.BeginTransaction())
                 {
-                    bulkCopy.ColumnMappings.Add(col.ColumnName, col.ColumnName);
+                    SqlCommand cmd = new SqlCommand();
+                    try
+                    {
+                        foreach (DictionaryEntry myDE in SQLStringList)
+                        {
+                            PrepareCommand(cmd, conn, myDE.Key.ToString(), (SqlParameter[])myDE.Value);
+                            cmd.Transaction = trans;
+                            cmd.ExecuteNonQuery();
+                            cmd.Parameters.Clear();
+                        }
+                        using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.Default, trans))
+                        {
+                            bulkCopy.DestinationTableName = tableName;
+                            foreach (DataColumn col in dt.Columns)
+                            {
+                                bulkCopy.ColumnMappings.Add(col.ColumnName, col.ColumnName);
+                            }
+                            bulkCopy.WriteToServer(dt);
+                        }
+                        trans.Commit();
+                    }
+                    catch
+                    {
+                        trans.Rollback();
+                        throw;
+                    }
                 }
-                bulkCopy.WriteToServer(dt);
             }
         }
 

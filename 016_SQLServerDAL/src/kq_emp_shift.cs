@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Text;
@@ -385,6 +386,7 @@ namespace SQLServerDAL
         {
             StringBuilder strSql = new StringBuilder();
             List<SqlParameter> deleteParams = new List<SqlParameter>();
+            Hashtable deleteSql = new Hashtable();
             int line = 0;
             int batch = 100;
             foreach (Model.kq_emp_shift item in list)
@@ -394,7 +396,7 @@ namespace SQLServerDAL
                 {
                     if (line > 1)
                     {
-                        DbHelper.DbHelperSQL.ExecuteSql(strSql.ToString(), deleteParams.ToArray());
+                        deleteSql.Add(strSql.ToString(), deleteParams.ToArray());
                         strSql.Clear();
                         deleteParams.Clear();
                     }
@@ -410,7 +412,7 @@ namespace SQLServerDAL
 
             if (!string.IsNullOrEmpty(strSql.ToString()))
             {
-                DbHelper.DbHelperSQL.ExecuteSql(strSql.ToString(), deleteParams.ToArray());
+                deleteSql.Add(strSql.ToString(), deleteParams.ToArray());
             }
 
             #region 
@@ -427,7 +429,7 @@ namespace SQLServerDAL
 
                 dt.Rows.Add(dr);
             }
-            DbHelper.DbHelperSQL.InsertSqlBulkCopy(dt, "kq_emp_shift");
+            DbHelper.DbHelperSQL.InsertSqlBulkCopy(dt, "kq_emp_shift", deleteSql);
             #endregion
 
             return 1;
