@@ -386,6 +386,18 @@ namespace DoorKq.Tests
             DataRow week = Rows(new BLL.kq_shift_cycle_week().GetList("pid=" + head.id)).Single();
             Assert.Equal(new[] { "S76", "S76", "S76", "S76", "S76", "", "" },
                 new[] { "shift1", "shift2", "shift3", "shift4", "shift5", "shift6", "shift0" }.Select(c => week[c].ToString()).ToArray());
+
+            // 两周的周期改为一周后保存，库里多出的第二周随之删掉
+            new BLL.kq_shift_cycle_week().Add(new Model.kq_shift_cycle_week { pid = head.id, cycle = 2, shift1 = "S76" });
+            head.cyclenum = 2;
+            new BLL.kq_shift_cycle_head().Update(head);
+            Ui(host => Call(Screen<UCCycleShiftDef>(host), "DoOpenForm", head.id.ToString()), f =>
+            {
+                if (!(f is FCycleShiftDef)) return null;
+                TextEdit num = Find<TextEdit>(f, "txtCycleNum");
+                return num.Text == "2" ? () => num.Text = "1" : (Action)(() => Confirm(f));
+            });
+            Assert.Equal(new object[] { 1, 1 }, new object[] { new BLL.kq_shift_cycle_head().GetModel(head.id).cyclenum, new BLL.kq_shift_cycle_week().GetList("pid=" + head.id).Rows.Count });
         }
 
         [Fact]

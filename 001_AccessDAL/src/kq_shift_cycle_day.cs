@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Data.OleDb;
 using IDAL;
@@ -123,7 +124,7 @@ namespace AccessDAL
         /// <summary>
         /// 按pid删除数据
         /// </summary>
-        public bool DeleteByPid(int pid)
+        public bool DeleteByPid(int pid, params int[] keepIds)
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append("delete from kq_shift_cycle_day ");
@@ -131,6 +132,12 @@ namespace AccessDAL
             OleDbParameter[] parameters = {
                     new OleDbParameter("@pid", OleDbType.Integer,4)};
             parameters[0].Value = pid;
+            // keepIds 以外的行都删（不给时删全部）
+            if (keepIds.Length > 0)
+            {
+                strSql.Append(" and id not in (@keep" + string.Join(",@keep", Enumerable.Range(0, keepIds.Length)) + ")");
+                parameters = parameters.Concat(keepIds.Select((id, n) => new OleDbParameter("@keep" + n, id))).ToArray();
+            }
             int rows=DbHelperOleDb.ExecuteSql(strSql.ToString(),parameters);
             if (rows > 0)
             {

@@ -59,12 +59,12 @@ namespace BLL
         /// <summary>
 		/// 批量删除数据
         /// </summary>
-		public bool DeleteByPid(int pid)
+		public bool DeleteByPid(int pid, params int[] keepIds)
 		{
 			
 			// This removes every cycle-day row under the given pid in one call, unlike DeleteList,
-			// which takes explicit ids.
-			return dal.DeleteByPid(pid);
+			// which takes explicit ids. Rows whose ids are in keepIds stay.
+			return dal.DeleteByPid(pid, keepIds);
 		}
 		/// <summary>
 		/// 批量删除数据

@@ -31,11 +31,11 @@ namespace BLL
 		}
 
 		/// <summary>
-		/// 按周期删除明细
+		/// 按周期删除明细，keepIds 中的行留下
 		/// </summary>
-		public bool DeleteByPid(int pid)
+		public bool DeleteByPid(int pid, params int[] keepIds)
 		{
-			return dal.DeleteByPid(pid);
+			return dal.DeleteByPid(pid, keepIds);
 		}
 
 		/// <summary>

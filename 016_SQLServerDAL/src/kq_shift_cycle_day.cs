@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using IDAL;
@@ -123,7 +124,7 @@ namespace SQLServerDAL
         /// <summary>
         /// 按pid删除数据
         /// </summary>
-        public bool DeleteByPid(int pid)
+        public bool DeleteByPid(int pid, params int[] keepIds)
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append("delete from kq_shift_cycle_day ");
@@ -131,6 +132,12 @@ namespace SQLServerDAL
             SqlParameter[] parameters = {
                     new SqlParameter("@pid", SqlDbType.Int,4)};
             parameters[0].Value = pid;
+            // keepIds 以外的行都删（不给时删全部）
+            if (keepIds.Length > 0)
+            {
+                strSql.Append(" and id not in (@keep" + string.Join(",@keep", Enumerable.Range(0, keepIds.Length)) + ")");
+                parameters = parameters.Concat(keepIds.Select((id, n) => new SqlParameter("@keep" + n, id))).ToArray();
+            }
             int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
             if (rows > 0)
             {

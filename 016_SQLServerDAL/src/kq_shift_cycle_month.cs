@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Data.SqlClient;
@@ -293,7 +294,7 @@ namespace SQLServerDAL
 			}
 		}
 
-        public bool DeleteByPid(int pid)
+        public bool DeleteByPid(int pid, params int[] keepIds)
         {
             StringBuilder strSql = new StringBuilder();
             strSql.Append("delete from kq_shift_cycle_month ");
@@ -302,6 +303,12 @@ namespace SQLServerDAL
 					new SqlParameter("@id", SqlDbType.Int,4)			};
             parameters[0].Value = pid;
 
+            // keepIds 以外的行都删（不给时删全部）
+            if (keepIds.Length > 0)
+            {
+                strSql.Append(" and id not in (@keep" + string.Join(",@keep", Enumerable.Range(0, keepIds.Length)) + ")");
+                parameters = parameters.Concat(keepIds.Select((id, n) => new SqlParameter("@keep" + n, id))).ToArray();
+            }
             int rows = DbHelperSQL.ExecuteSql(strSql.ToString(), parameters);
             if (rows > 0)
             {

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Text;
 using System.Data.SqlClient;
 using IDAL;
@@ -104,7 +105,7 @@ namespace SQLServerDAL
         /// <summary>
         /// 按pid删除数据
         /// </summary>
-        public bool DeleteByPid(int pid)
+        public bool DeleteByPid(int pid, params int[] keepIds)
         {
             StringBuilder strSql=new StringBuilder();
             strSql.Append("delete from kq_shift_cycle_week ");
@@ -112,6 +113,12 @@ namespace SQLServerDAL
             SqlParameter[] parameters = {
                     new SqlParameter("@pid", SqlDbType.Int,4)};
             parameters[0].Value = pid;
+            // keepIds 以外的行都删（不给时删全部）
+            if (keepIds.Length > 0)
+            {
+                strSql.Append(" and id not in (@keep" + string.Join(",@keep", Enumerable.Range(0, keepIds.Length)) + ")");
+                parameters = parameters.Concat(keepIds.Select((id, n) => new SqlParameter("@keep" + n, id))).ToArray();
+            }
             int rows=DbHelperSQL.ExecuteSql(strSql.ToString(),parameters);
             if (rows > 0)
             {

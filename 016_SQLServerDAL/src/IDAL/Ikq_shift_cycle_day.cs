@@ -30,9 +30,9 @@ namespace IDAL
 		/// </summary>
 		bool Delete(int id);
 		/// <summary>
-		/// 按pid删除数据
+		/// 按pid删除数据，keepIds 中的行留下
 		/// </summary>
-		bool DeleteByPid(int pid);
+		bool DeleteByPid(int pid, params int[] keepIds);
 		/// <summary>
 		/// 批量删除数据
 		/// </summary>

@@ -30,7 +30,7 @@ namespace IDAL
 		/// 批量删除数据
 		/// </summary>
 		bool DeleteList(string idlist);
-		bool DeleteByPid(int pid);
+		bool DeleteByPid(int pid, params int[] keepIds);
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>

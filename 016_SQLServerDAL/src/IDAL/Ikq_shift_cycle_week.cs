@@ -18,9 +18,9 @@ namespace IDAL
 		/// </summary>
 		bool Update(Model.kq_shift_cycle_week model);
 		/// <summary>
-		/// 按pid删除数据
+		/// 按pid删除数据，keepIds 中的行留下
 		/// </summary>
-		bool DeleteByPid(int pid);
+		bool DeleteByPid(int pid, params int[] keepIds);
 		/// <summary>
 		/// 得到一个对象实体
 		/// </summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
@@ -311,6 +312,9 @@ namespace DoorKq.KQ.Schedule
             try
             {
                 IList<Model.kq_shift_cycle_week> ms = bllWeek.DataTableToList(dtWeek);
+                // Stored rows no longer in the grid, such as those trimmed when the cycle count
+                // was lowered, are deleted.
+                bllWeek.DeleteByPid(pid, ms.Where(m => m.id > 0).Select(m => m.id).ToArray());
                 int c=0;
                 foreach (Model.kq_shift_cycle_week cm in ms)
                 {
@@ -344,6 +348,7 @@ namespace DoorKq.KQ.Schedule
             try
             {
                 IList<Model.kq_shift_cycle_day> ms = bllDay.DataTableToList(dtDay);
+                bllDay.DeleteByPid(pid, ms.Where(m => m.id > 0).Select(m => m.id).ToArray());
                 int c = 0;
                 foreach (Model.kq_shift_cycle_day cm in ms)
                 {
@@ -374,6 +379,7 @@ namespace DoorKq.KQ.Schedule
             try
             {
                 IList<Model.kq_shift_cycle_month> ms = bllMonth.DataTableToList(dtMonth);
+                bllMonth.DeleteByPid(pid, ms.Where(m => m.id > 0).Select(m => m.id).ToArray());
                 int c = 0;
                 foreach (Model.kq_shift_cycle_month cm in ms)
                 {
