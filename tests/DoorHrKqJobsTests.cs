@@ -254,9 +254,10 @@ namespace DoorKq.Tests
         }
 
         [Fact]
-        public void CollectFingerPrint_enrols_three_presses_from_the_scanner_as_the_default_finger()
+        public void CollectFingerPrint_enrols_three_presses_from_the_scanner_as_the_default_finger_and_refuses_a_finger_in_templateDB()
         {
-            AddEmp(4601, "冯八", AddDept("指纹组"));
+            string dept = AddDept("指纹组");
+            AddEmp(4601, "冯八", dept);
             string scanner = Path.Combine(SimDir, "scanner");
             Directory.CreateDirectory(scanner);
             byte[] press = new byte[65536];
@@ -266,6 +267,7 @@ namespace DoorKq.Tests
             string cwd = Directory.GetCurrentDirectory(), work = Path.Combine(Path.GetTempPath(), "fp" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(work);
             Directory.SetCurrentDirectory(work);
+            string fpdb = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "templateDB");
             using (Bitmap bmp = new Bitmap(256, 256, System.Drawing.Imaging.PixelFormat.Format24bppRgb)) using (FileStream fs = File.Create(work + "\\1.bmp")) bmp.Save(fs, System.Drawing.Imaging.ImageFormat.Bmp);
             try
             {
@@ -276,11 +278,33 @@ namespace DoorKq.Tests
                     if (type.SelectedIndex < 0) return () => type.SelectedIndex = 0;
                     return new BLL.mj_fpdata().GetModel(4601, 0) != null ? () => Find<Button>(f, "btnCancel").PerformClick() : (Action)null;
                 });
+                // 同一手指已在 templateDB 中（替身的模板是 16x16 格中 2x2 像素的均值）：登记报重复，不保存
+                Directory.CreateDirectory(Path.Combine(fpdb, "4601"));
+                byte[] tpl = new byte[256];
+                for (int k = 0; k < 256; k++)
+                {
+                    int at = (k / 16 * 16 + 7) * 256 + k % 16 * 16 + 7;
+                    tpl[k] = (byte)((press[at] + press[at + 1] + press[at + 256] + press[at + 257]) / 4);
+                }
+                File.WriteAllBytes(Path.Combine(fpdb, "4601", "7.dat"), tpl);
+                for (int i = 1; i <= 3; i++) File.WriteAllBytes(Path.Combine(scanner, "press" + i), press);
+                AddEmp(4602, "冯九", dept);
+                Ui(host => { using (FCollectFingerPrint f = new FCollectFingerPrint { EmpNo = "4602", EmpName = "冯九" }) f.ShowDialog(); }, f =>
+                {
+                    if (!(f is FCollectFingerPrint)) return null;
+                    ComboBoxEdit type = Find<ComboBoxEdit>(f, "cbType");
+                    if (type.SelectedIndex < 0) return () => type.SelectedIndex = 0;
+                    bool done = Find<Control>(f, "lblMsg2").Text.EndsWith(":7") || new BLL.mj_fpdata().GetModel(4602, 0) != null;
+                    return done ? () => Find<Button>(f, "btnCancel").PerformClick() : (Action)null;
+                });
+                Assert.Null(new BLL.mj_fpdata().GetModel(4602, 0));
             }
             finally
             {
                 Directory.SetCurrentDirectory(cwd);
                 File.Delete(work + "\\1.bmp");
+                if (Directory.Exists(fpdb)) Directory.Delete(fpdb, true);
+                foreach (string left in Directory.GetFiles(scanner, "press*")) File.Delete(left);
             }
 
             Model.mj_fpdata fp = new BLL.mj_fpdata().GetModel(4601, 0);

@@ -351,8 +351,9 @@ namespace DoorKq.Door
         }
 
         /// <summary>
-        /// Every enrollment starts from zeroed buffers and an empty in-memory template array.
-        /// Without the reset, features left from an earlier attempt would be mixed in.
+        /// Every enrollment starts from zeroed buffers and a template array holding only the stored
+        /// templates, which the duplicate check identifies against. Without the reset, features
+        /// left from an earlier attempt would be mixed in.
         /// </summary>
         private void btnEnroll_Click(object sender, EventArgs e)
         {
@@ -365,6 +366,7 @@ namespace DoorKq.Door
             {
                 InitArr();
                 AST2500.pisClearTptArray(m_nContextID);
+                LoadAllFpTemplate();
 
                 mStopFlag = false;
                 // The duplicate check is turned on again for each new attempt.

@@ -564,6 +564,8 @@ namespace DoorKq.HR
                 return;
             }
             ast.pisClearTptArray(m_nContextID);
+            // The stored templates are loaded again, for the duplicate check to identify against.
+            LoadAllFpTemplate();
 
             mStopFlag = false;
             // Arms the duplicate check for the first good impression of this run.
