@@ -95,7 +95,7 @@ namespace DoorKq.Tests
 
         #region 校园数据同步
         [Fact]
-        public void DataSync_brings_depts_people_cards_and_photos_from_the_campus_stand_in_then_only_what_changed_and_logs_a_stopped_service()
+        public void DataSync_brings_depts_people_cards_and_photos_from_the_campus_stand_in_then_only_what_changed_or_the_photos_alone_and_logs_a_stopped_service()
         {
             string campus = Path.Combine(Path.GetTempPath(), "campus" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Path.Combine(campus, "photo"));
@@ -136,6 +136,11 @@ namespace DoorKq.Tests
                 Sync(false, new[] { "rgemp" }, "人员总数为：1");
                 Model.dic_employee qian = new BLL.dic_employee().GetModel(16212);
                 Assert.Equal(new[] { "16201", Convert.ToInt64("4D5E", 16).ToString() }, new[] { qian.dept_sn, qian.card_no });
+
+                // 不同步人员时照片按本地人员的学工号下载，存在其工号名下
+                File.Delete(photo);
+                Sync(false, new[] { "rgphoto" }, "成功同步照片人数为：1");
+                Assert.True(File.Exists(photo));
             }
             finally
             {

@@ -506,6 +506,12 @@ namespace AccessDAL
             return string.Empty;
         }
 
+        public int GetEmpNo(string custcode)
+        {
+            object results = DbHelperOleDb.GetSingle(" select emp_no from dic_employee where custcode=@custcode", new OleDbParameter("@custcode", custcode));
+            return results == null ? 0 : (int)results;
+        }
+
         public int GetMaxEmployeeVersion()
         {
             string sql = @" select max(emp_ver) as emp_ver from dic_employee";

@@ -287,6 +287,14 @@ namespace BLL
 		}
 
 		/// <summary>
+		/// Gets the emp_no of a custcode, or 0.
+		/// </summary>
+		public int GetEmpNo(string custcode)
+		{
+			return dal.GetEmpNo(custcode);
+		}
+
+		/// <summary>
 		/// Gets max employee version.
 		/// </summary>
 		/// <returns></returns>

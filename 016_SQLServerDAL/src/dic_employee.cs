@@ -506,6 +506,12 @@ namespace SQLServerDAL
             return string.Empty;
         }
 
+        public int GetEmpNo(string custcode)
+        {
+            object obj = DbHelperSQL.GetSingle(" select emp_no from dbo.dic_employee where custcode=@custcode", new SqlParameter("@custcode", custcode));
+            return obj == null ? 0 : (int)obj;
+        }
+
         public int GetMaxEmployeeVersion()
         {
             string sql = " select max(emp_ver) as emp_ver from dbo.dic_employee";

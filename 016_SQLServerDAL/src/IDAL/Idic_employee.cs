@@ -48,6 +48,7 @@ namespace IDAL
 		void UpdateEmployeeForBriroVel(Model.EmpBriroVel model);
 		void UpdateCard(string custcode, string card_no, int card_status);
 		string GetCustcode(int emp_no);
+		int GetEmpNo(string custcode);
 		int GetMaxEmployeeVersion();
 		int GetMaxCardVersion();
 		IList<string> GetCustcodeList(string dept_sn);

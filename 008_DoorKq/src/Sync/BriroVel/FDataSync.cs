@@ -462,6 +462,7 @@ namespace DoorKq.Sync.BriroVel
                     state_photo.deptid = Encode.ConvertInt(deptid);
                 if (!string.IsNullOrEmpty(custcode))
                     state_photo.custcode = custcode;
+                state_photo.workno = emp_no.ToString();
                 if (!string.IsNullOrEmpty(state_photo.custcode))
                     ThreadPool.QueueUserWorkItem(new WaitCallback(ImportPhoto), state_photo);
                 else
@@ -480,6 +481,7 @@ namespace DoorKq.Sync.BriroVel
                     {
                         SyncState state_photo2 = new SyncState();
                         state_photo2.custcode = c;
+                        state_photo2.workno = bll_emp.GetEmpNo(c).ToString();
                         ThreadPool.QueueUserWorkItem(new WaitCallback(ImportPhoto), state_photo2);
                     }
                 }
