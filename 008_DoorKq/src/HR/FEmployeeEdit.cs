@@ -35,9 +35,9 @@ namespace DoorKq.HR
 
             }
         
-            DictHelper.LoadNation(cbnation, string.Empty);
-            DictHelper.LoadBirthPlace(cbbirthplace, string.Empty);
-            DictHelper.LoadEducation(cbeducation, string.Empty);
+            DictHelper.LoadNation(cbnation, cbnation.Text);
+            DictHelper.LoadBirthPlace(cbbirthplace, cbbirthplace.Text);
+            DictHelper.LoadEducation(cbeducation, cbeducation.Text);
 
         }
 
@@ -93,7 +93,7 @@ namespace DoorKq.HR
 
             // Init runs last, so for a new record its defaults win over anything set above. For an
             // existing record, the nation, birthplace and education lists are filled after the
-            // entity values were copied into the controls.
+            // entity values were copied into the controls, and keep the values shown.
             Init();
 
 
