@@ -67,15 +67,15 @@ namespace DoorKq.HR
         //编辑
         protected override void OnEdit()
         {
-            // This is set before the selection check, so ID stays "1" even when the method returns
-            // early.
-            ID = "1";
             string ssn = treeHelper.GetSelectedNodeID();
             if (ssn == string.Empty)
             {
                 MessageBox.Show("请选择节点");
                 return;
             }
+            // Set after the selection check, so with no node chosen an add in progress stays an
+            // add.
+            ID = "1";
             mFloor = bll.GetEntity(ssn);
             UIHelper.SetCtrlValue(mFloor, pnlEdit);
         }
