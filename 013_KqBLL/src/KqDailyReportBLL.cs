@@ -55,7 +55,7 @@ namespace KqBLL
 
         public IList<Kq_dailyreport_view> GetTotalList(string emp_no, string dept_sn, string begindate, string enddate)
         {
-            return dal.GetList(emp_no, dept_sn, begindate, enddate);
+            return dal.GetTotalList(emp_no, dept_sn, begindate, enddate);
         }
     }
 }
