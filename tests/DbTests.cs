@@ -134,6 +134,9 @@ namespace DoorKq.Tests
                 new Model.kq_emp_shift { emp_no = 91, shiftmonth = "2024-05", shift1 = "005" }
             }));
             Assert.Equal("003", bll.GetList("shiftmonth = '2024-05' and emp_no = 91").Rows[0]["shift1"]);
+            // 单条增加存下整个 yyyy-MM 月份
+            bll.Add(new Model.kq_emp_shift { emp_no = 93, shiftmonth = "2024-06", shift1 = "001" });
+            Assert.Equal("2024-06", bll.GetList("emp_no = 93").Rows[0]["shiftmonth"]);
         }
 
         [Fact]

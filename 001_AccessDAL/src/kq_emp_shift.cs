@@ -50,7 +50,7 @@ namespace AccessDAL
 
             OleDbParameter[] parameters = {
 					new OleDbParameter("@emp_no", OleDbType.Integer,4),
-					new OleDbParameter("@shiftmonth", OleDbType.VarChar,6),
+					new OleDbParameter("@shiftmonth", OleDbType.VarChar,7),
 					new OleDbParameter("@shift1", OleDbType.VarChar,16),
 					new OleDbParameter("@shift2", OleDbType.VarChar,255),
 					new OleDbParameter("@shift3", OleDbType.VarChar,255),
@@ -163,7 +163,7 @@ namespace AccessDAL
 
             OleDbParameter[] parameters = {
 					new OleDbParameter("@emp_no", OleDbType.Integer,4),
-					new OleDbParameter("@shiftmonth", OleDbType.VarChar,6),
+					new OleDbParameter("@shiftmonth", OleDbType.VarChar,7),
 					new OleDbParameter("@shift1", OleDbType.VarChar,16),
 					new OleDbParameter("@shift2", OleDbType.VarChar,255),
 					new OleDbParameter("@shift3", OleDbType.VarChar,255),
@@ -252,7 +252,7 @@ namespace AccessDAL
 
             OleDbParameter[] parameters = {
 					new OleDbParameter("@emp_no", OleDbType.Integer,4),
-					new OleDbParameter("@shiftmonth", OleDbType.VarChar,6)			};
+					new OleDbParameter("@shiftmonth", OleDbType.VarChar,7)			};
             parameters[0].Value = emp_no;
             parameters[1].Value = shiftmonth;
 
@@ -432,7 +432,7 @@ namespace AccessDAL
 
                 OleDbParameter[] parameters = {
 					new OleDbParameter("@emp_no", OleDbType.Integer,4),
-					new OleDbParameter("@shiftmonth", OleDbType.VarChar,6),
+					new OleDbParameter("@shiftmonth", OleDbType.VarChar,7),
 					new OleDbParameter("@shift1", OleDbType.VarChar,16),
 					new OleDbParameter("@shift2", OleDbType.VarChar,255),
 					new OleDbParameter("@shift3", OleDbType.VarChar,255),

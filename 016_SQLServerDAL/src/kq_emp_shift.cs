@@ -47,7 +47,7 @@ namespace SQLServerDAL
 
 			SqlParameter[] parameters = {
 					new SqlParameter("@emp_no", SqlDbType.Int,4),
-					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,6),
+					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,7),
 					new SqlParameter("@shift1", SqlDbType.NVarChar,16),
 					new SqlParameter("@shift2", SqlDbType.NVarChar,255),
 					new SqlParameter("@shift3", SqlDbType.NVarChar,255),
@@ -158,7 +158,7 @@ namespace SQLServerDAL
 			strSql.Append(" where emp_no=@emp_no and shiftmonth=@shiftmonth  ");
 			SqlParameter[] parameters = {
 					new SqlParameter("@emp_no", SqlDbType.Int,4),
-					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,6),
+					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,7),
 					new SqlParameter("@shift1", SqlDbType.NVarChar,16),
 					new SqlParameter("@shift2", SqlDbType.NVarChar,255),
 					new SqlParameter("@shift3", SqlDbType.NVarChar,255),
@@ -246,7 +246,7 @@ namespace SQLServerDAL
 			strSql.Append(" where emp_no=@emp_no and shiftmonth=@shiftmonth ");
 			SqlParameter[] parameters = {
 					new SqlParameter("@emp_no", SqlDbType.Int,4),
-					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,6)			};
+					new SqlParameter("@shiftmonth", SqlDbType.NVarChar,7)			};
 			parameters[0].Value = emp_no;
 			parameters[1].Value = shiftmonth;
 
