@@ -141,6 +141,30 @@ namespace DoorKq.Tests
                 File.Delete(photo);
                 Sync(false, new[] { "rgphoto" }, "成功同步照片人数为：1");
                 Assert.True(File.Exists(photo));
+
+                // 同一窗口中：找不到的学工号只提示，确定仍可再按；每次只同步照片，人数按本次计
+                // （测试进程的线程池不空闲，timer1 报不了完成：第二次直接执行 SaveEntity）
+                bool stuck = false;
+                string log = null;
+                Ui(host => { using (FDataSync f = new FDataSync()) f.ShowDialog(); }, f => f is FDataSync ? () =>
+                {
+                    foreach (string rg in new[] { "rgdept", "rgemp", "rgcard", "rgphoto" }) Find<RadioGroup>(f, rg).SelectedIndex = rg == "rgphoto" ? 0 : 1;
+                    Button ok = Find<Button>(f, "btnConfirm");
+                    Find<TextBox>(f, "txtemp_no").Text = "99999";
+                    ok.PerformClick();
+                    stuck = !ok.Enabled;
+                    Find<TextBox>(f, "txtemp_no").Text = "";
+                    ok.PerformClick();
+                    for (int i = 0; i < 2; i++)
+                    {
+                        if (i == 1) Call(f, "SaveEntity");
+                        for (Stopwatch w = Stopwatch.StartNew(); !(log = Find<MemoEdit>(f, "mmLog").Text).Contains("照片人数") && w.Elapsed.TotalSeconds < 30; ) Application.DoEvents();
+                    }
+                    f.DialogResult = DialogResult.Cancel;
+                } : (Action)null);
+                Assert.False(stuck);
+                Assert.Contains("系统找不到您输入的学号或工号！", messages);
+                Assert.Contains("本次成功同步照片人数为：1", log);
             }
             finally
             {

@@ -407,6 +407,7 @@ namespace DoorKq.Sync.BriroVel
                 deptid = tvDept.EditValue.ToString();
 
             mmLog.Text = string.Empty;
+            photoNum = 0;
             // Index 0 is "full" (Q). An incremental sync asks only for versions above the highest
             // one already stored locally, while a full sync sends version 0.
             bool isall = rgIsAll.SelectedIndex == 0;//是否全量
@@ -427,8 +428,6 @@ namespace DoorKq.Sync.BriroVel
                 return false;
             }
 
-            btnConfirm.Enabled = false;
-
             dic_employee bll_emp = new dic_employee();
             int empVer = isall == true ? 0 : bll_emp.GetMaxEmployeeVersion();
             int cardVer = isall == true ? 0 : bll_emp.GetMaxCardVersion();
@@ -447,6 +446,8 @@ namespace DoorKq.Sync.BriroVel
                     return false;
                 }
             }
+
+            btnConfirm.Enabled = false;
 
             // Each selected item adds one step to the total bar. Every Import* method steps it
             // once, and photos step it once through the photo bar.
