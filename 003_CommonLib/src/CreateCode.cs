@@ -77,7 +77,7 @@ namespace CommonLib
                 }
                 string newFileName=appPath+"\\"+this.tableName+".cs";
                 bool result=Utils.FileStreamWrite(newFileName,strCode);
-                return true;
+                return result;
             }
             catch
             {
@@ -110,7 +110,7 @@ namespace CommonLib
                 }
                 string newFileName = appPath + "\\" + this.tableName + ".cs";
                 bool result = Utils.FileStreamWrite(newFileName, strCode);
-                return true;
+                return result;
             }
             catch
             {
@@ -138,7 +138,7 @@ namespace CommonLib
                 }
                 string newFileName = appPath + "\\" + this.tableName + "Store.ashx";
                 bool result = Utils.FileStreamWrite(newFileName, strCode);
-                return true;
+                return result;
             }
             catch
             {
@@ -479,7 +479,7 @@ namespace CommonLib
                 }
                 string newFileName = appPath + "\\" + this.tableName + "Store.ashx.cs";
                 bool result = Utils.FileStreamWrite(newFileName, strCode);
-                return true;
+                return result;
             }
             catch
             {
