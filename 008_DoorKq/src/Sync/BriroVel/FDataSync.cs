@@ -408,6 +408,7 @@ namespace DoorKq.Sync.BriroVel
 
             mmLog.Text = string.Empty;
             photoNum = 0;
+            pPhotoBar.Position = 0;
             // Index 0 is "full" (Q). An incremental sync asks only for versions above the highest
             // one already stored locally, while a full sync sends version 0.
             bool isall = rgIsAll.SelectedIndex == 0;//是否全量
