@@ -73,7 +73,8 @@ namespace DbHelper
         /// 执行多条SQL语句，实现数据库事务。
         /// </summary>
         /// <param name="SQLStringList">SQL语句的哈希表（key为sql语句，value是该语句的SqlParameter[]）</param>
-        public static void ExecuteSqlTran(Hashtable SQLStringList)
+        /// <param name="dt">给出时，在语句之后、同一事务中用SqlBulkCopy写入表 tableName</param>
+        public static void ExecuteSqlTran(Hashtable SQLStringList, DataTable dt = null, string tableName = null)
         {
             using (SqlConnection conn = new SqlConnection(connectionString))
             {
@@ -89,6 +90,18 @@ namespace DbHelper
                             cmd.Transaction = trans;
                             cmd.ExecuteNonQuery();
                             cmd.Parameters.Clear();
+                        }
+                        if (dt != null)
+                        {
+                            using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.Default, trans))
+                            {
+                                bulkCopy.DestinationTableName = tableName;
+                                foreach (DataColumn col in dt.Columns)
+                                {
+                                    bulkCopy.ColumnMappings.Add(col.ColumnName, col.ColumnName);
+                                }
+                                bulkCopy.WriteToServer(dt);
+                            }
                         }
                         trans.Commit();
                     }
@@ -154,39 +167,7 @@ namespace DbHelper
         /// </summary>
         public static void InsertSqlBulkCopy(DataTable dt, string tableName, Hashtable SQLStringList)
         {
-            using (SqlConnection conn = new SqlConnection(connectionString))
-            {
-                conn.Open();
-                using (SqlTransaction trans = conn.BeginTransaction())
-                {
-                    SqlCommand cmd = new SqlCommand();
-                    try
-                    {
-                        foreach (DictionaryEntry myDE in SQLStringList)
-                        {
-                            PrepareCommand(cmd, conn, myDE.Key.ToString(), (SqlParameter[])myDE.Value);
-                            cmd.Transaction = trans;
-                            cmd.ExecuteNonQuery();
-                            cmd.Parameters.Clear();
-                        }
-                        using (SqlBulkCopy bulkCopy = new SqlBulkCopy(conn, SqlBulkCopyOptions.Default, trans))
-                        {
-                            bulkCopy.DestinationTableName = tableName;
-                            foreach (DataColumn col in dt.Columns)
-                            {
-                                bulkCopy.ColumnMappings.Add(col.ColumnName, col.ColumnName);
-                            }
-                            bulkCopy.WriteToServer(dt);
-                        }
-                        trans.Commit();
-                    }
-                    catch
-                    {
-                        trans.Rollback();
-                        throw;
-                    }
-                }
-            }
+            ExecuteSqlTran(SQLStringList, dt, tableName);
         }
 
         private static void PrepareCommand(SqlCommand cmd, SqlConnection conn, string cmdText, SqlParameter[] cmdParms)
